@@ -26,9 +26,9 @@ namespace eAuditor
 
         public AuditHeaderForm()
         {
-            AppSession.A();
+            AppSession.Reset();
             InitializeComponent();
-            AuditData.A(this);
+            AuditData.RegisterForm(this);
         }
 
 
@@ -36,9 +36,9 @@ namespace eAuditor
         {
             // An enabled Save button stands for unsaved changes, so only then is the user asked
             // before closing.
-            if (btnSave.Enabled && !AccessChecker.B(StringTable.CachedText300()))
+            if (btnSave.Enabled && !AccessChecker.Confirm(StringTable.CachedText300()))
                 return;
-            AppSession.A();
+            AppSession.Reset();
             this.Close();
         }
 
@@ -46,12 +46,12 @@ namespace eAuditor
         {
             // Takes the first row of the table; an empty table throws here before anything is
             // written.
-            DataRow dataRow = AuditData.vv.Tables[StringTable.CachedText14()].Select()[0];
+            DataRow dataRow = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
             // Tag holds the stored string, so what is saved is exactly what was loaded unless a
             // click changed it.
             dataRow[StringTable.CachedText323()] = DFA.Tag.ToString();
             dataRow[StringTable.CachedText324()] = DFB.Tag.ToString();
-            AuditData.b();
+            AuditData.SaveData();
             this.Close();
         }
 
@@ -76,31 +76,31 @@ namespace eAuditor
                 return;
             // Read-only text boxes and checkboxes with AutoCheck off are ignored, so programmatic
             // changes do not mark the form as changed.
-            ControlHelper.a((Control)btnSave);
+            ControlHelper.EnableControl((Control)btnSave);
             this.UpdateLabelColors();
         }
 
         private void Form_Load(object sender, EventArgs e)
         {
-            DataRow dataRow = AuditData.vv.Tables[StringTable.CachedText14()].Select()[0];
+            DataRow dataRow = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
             // Tag is set before the image so both the icon and the unset highlight follow the
             // stored value.
             DFA.Tag = (object)dataRow[StringTable.CachedText323()].ToString();
             DFB.Tag = (object)dataRow[StringTable.CachedText324()].ToString();
             if (DFA.Tag.ToString() == StringTable.CachedText26())
-                DFA.Image = (Image)IconSet.G();
+                DFA.Image = (Image)IconSet.CheckMark();
             else if (DFA.Tag.ToString() == StringTable.CachedText289())
-                DFA.Image = (Image)IconSet.wq();
+                DFA.Image = (Image)IconSet.Indeterminate();
             else
                 DFA.Image = (Image)null;
             if (DFB.Tag.ToString() == StringTable.CachedText26())
-                DFB.Image = (Image)IconSet.G();
+                DFB.Image = (Image)IconSet.CheckMark();
             else if (DFB.Tag.ToString() == StringTable.CachedText289())
-                DFB.Image = (Image)IconSet.wq();
+                DFB.Image = (Image)IconSet.Indeterminate();
             else
                 DFB.Image = (Image)null;
-            ControlHelper.A((Control)btnSave);
-            bool wa = AuditData.wa;
+            ControlHelper.DisableControl((Control)btnSave);
+            bool wa = AuditData.IsEditable;
             this.UpdateLabelColors();
         }
 
@@ -113,24 +113,24 @@ namespace eAuditor
                     if (control is TextBox)
                     {
                         if (control.Text.Trim() == StringTable.CachedText4())
-                            Controls[control.Name.Replace(StringTable.CachedText302(), StringTable.CachedText303())].ForeColor = Palette.f;
+                            Controls[control.Name.Replace(StringTable.CachedText302(), StringTable.CachedText303())].ForeColor = Palette.EmptyFieldColor;
                         else
-                            Controls[control.Name.Replace(StringTable.CachedText302(), StringTable.CachedText303())].ForeColor = Palette.E;
+                            Controls[control.Name.Replace(StringTable.CachedText302(), StringTable.CachedText303())].ForeColor = Palette.FilledFieldColor;
                     }
                     else if (control == this.DFA)
                     {
                         // A box with no image counts as unset and its label is highlighted.
                         if (this.DFA.Image == null)
-                            label6.ForeColor = Palette.f;
+                            label6.ForeColor = Palette.EmptyFieldColor;
                         else
-                            label6.ForeColor = Palette.E;
+                            label6.ForeColor = Palette.FilledFieldColor;
                     }
                     else if (control == this.DFB)
                     {
                         if (this.DFB.Image == null)
-                            label7.ForeColor = Palette.f;
+                            label7.ForeColor = Palette.EmptyFieldColor;
                         else
-                            label7.ForeColor = Palette.E;
+                            label7.ForeColor = Palette.FilledFieldColor;
                     }
                 }
             }
@@ -149,8 +149,8 @@ namespace eAuditor
 
         private void Toggle_MouseClick(object sender, MouseEventArgs e)
         {
-            // When AuditData.wa is false the markers cannot be changed.
-            if (!AuditData.wa)
+            // When AuditData.IsEditable is false the markers cannot be changed.
+            if (!AuditData.IsEditable)
                 return;
             Control control = (Control)sender;
             // The box is found from the sender's name, so a click on the label and on its box
@@ -161,14 +161,14 @@ namespace eAuditor
             if (pictureBox.Tag.ToString() == StringTable.CachedText4())
             {
                 pictureBox.Tag = (object)StringTable.CachedText26();
-                pictureBox.Image = (Image)IconSet.G();
+                pictureBox.Image = (Image)IconSet.CheckMark();
             }
             else
             {
                 pictureBox.Tag = (object)StringTable.CachedText4();
                 pictureBox.Image = (Image)null;
             }
-            ControlHelper.a((Control)btnSave);
+            ControlHelper.EnableControl((Control)btnSave);
         }
 
         private void InitializeComponent()

@@ -30,11 +30,11 @@ namespace eAuditor
         public frmAbout()
         {
             // The session check comes before any control is built.
-            AppSession.Check();
+            AppSession.Reset();
             InitializeComponent();
             // The theme is applied after InitializeComponent, so it overrides the colours and
             // fonts set there.
-            App.Scoring.AuditData.ApplyTheme(this);
+            App.Scoring.AuditData.RegisterForm(this);
         }
 
         protected override void WndProc(ref Message oMessage)

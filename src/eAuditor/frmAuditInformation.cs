@@ -19,10 +19,10 @@ namespace eAuditor
             #region 画面初期化処理｜イベントメソッド登録
 
             // Resets the session before the controls exist.
-            AppSession.opDataReset();
+            AppSession.Reset();
             InitializeComponent();
 
-            AuditData.ConnectEvent(this);
+            AuditData.RegisterForm(this);
             #endregion
         }
         #region バリューフォーカス
@@ -31,7 +31,7 @@ namespace eAuditor
         {
             //編集中なら破棄を確認する
             if (cmbUpDate.Enabled && !AccessChecker.Confirm(StringTable.CachedText300())) return;
-            AppSession.opDataReset();
+            AppSession.Reset();
             this.Close();
         }
 
@@ -43,9 +43,9 @@ namespace eAuditor
         private void opButton_UpDate_Click(object sender, EventArgs e)
         {
             //Table変数
-            DataRow dr1 = AuditData.dstData.Tables[StringTable.CachedText71()].Select()[0];
+            DataRow dr1 = AuditData.Data.Tables[StringTable.CachedText71()].Select()[0];
             // The second date is stored in a different table from the first date and the note.
-            DataRow dr2 = AuditData.dstData.Tables[StringTable.CachedText14()].Select()[0];
+            DataRow dr2 = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
 
             //保存先へ転記
             dr1[StringTable.CachedText190()] = x110.Text.Trim();
@@ -53,7 +53,7 @@ namespace eAuditor
             dr1[StringTable.CachedText194()] = x113.Text.Trim();
 
             //更新メソッド
-            AuditData.opDataUpdate();
+            AuditData.SaveData();
 
             this.Close();
         }
@@ -100,8 +100,8 @@ namespace eAuditor
             if (DateTime.TryParse(mtbWk.Text, out dtmWk) == false)
             {
 
-                DataRow opDateCodeCkSyncResult = AuditData.dstData.Tables[StringTable.CachedText71()].Select()[0];
-                DataRow opDateCodeCkSyncResult1 = AuditData.dstData.Tables[StringTable.CachedText14()].Select()[0];
+                DataRow opDateCodeCkSyncResult = AuditData.Data.Tables[StringTable.CachedText71()].Select()[0];
+                DataRow opDateCodeCkSyncResult1 = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
                 // The second date box reverts from the other table's row.
                 if ((object)mtbWk == (object)x112)
                 {
@@ -117,8 +117,8 @@ namespace eAuditor
             // Fixed culture so the mask's separators do not change with the user's locale.
             x110.Culture = CultureInfo.InvariantCulture;
             x112.Culture = CultureInfo.InvariantCulture;
-            DataRow dr1 = AuditData.dstData.Tables[StringTable.CachedText71()].Select()[0];
-            DataRow dr2 = AuditData.dstData.Tables[StringTable.CachedText14()].Select()[0];
+            DataRow dr1 = AuditData.Data.Tables[StringTable.CachedText71()].Select()[0];
+            DataRow dr2 = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
             // Today's short date is appended to the label's designer text, with one separator
             // swapped for another.
             c114.Text += DateTime.Now.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100());
@@ -129,7 +129,7 @@ namespace eAuditor
             // could enable saving.
             ControlHelper.DisableControl(cmbUpDate);
             // The boxes become editable only when the audit is editable.
-            if (AuditData.blnEditable)
+            if (AuditData.IsEditable)
             {
                 ControlHelper.EnableControl(x110);
                 ControlHelper.EnableControl(x112);

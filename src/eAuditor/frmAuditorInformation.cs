@@ -12,20 +12,20 @@ namespace eAuditor
 	{
 		public frmAuditorInformation()
 		{
-			AppSession.A();
+			AppSession.Reset();
 			InitializeComponent();
-			AuditData.A(this);
+			AuditData.RegisterForm(this);
 		}
 
 		private void btnCancel_Click(object sender, EventArgs e)
 		{
 			// When Save is enabled there are unsaved changes, so the close goes ahead only if the
 			// confirmation check returns true.
-			if (btnSave.Enabled && !AccessChecker.B(StringTable.CachedText300()))
+			if (btnSave.Enabled && !AccessChecker.Confirm(StringTable.CachedText300()))
 			{
 				return;
 			}
-			AppSession.A();
+			AppSession.Reset();
 			Close();
 		}
 
@@ -33,14 +33,14 @@ namespace eAuditor
 		{
 			// Only the first row of the table is read and written; an empty table throws
 			// IndexOutOfRangeException here.
-			DataRow dataRow = AuditData.vv.Tables[StringTable.CachedText14()].Select()[0];
+			DataRow dataRow = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
 			dataRow[StringTable.CachedText164()] = txtAuditorName.Text;
 			dataRow[StringTable.CachedText337()] = txtAuditorDetail.Text;
 			dataRow[StringTable.CachedText338()] = txtAuditorReference.Text;
 			// The Tag holds the mark as a string, and Load always sets it before any click or save
 			// can read it.
 			dataRow[StringTable.CachedText339()] = picStatus.Tag.ToString();
-			AuditData.b();
+			AuditData.SaveData();
 			Close();
 		}
 
@@ -67,13 +67,13 @@ namespace eAuditor
 			{
 				return;
 			}
-			ControlHelper.a(btnSave);
+			ControlHelper.EnableControl(btnSave);
 			UpdateLabelColors();
 		}
 
 		private void frmAuditorInformation_Load(object sender, EventArgs e)
 		{
-			DataRow dataRow = AuditData.vv.Tables[StringTable.CachedText14()].Select()[0];
+			DataRow dataRow = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
 			lblReferenceNote.Text = lblReferenceNote.Text.Replace(StringTable.CachedText340(), AuditData.c);
 			lblAuditorReference.Text = AuditData.c + StringTable.CachedText3() + lblAuditorReference.Text;
 			txtAuditorName.Text = dataRow[StringTable.CachedText164()].ToString();
@@ -84,24 +84,24 @@ namespace eAuditor
 			// image.
 			if (picStatus.Tag.ToString() == StringTable.CachedText26())
 			{
-				picStatus.Image = IconSet.G();
+				picStatus.Image = IconSet.CheckMark();
 			}
 			else if (picStatus.Tag.ToString() == StringTable.CachedText289())
 			{
-				picStatus.Image = IconSet.wq();
+				picStatus.Image = IconSet.Indeterminate();
 			}
 			else
 			{
 				picStatus.Image = null;
 			}
-			// Save starts disabled, and the text fields become editable only when AuditData.wa is
+			// Save starts disabled, and the text fields become editable only when AuditData.IsEditable is
 			// set.
-			ControlHelper.A(btnSave);
-			if (AuditData.wa)
+			ControlHelper.DisableControl(btnSave);
+			if (AuditData.IsEditable)
 			{
-				ControlHelper.a(txtAuditorName);
-				ControlHelper.a(txtAuditorDetail);
-				ControlHelper.a(txtAuditorReference);
+				ControlHelper.EnableControl(txtAuditorName);
+				ControlHelper.EnableControl(txtAuditorDetail);
+				ControlHelper.EnableControl(txtAuditorReference);
 			}
 			UpdateLabelColors();
 		}
@@ -120,22 +120,22 @@ namespace eAuditor
 							// Each TextBox is paired with its label by swapping part of its name,
 							// so a renamed control with no matching label gives a null reference
 							// here.
-							Controls[control.Name.Replace(StringTable.CachedText302(), StringTable.CachedText303())].ForeColor = Palette.f;
+							Controls[control.Name.Replace(StringTable.CachedText302(), StringTable.CachedText303())].ForeColor = Palette.EmptyFieldColor;
 						}
 						else
 						{
-							Controls[control.Name.Replace(StringTable.CachedText302(), StringTable.CachedText303())].ForeColor = Palette.E;
+							Controls[control.Name.Replace(StringTable.CachedText302(), StringTable.CachedText303())].ForeColor = Palette.FilledFieldColor;
 						}
 					}
 					else if (control == picStatus)
 					{
 						if (picStatus.Image == null)
 						{
-							lblStatus.ForeColor = Palette.f;
+							lblStatus.ForeColor = Palette.EmptyFieldColor;
 						}
 						else
 						{
-							lblStatus.ForeColor = Palette.E;
+							lblStatus.ForeColor = Palette.FilledFieldColor;
 						}
 					}
 				}
@@ -156,7 +156,7 @@ namespace eAuditor
 
 		private void picStatus_MouseClick(object sender, MouseEventArgs e)
 		{
-			if (!AuditData.wa)
+			if (!AuditData.IsEditable)
 			{
 				return;
 			}
@@ -165,19 +165,19 @@ namespace eAuditor
 			if (picStatus.Tag.ToString() == StringTable.CachedText4())
 			{
 				picStatus.Tag = StringTable.CachedText26();
-				picStatus.Image = IconSet.G();
+				picStatus.Image = IconSet.CheckMark();
 			}
 			else if (picStatus.Tag.ToString() == StringTable.CachedText26())
 			{
 				picStatus.Tag = StringTable.CachedText289();
-				picStatus.Image = IconSet.wq();
+				picStatus.Image = IconSet.Indeterminate();
 			}
 			else
 			{
 				picStatus.Tag = StringTable.CachedText4();
 				picStatus.Image = null;
 			}
-			ControlHelper.a(btnSave);
+			ControlHelper.EnableControl(btnSave);
 		}
 
 		private void InitializeComponent()

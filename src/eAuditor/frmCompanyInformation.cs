@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel;
 using App.Scoring;
+using App.Strings;
 
 namespace eAuditor
 {
@@ -10,9 +11,9 @@ namespace eAuditor
     {        
         public frmCompanyInformation()
         {
-            AppSession.SetWaitCursor();
+            AppSession.Reset();
             InitializeComponent();
-            AuditData.SetFormAppearance(this);
+            AuditData.RegisterForm(this);
         }
 
         void CloseForm(object sender, EventArgs e)
@@ -22,13 +23,13 @@ namespace eAuditor
             // the dialog stays open.
             if (btnSave.Enabled)
             {
-                if (!AccessChecker.HasAdministrator(ApplicationConstants.SettingsPassword))
+                if (!AccessChecker.Confirm(StringTable.CachedText300()))
                 {
                     return;
                 }
             }
 
-            AppSession.SetWaitCursor();
+            AppSession.Reset();
             Close();
         }
 
@@ -36,29 +37,29 @@ namespace eAuditor
         {
             // Select()[0] needs at least one row in each table; an empty table throws here. Only
             // the first row is read and written.
-            DataRow schoolDistrictTemporaryRow = AuditData.dbInformation.Tables[ApplicationConstants.SchoolDistrictTable].Select()[0];
-            DataRow schoolInformationTemporaryRow = AuditData.dbInformation.Tables[ApplicationConstants.SchoolInformationtable].Select()[0];
+            DataRow schoolDistrictTemporaryRow = AuditData.Data.Tables[StringTable.CachedText71()].Select()[0];
+            DataRow schoolInformationTemporaryRow = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
 
             // Values are trimmed before storing, so text with only spaces is stored as the trimmed
             // result.
-            schoolInformationTemporaryRow[ApplicationConstants.SchoolNameColumn] = txtSchoolName.Text.Trim();
-            schoolInformationTemporaryRow[ApplicationConstants.SchoolPreparedForColumn] = txtSchoolPreparedFor.Text.Trim();
-            schoolInformationTemporaryRow[ApplicationConstants.SchoolAddress1Column] = txtSchoolAddress.Text.Trim();
-            schoolInformationTemporaryRow[ApplicationConstants.SchoolAddress2Column] = txtSchoolAddress2.Text.Trim();
-            schoolInformationTemporaryRow[ApplicationConstants.SchoolCityColumn] = txtSchoolCity.Text.Trim();
-            schoolInformationTemporaryRow[ApplicationConstants.SchoolStateColumn] = txtSchoolState.Text.Trim();
-            schoolInformationTemporaryRow[ApplicationConstants.SchoolZipColumn] = txtSchoolZip.Text.Trim();
-            schoolInformationTemporaryRow[ApplicationConstants.SchoolPrincipalColumn] = txtSchoolPrincipal.Text.Trim();
-            schoolInformationTemporaryRow[ApplicationConstants.SchoolPhoneColumn] = txtPhone.Text.Trim();
-            schoolInformationTemporaryRow[ApplicationConstants.SchoolFaxColumn] = txtFax.Text.Trim();
-            schoolInformationTemporaryRow[ApplicationConstants.SchoolAuditorColumn] = txtNotes.Text.Trim();
-            schoolInformationTemporaryRow[ApplicationConstants.SchoolEmailColumn] = txtSchoolEmail.Text.Trim();
+            schoolInformationTemporaryRow[FieldNames.CompanyBusinessName] = txtSchoolName.Text.Trim();
+            schoolInformationTemporaryRow[FieldNames.CompanyAddress] = txtSchoolPreparedFor.Text.Trim();
+            schoolInformationTemporaryRow[FieldNames.CompanyCity] = txtSchoolAddress.Text.Trim();
+            schoolInformationTemporaryRow[FieldNames.CompanyProvince] = txtSchoolAddress2.Text.Trim();
+            schoolInformationTemporaryRow[FieldNames.CompanyPostalCode] = txtSchoolCity.Text.Trim();
+            schoolInformationTemporaryRow[FieldNames.CompanyPhone] = txtSchoolState.Text.Trim();
+            schoolInformationTemporaryRow[FieldNames.CompanyFax] = txtSchoolZip.Text.Trim();
+            schoolInformationTemporaryRow[FieldNames.CompanyEmail] = txtSchoolPrincipal.Text.Trim();
+            schoolInformationTemporaryRow[FieldNames.CompanyMaxEmployees] = txtPhone.Text.Trim();
+            schoolInformationTemporaryRow[FieldNames.CompanyWorkSafeNBEmployerNumber] = txtFax.Text.Trim();
+            schoolInformationTemporaryRow[FieldNames.CompanyNAICS] = txtNotes.Text.Trim();
+            schoolInformationTemporaryRow[FieldNames.CompanyCurrentEmployees] = txtSchoolEmail.Text.Trim();
 
-            schoolDistrictTemporaryRow[ApplicationConstants.SchoolDistrictNameColumn] = txtSchoolDistrictName.Text.Trim();
+            schoolDistrictTemporaryRow[StringTable.CachedText206()] = txtSchoolDistrictName.Text.Trim();
 
             // The rows are updated in memory first and then persisted in one SaveDatabase call,
             // before the dialog closes.
-            AuditData.SaveDatabase();
+            AuditData.SaveData();
             Close();
         }
 
@@ -76,32 +77,32 @@ namespace eAuditor
         void LoadForm(object sender, EventArgs e)
         {
             // Same first-row rule as Save: an empty table throws before the form is shown.
-            DataRow schoolDistrictTemporaryRow = AuditData.dbInformation.Tables[ApplicationConstants.SchoolDistrictTable].Select()[0];
-            DataRow schoolInformationTemporaryRow = AuditData.dbInformation.Tables[ApplicationConstants.SchoolInformationtable].Select()[0];
+            DataRow schoolDistrictTemporaryRow = AuditData.Data.Tables[StringTable.CachedText71()].Select()[0];
+            DataRow schoolInformationTemporaryRow = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
 
             // Filling Text raises TextChanged. At this point the fields are still ReadOnly from
             // the designer, so SetControlReadOnlyOnChange returns early and Save is not turned on
             // by loading. Unlocking the fields before this block would enable Save with no user
             // change.
-            txtSchoolName.Text = schoolInformationTemporaryRow[ApplicationConstants.SchoolNameColumn].ToString();
-            txtSchoolPreparedFor.Text = schoolInformationTemporaryRow[ApplicationConstants.SchoolPreparedForColumn].ToString();
-            txtSchoolAddress.Text = schoolInformationTemporaryRow[ApplicationConstants.SchoolAddress1Column].ToString();
-            txtSchoolAddress2.Text = schoolInformationTemporaryRow[ApplicationConstants.SchoolAddress2Column].ToString();
-            txtSchoolCity.Text = schoolInformationTemporaryRow[ApplicationConstants.SchoolCityColumn].ToString();
-            txtSchoolState.Text = schoolInformationTemporaryRow[ApplicationConstants.SchoolStateColumn].ToString();
-            txtSchoolZip.Text = schoolInformationTemporaryRow[ApplicationConstants.SchoolZipColumn].ToString();
-            txtSchoolPrincipal.Text = schoolInformationTemporaryRow[ApplicationConstants.SchoolPrincipalColumn].ToString();
-            txtPhone.Text = schoolInformationTemporaryRow[ApplicationConstants.SchoolPhoneColumn].ToString();
-            txtFax.Text = schoolInformationTemporaryRow[ApplicationConstants.SchoolFaxColumn].ToString();
-            txtNotes.Text = schoolInformationTemporaryRow[ApplicationConstants.SchoolAuditorColumn].ToString();
-            txtSchoolEmail.Text = schoolInformationTemporaryRow[ApplicationConstants.SchoolEmailColumn].ToString();
+            txtSchoolName.Text = schoolInformationTemporaryRow[FieldNames.CompanyBusinessName].ToString();
+            txtSchoolPreparedFor.Text = schoolInformationTemporaryRow[FieldNames.CompanyAddress].ToString();
+            txtSchoolAddress.Text = schoolInformationTemporaryRow[FieldNames.CompanyCity].ToString();
+            txtSchoolAddress2.Text = schoolInformationTemporaryRow[FieldNames.CompanyProvince].ToString();
+            txtSchoolCity.Text = schoolInformationTemporaryRow[FieldNames.CompanyPostalCode].ToString();
+            txtSchoolState.Text = schoolInformationTemporaryRow[FieldNames.CompanyPhone].ToString();
+            txtSchoolZip.Text = schoolInformationTemporaryRow[FieldNames.CompanyFax].ToString();
+            txtSchoolPrincipal.Text = schoolInformationTemporaryRow[FieldNames.CompanyEmail].ToString();
+            txtPhone.Text = schoolInformationTemporaryRow[FieldNames.CompanyMaxEmployees].ToString();
+            txtFax.Text = schoolInformationTemporaryRow[FieldNames.CompanyWorkSafeNBEmployerNumber].ToString();
+            txtNotes.Text = schoolInformationTemporaryRow[FieldNames.CompanyNAICS].ToString();
+            txtSchoolEmail.Text = schoolInformationTemporaryRow[FieldNames.CompanyCurrentEmployees].ToString();
 
-            txtSchoolDistrictName.Text = schoolDistrictTemporaryRow[ApplicationConstants.SchoolDistrictNameColumn].ToString();
+            txtSchoolDistrictName.Text = schoolDistrictTemporaryRow[StringTable.CachedText206()].ToString();
             
             // Save starts disabled on every load and becomes enabled only through a later edit to
             // an unlocked field.
             ControlHelper.DisableControl(btnSave);
-            if (AuditData.editingEnabled)
+            if (AuditData.IsEditable)
             {
                 ControlHelper.EnableControl(txtSchoolName);
                 ControlHelper.EnableControl(txtSchoolPreparedFor);
@@ -146,13 +147,13 @@ namespace eAuditor
                         // Each visible text box needs a label whose name is the box name with the
                         // text-box prefix swapped for the label prefix. If no such label exists,
                         // the Controls indexer returns null and setting ForeColor throws.
-                        if (item.Text.Trim() == ApplicationConstants.DefaultWhenBlank)
+                        if (item.Text.Trim() == StringTable.CachedText4())
                         {
-                            this.Controls[item.Name.Replace(ApplicationConstants.TextBoxNameStart, ApplicationConstants.LabelNameStart)].ForeColor = Palette.DefaultFormControlFontColor;
+                            this.Controls[item.Name.Replace(StringTable.CachedText302(), StringTable.CachedText303())].ForeColor = Palette.EmptyFieldColor;
                         }
                         else
                         {
-                            this.Controls[item.Name.Replace(ApplicationConstants.TextBoxNameStart, ApplicationConstants.LabelNameStart)].ForeColor = Palette.MandatoryFormControlFontColor;
+                            this.Controls[item.Name.Replace(StringTable.CachedText302(), StringTable.CachedText303())].ForeColor = Palette.FilledFieldColor;
                         }
                     }
                 }
@@ -164,7 +165,7 @@ namespace eAuditor
             int tmpvalue = 0;
             TextBox cntr = (TextBox) sender;
             // A blank value is accepted without parsing.
-            if (cntr.Text.Trim() == ApplicationConstants.DefaultWhenBlank)
+            if (cntr.Text.Trim() == StringTable.CachedText4())
             {
                 return;
             }
@@ -172,7 +173,7 @@ namespace eAuditor
             // "5551234567" fails because it exceeds 2147483647.
             if (!int.TryParse(cntr.Text.Trim(), out tmpvalue))
             {
-                string name = ApplicationConstants.DefaultWhenBlank;
+                string name = StringTable.CachedText4();
                 if (cntr == txtPhone)
                 {
                     name = ApplicationConstants.ZipCode;
@@ -181,10 +182,10 @@ namespace eAuditor
                 {
                     name = ApplicationConstants.Fax;
                 }
-                AccessChecker.ShowMessageBox(ApplicationConstants.InvalidValueText + name);
+                AccessChecker.ShowMessage(ApplicationConstants.InvalidValueText + name);
                 // Failed input is cleared and focus returns to the box, so the user cannot move on
                 // with the rejected text still in place.
-                cntr.Text = ApplicationConstants.DefaultWhenBlank;
+                cntr.Text = StringTable.CachedText4();
                 cntr.Focus();
             }
         }

@@ -102,7 +102,7 @@ namespace eAuditor
 		/// </summary>
 		public frmDeficiencies(int pnSection)
 		{
-			AppSession.KeepAlive();
+			AppSession.Reset();
 			sectionFilter = pnSection;
 			InitializeComponent();
 			AuditData.RegisterForm(this);
@@ -127,7 +127,7 @@ namespace eAuditor
 
 		private void btnCancel_Click(object sender, EventArgs e)
 		{
-			AppSession.KeepAlive();
+			AppSession.Reset();
 			Close();
 		}
 
@@ -168,13 +168,13 @@ namespace eAuditor
 		/// </summary>
 		private void LoadFindingRows()
 		{
-			int sectionCount = AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.PrimaryFlagColumn + StringTable.CachedText74() + AuditData.SecondaryFlagColumn + StringTable.CachedText75()).Length;
+			int sectionCount = AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText75()).Length;
 			for (int section = 1; section <= sectionCount; section++)
 			{
-				int questionCount = AuditData.Data.Tables[StringTable.CachedText20()].Select(StringTable.CachedText73() + AuditData.PrimaryFlagColumn + StringTable.CachedText74() + AuditData.SecondaryFlagColumn + StringTable.CachedText92() + section + StringTable.CachedText54()).Length;
+				int questionCount = AuditData.Data.Tables[StringTable.CachedText20()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText92() + section + StringTable.CachedText54()).Length;
 				for (int question = 1; question <= questionCount; question++)
 				{
-					DataRow[] rows = AuditData.Data.Tables[StringTable.CachedText20()].Select(StringTable.CachedText73() + AuditData.PrimaryFlagColumn + StringTable.CachedText74() + AuditData.SecondaryFlagColumn + StringTable.CachedText92() + section + StringTable.CachedText288() + question + StringTable.CachedText475(), StringTable.CachedText284());
+					DataRow[] rows = AuditData.Data.Tables[StringTable.CachedText20()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText92() + section + StringTable.CachedText288() + question + StringTable.CachedText475(), StringTable.CachedText284());
 					if (rows.Length != 0)
 					{
 						foreach (DataRow row in rows)
@@ -294,11 +294,11 @@ namespace eAuditor
 						TextBoxBehavior.HookEvents(mskDateRelim);
 						if (!AuditData.IsEditable)
 						{
-							ControlHelper.Disable(btnBoilerPlate);
-							ControlHelper.Disable(txtFinding1);
-							ControlHelper.Disable(txtSuggested1);
-							ControlHelper.Disable(txtRiskRelim1);
-							ControlHelper.Disable(mskDateRelim);
+							ControlHelper.DisableControl(btnBoilerPlate);
+							ControlHelper.DisableControl(txtFinding1);
+							ControlHelper.DisableControl(txtSuggested1);
+							ControlHelper.DisableControl(txtRiskRelim1);
+							ControlHelper.DisableControl(mskDateRelim);
 						}
 						if (!inSection)
 						{
@@ -474,11 +474,11 @@ namespace eAuditor
 						findingPanel.Controls.Add(riskDivider);
 						if (!AuditData.IsEditable)
 						{
-							ControlHelper.Disable(templateButton);
-							ControlHelper.Disable(findingBox);
-							ControlHelper.Disable(suggestedBox);
-							ControlHelper.Disable(riskBox);
-							ControlHelper.Disable(dateBox);
+							ControlHelper.DisableControl(templateButton);
+							ControlHelper.DisableControl(findingBox);
+							ControlHelper.DisableControl(suggestedBox);
+							ControlHelper.DisableControl(riskBox);
+							ControlHelper.DisableControl(dateBox);
 						}
 						if (!inSection)
 						{
@@ -638,7 +638,7 @@ namespace eAuditor
 			}
 			// Save is disabled before SaveData, so the close prompt no longer fires for data that
 			// has been saved.
-			ControlHelper.Disable(btnSave);
+			ControlHelper.DisableControl(btnSave);
 			AuditData.SaveData();
 			base.Enabled = true;
 			if (missingText.Trim() != StringTable.CachedText4())
@@ -651,7 +651,7 @@ namespace eAuditor
 		{
 			if (!loading)
 			{
-				ControlHelper.Enable(btnSave);
+				ControlHelper.EnableControl(btnSave);
 			}
 		}
 

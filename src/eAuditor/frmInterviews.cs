@@ -58,9 +58,9 @@ namespace eAuditor
 
         public frmInterviews()
         {
-            global::App.Scoring.AppSession.ResetIdleTimer();
+            global::App.Scoring.AppSession.Reset();
             InitializeComponent();
-            global::App.Scoring.AuditData.ApplyStyle((Form)this);
+            global::App.Scoring.AuditData.RegisterForm((Form)this);
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace eAuditor
           object sender,
           EventArgs e)
         {
-            global::App.Scoring.AppSession.ResetIdleTimer();
+            global::App.Scoring.AppSession.Reset();
             this.Close();
         }
 
@@ -195,9 +195,9 @@ namespace eAuditor
                     else
                     {
                         if (index % 2 == 0)
-                            this.pnlStudent.BackColor = global::App.Scoring.Palette.EvenRow;
+                            this.pnlStudent.BackColor = global::App.Scoring.Palette.RowBackColor;
                         else
-                            this.pnlStudent.BackColor = global::App.Scoring.Palette.OddRow;
+                            this.pnlStudent.BackColor = global::App.Scoring.Palette.AlternateRowBackColor;
                         this.lblStudentName.Visible = true;
                         this.lblEquipName.Visible = true;
                         this.pnlQty.Visible = true;
@@ -216,10 +216,10 @@ namespace eAuditor
                     // second, and a check otherwise. For example, 2 and 3 give a warning, 3 and 3
                     // give a check, and 0 and 0 give no icon.
                     this.pctStateConfirm.Image = int.Parse(ar_interview[StringTable.CachedText546()].ToString()) <= 0 && int.Parse(ar_interview[StringTable.CachedText548()].ToString()) <= 0 ? (Image)null : (int.Parse(ar_interview[StringTable.CachedText546()].ToString()) - int.Parse(ar_interview[StringTable.CachedText548()].ToString()) < 0 ? (Image)global::App.Scoring.IconSet.WarningIcon() : (Image)global::App.Scoring.IconSet.CheckIcon());
-                    this.btnPlus2.Enabled = global::App.Scoring.AuditData.CanEdit;
-                    this.btnMinus2.Enabled = global::App.Scoring.AuditData.CanEdit;
-                    this.btnPlus1.Enabled = global::App.Scoring.AuditData.CanEdit;
-                    this.btnMinus1.Enabled = global::App.Scoring.AuditData.CanEdit;
+                    this.btnPlus2.Enabled = global::App.Scoring.AuditData.IsEditable;
+                    this.btnMinus2.Enabled = global::App.Scoring.AuditData.IsEditable;
+                    this.btnPlus1.Enabled = global::App.Scoring.AuditData.IsEditable;
+                    this.btnMinus1.Enabled = global::App.Scoring.AuditData.IsEditable;
                 }
                 else
                 {
@@ -243,9 +243,9 @@ namespace eAuditor
                     panel2.BorderStyle = this.pnlStudent.BorderStyle;
                     panel2.Anchor = this.pnlStudent.Anchor;
                     if (index % 2 == 0)
-                        panel2.BackColor = global::App.Scoring.Palette.EvenRow;
+                        panel2.BackColor = global::App.Scoring.Palette.RowBackColor;
                     else
-                        panel2.BackColor = global::App.Scoring.Palette.OddRow;
+                        panel2.BackColor = global::App.Scoring.Palette.AlternateRowBackColor;
                     Label label1 = new Label();
                     label1.Anchor = this.lblStudentName.Anchor;
                     label1.Location = this.lblStudentName.Location;
@@ -288,7 +288,7 @@ namespace eAuditor
                     button1.FlatStyle = this.btnPlus1.FlatStyle;
                     button1.BackColor = this.btnPlus1.BackColor;
                     button1.Text = this.btnPlus1.Text;
-                    button1.Enabled = global::App.Scoring.AuditData.CanEdit;
+                    button1.Enabled = global::App.Scoring.AuditData.IsEditable;
                     Button button2 = new Button();
                     button2.Name = StringTable.CachedText553() + (index + 1).ToString();
                     button2.Location = this.btnMinus1.Location;
@@ -296,7 +296,7 @@ namespace eAuditor
                     button2.FlatStyle = this.btnMinus1.FlatStyle;
                     button2.BackColor = this.btnMinus1.BackColor;
                     button2.Text = this.btnMinus1.Text;
-                    button2.Enabled = global::App.Scoring.AuditData.CanEdit;
+                    button2.Enabled = global::App.Scoring.AuditData.IsEditable;
                     Panel panel4 = new Panel();
                     panel4.Name = StringTable.CachedText554() + (index + 1).ToString();
                     point2 = new Point(this.pnlFound.Location.X, -1);
@@ -321,7 +321,7 @@ namespace eAuditor
                     button3.FlatStyle = this.btnPlus2.FlatStyle;
                     button3.BackColor = this.btnPlus2.BackColor;
                     button3.Text = this.btnPlus2.Text;
-                    button3.Enabled = global::App.Scoring.AuditData.CanEdit;
+                    button3.Enabled = global::App.Scoring.AuditData.IsEditable;
                     Button button4 = new Button();
                     button4.Name = StringTable.CachedText557() + (index + 1).ToString();
                     button4.Location = this.btnMinus2.Location;
@@ -329,7 +329,7 @@ namespace eAuditor
                     button4.FlatStyle = this.btnMinus2.FlatStyle;
                     button4.BackColor = this.btnMinus2.BackColor;
                     button4.Text = this.btnMinus2.Text;
-                    button4.Enabled = global::App.Scoring.AuditData.CanEdit;
+                    button4.Enabled = global::App.Scoring.AuditData.IsEditable;
                     PictureBox pictureBox = new PictureBox();
                     pictureBox.Anchor = this.pctStateConfirm.Anchor;
                     pictureBox.Location = this.pctStateConfirm.Location;
@@ -354,9 +354,9 @@ namespace eAuditor
                     else
                     {
                         if (index % 2 == 0)
-                            panel2.BackColor = global::App.Scoring.Palette.EvenRow;
+                            panel2.BackColor = global::App.Scoring.Palette.RowBackColor;
                         else
-                            panel2.BackColor = global::App.Scoring.Palette.OddRow;
+                            panel2.BackColor = global::App.Scoring.Palette.AlternateRowBackColor;
                         label1.Visible = true;
                         label2.Visible = true;
                         panel3.Visible = true;
@@ -449,7 +449,7 @@ namespace eAuditor
         /// </summary>
         private void writeInterviewCount()
         {
-            global::App.Scoring.ControlHelper.Enable((Control)this.btnSave);
+            global::App.Scoring.ControlHelper.EnableControl((Control)this.btnSave);
         }
 
         private void btnPlus1_MouseClick(
@@ -457,7 +457,7 @@ namespace eAuditor
           MouseEventArgs e)
         {
             // Re-checked here even though the buttons are disabled when editing is not allowed.
-            if (!global::App.Scoring.AuditData.CanEdit)
+            if (!global::App.Scoring.AuditData.IsEditable)
                 return;
             Button button = (Button)sender;
             // The label is found by swapping the button's name prefix for the label's prefix
@@ -477,7 +477,7 @@ namespace eAuditor
           object sender,
           MouseEventArgs e)
         {
-            if (!global::App.Scoring.AuditData.CanEdit)
+            if (!global::App.Scoring.AuditData.IsEditable)
                 return;
             Button button = (Button)sender;
             Label label = (Label)((Panel)button.Parent).Controls[button.Name.Replace(StringTable.CachedText553(), StringTable.CachedText551())];
@@ -494,7 +494,7 @@ namespace eAuditor
           object sender,
           MouseEventArgs e)
         {
-            if (!global::App.Scoring.AuditData.CanEdit)
+            if (!global::App.Scoring.AuditData.IsEditable)
                 return;
             Button button = (Button)sender;
             Label label = (Label)((Panel)button.Parent).Controls[button.Name.Replace(StringTable.CachedText556(), StringTable.CachedText555())];
@@ -509,7 +509,7 @@ namespace eAuditor
           object sender,
           MouseEventArgs e)
         {
-            if (!global::App.Scoring.AuditData.CanEdit)
+            if (!global::App.Scoring.AuditData.IsEditable)
                 return;
             Button button = (Button)sender;
             Label label = (Label)((Panel)button.Parent).Controls[button.Name.Replace(StringTable.CachedText557(), StringTable.CachedText555())];
@@ -589,17 +589,17 @@ namespace eAuditor
         {
             // Both buttons are disabled first, then the one that leads to the other set is
             // enabled, so only one switch is available at a time.
-            global::App.Scoring.ControlHelper.Disable((Control)this.btnAscending);
-            global::App.Scoring.ControlHelper.Disable((Control)this.btnDescending);
+            global::App.Scoring.ControlHelper.DisableControl((Control)this.btnAscending);
+            global::App.Scoring.ControlHelper.DisableControl((Control)this.btnDescending);
             if (this.strSortOrder == StringTable.CachedText541())
             {
                 this.lblsortorder.Text = StringTable.CachedText542();
-                global::App.Scoring.ControlHelper.Enable((Control)this.btnDescending);
+                global::App.Scoring.ControlHelper.EnableControl((Control)this.btnDescending);
             }
             else
             {
                 this.lblsortorder.Text = StringTable.CachedText543();
-                global::App.Scoring.ControlHelper.Enable((Control)this.btnAscending);
+                global::App.Scoring.ControlHelper.EnableControl((Control)this.btnAscending);
             }
             for (int index = 0; index < this.ar_interviews.Count; ++index)
             {
@@ -623,9 +623,9 @@ namespace eAuditor
                 else
                 {
                     if (index % 2 == 0)
-                        this.pnlGrid.Controls[StringTable.CachedText480() + (index + 1).ToString()].BackColor = global::App.Scoring.Palette.EvenRow;
+                        this.pnlGrid.Controls[StringTable.CachedText480() + (index + 1).ToString()].BackColor = global::App.Scoring.Palette.RowBackColor;
                     else
-                        this.pnlGrid.Controls[StringTable.CachedText480() + (index + 1).ToString()].BackColor = global::App.Scoring.Palette.OddRow;
+                        this.pnlGrid.Controls[StringTable.CachedText480() + (index + 1).ToString()].BackColor = global::App.Scoring.Palette.AlternateRowBackColor;
                     foreach (Control control in this.pnlGrid.Controls[StringTable.CachedText480() + (index + 1).ToString()].Controls)
                         control.Visible = true;
                 }
@@ -711,8 +711,8 @@ namespace eAuditor
                 if (num != 2)
                     row[StringTable.CachedText129()] = (object)StringTable.CachedText4();
             }
-            global::App.Scoring.ControlHelper.Disable((Control)this.btnSave);
-            global::App.Scoring.AuditData.Save();
+            global::App.Scoring.ControlHelper.DisableControl((Control)this.btnSave);
+            global::App.Scoring.AuditData.SaveData();
             this.pctLogo.Visible = false;
             this.Enabled = true;
         }

@@ -572,8 +572,8 @@ namespace eAuditor {
             global::App.Scoring.AppSession.Reset();
             DataRow auditRow = global::App.Scoring.AuditData.Data.Tables[StringTable.CachedText71()].Select()[0];
             new frmNotebox(StringTable.CachedText790(), auditRow[StringTable.CachedText209()].ToString().Trim(), global::App.Scoring.AuditData.IsEditable).ShowDialog();
-            if (global::App.Scoring.AppSession.HasText()) {
-                auditRow[StringTable.CachedText209()] = global::App.Scoring.AppSession.GetText();
+            if (global::App.Scoring.AppSession.NoteChanged()) {
+                auditRow[StringTable.CachedText209()] = global::App.Scoring.AppSession.NoteText();
             }
             global::App.Scoring.AppSession.Reset();
             this.RefreshStatus();

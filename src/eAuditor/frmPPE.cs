@@ -51,9 +51,9 @@ namespace eAuditor
 
         public frmPPE()
         {
-            AppSession.A();
+            AppSession.Reset();
             InitializeComponent();
-            AuditData.A(this);
+            AuditData.RegisterForm(this);
         }
 
         #endregion
@@ -63,16 +63,16 @@ namespace eAuditor
         private void btnClose_Click(object sender, EventArgs e)
         {
             // An enabled Save button serves as the unsaved-changes flag. If it is set and
-            // AccessChecker.B returns false, the form stays open.
-            if (btnSave.Enabled && !AccessChecker.B(StringTable.CachedText300())) return;
-            AppSession.A();
+            // AccessChecker.Confirm returns false, the form stays open.
+            if (btnSave.Enabled && !AccessChecker.Confirm(StringTable.CachedText300())) return;
+            AppSession.Reset();
             Close();
         }
 
         private void btnSave_Click(object sender, EventArgs e)
         {
             // Uses the first row of the table, and only that row. An empty table throws here.
-            var row = AuditData.vv.Tables[StringTable.CachedText14()].Select()[0];
+            var row = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
             // A box with an image is stored as one marker and an empty box as the other. Load
             // reads back only the first marker as ticked.
             row[StringTable.CachedText212()] = picItem1.Image == null ? StringTable.CachedText39() : StringTable.CachedText26();
@@ -92,7 +92,7 @@ namespace eAuditor
             // The comment is stored trimmed, so surrounding whitespace is not kept.
             row[StringTable.CachedText240()] = txtComments.Text.Trim();
             row[StringTable.CachedText243()] = picNotApplicable.Image == null ? StringTable.CachedText39() : StringTable.CachedText26();
-            AuditData.b();
+            AuditData.SaveData();
             Close();
         }
 
@@ -110,8 +110,8 @@ namespace eAuditor
         private void frmPPE_Load(object sender, EventArgs e)
         {
             // frmPPE_Load uses the same single row that btnSave_Click writes.
-            var row = AuditData.vv.Tables[StringTable.CachedText14()].Select()[0];
-            var tick = IconSet.G();
+            var row = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
+            var tick = IconSet.CheckMark();
             // Any stored value other than the ticked marker, including DBNull, shows as unticked.
             picItem1.Image = row[StringTable.CachedText212()].ToString() == StringTable.CachedText26() ? tick : null;
             picItem2.Image = row[StringTable.CachedText214()].ToString() == StringTable.CachedText26() ? tick : null;
@@ -134,8 +134,8 @@ namespace eAuditor
             // Restores the same panel lock that Item_MouseClick applies, so a saved not-applicable
             // section opens with its items locked.
             pnlItems.Enabled = picNotApplicable.Image == null;
-            ControlHelper.A(btnSave);
-            if (AuditData.wa) ControlHelper.a(txtComments);
+            ControlHelper.DisableControl(btnSave);
+            if (AuditData.IsEditable) ControlHelper.EnableControl(txtComments);
         }
 
         /// <summary>
@@ -145,8 +145,8 @@ namespace eAuditor
         /// </summary>
         private void Item_MouseClick(object sender, MouseEventArgs e)
         {
-            // When AuditData.wa is false, clicks change nothing.
-            if (!AuditData.wa) return;
+            // When AuditData.IsEditable is false, clicks change nothing.
+            if (!AuditData.IsEditable) return;
             var clicked = (Control)sender;
             Control.ControlCollection container = null;
             // The not-applicable pair sits directly on the form, and every other pair sits in
@@ -162,14 +162,14 @@ namespace eAuditor
             // and the next line throws.
             var box = (PictureBox)container[StringTable.CachedText325() + clicked.Name.Replace(StringTable.CachedText303(), StringTable.CachedText4()).Replace(StringTable.CachedText325(), StringTable.CachedText4())];
             if (box.Image == null)
-                box.Image = IconSet.G();
+                box.Image = IconSet.CheckMark();
             else
                 box.Image = null;
             // Ticking not-applicable disables the whole panel, including the comments box. The
             // item ticks are left as they are and are still saved.
             if (box == picNotApplicable)
                 pnlItems.Enabled = box.Image == null;
-            ControlHelper.a(btnSave);
+            ControlHelper.EnableControl(btnSave);
         }
 
         private void txtComments_TextChanged(object sender, EventArgs e)
@@ -177,7 +177,7 @@ namespace eAuditor
             // While the comments box is read-only, any text change comes from code, as in
             // frmPPE_Load, and must not enable Save.
             if (txtComments.ReadOnly) return;
-            ControlHelper.a(btnSave);
+            ControlHelper.EnableControl(btnSave);
         }
 
         private void Item_MouseEnter(object sender, EventArgs e)
@@ -201,7 +201,7 @@ namespace eAuditor
             else
                 container = pnlItems.Controls;
             // Leaving restores the label colour that Item_MouseEnter changed.
-            container[StringTable.CachedText303() + control.Name.Replace(StringTable.CachedText303(), StringTable.CachedText4()).Replace(StringTable.CachedText325(), StringTable.CachedText4())].ForeColor = Palette.E;
+            container[StringTable.CachedText303() + control.Name.Replace(StringTable.CachedText303(), StringTable.CachedText4()).Replace(StringTable.CachedText325(), StringTable.CachedText4())].ForeColor = Palette.FilledFieldColor;
         }
 
         #endregion

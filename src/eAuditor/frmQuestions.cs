@@ -180,7 +180,7 @@ namespace eAuditor
 		{
 			AppSession.Reset();
 			InitializeComponent();
-			AuditData.Attach(this);
+			AuditData.RegisterForm(this);
 		}
 
 		/// <summary>
@@ -250,7 +250,7 @@ namespace eAuditor
 
 		private void saveIfEditable()
 		{
-			if (AuditData.CanEdit)
+			if (AuditData.IsEditable)
 			{
 				saveChanges();
 			}
@@ -305,7 +305,7 @@ namespace eAuditor
 			tmplGroups[0] = new ArrayList();
 			tmplGroups[1] = new ArrayList();
 			tmplGroups[2] = new ArrayList();
-			questionGroupRows = AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.OwnerId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText75());
+			questionGroupRows = AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText75());
 			foreach (DataRow dataRow in questionGroupRows)
 			{
 				tmplGroups[0].Add(dataRow[StringTable.CachedText76()]);
@@ -569,7 +569,7 @@ namespace eAuditor
 				PictureBox pictureBox3 = (PictureBox)panel4.Controls[StringTable.CachedText625() + (i + 1)];
 				Label label = (Label)panel.Controls[StringTable.CachedText619() + (i + 1)];
 				label.ForeColor = Palette.ScoreText;
-				label.BackColor = ((i + 1) % 2 == 0) ? Palette.RowEven : Palette.RowOdd;
+				label.BackColor = ((i + 1) % 2 == 0) ? Palette.AlternateRowBackColor : Palette.RowBackColor;
 				Button button = (Button)panel.Controls[StringTable.CachedText626() + (i + 1)];
 				button.BackColor = Palette.Button;
 				maskedTextBox.Cursor = Cursors.IBeam;
@@ -600,7 +600,7 @@ namespace eAuditor
 				}
 				else
 				{
-					panel2.BackColor = ((i + 1) % 2 == 0) ? Palette.RowEven : Palette.RowOdd;
+					panel2.BackColor = ((i + 1) % 2 == 0) ? Palette.AlternateRowBackColor : Palette.RowBackColor;
 					// A positive unit limit makes the column a count entry; otherwise it is a tick
 					// column.
 					if (tryParseToInt(dataRow[StringTable.CachedText281()].ToString()) > 0)
@@ -643,7 +643,7 @@ namespace eAuditor
 				}
 				else
 				{
-					panel3.BackColor = ((i + 1) % 2 == 0) ? Palette.RowEven : Palette.RowOdd;
+					panel3.BackColor = ((i + 1) % 2 == 0) ? Palette.AlternateRowBackColor : Palette.RowBackColor;
 					if (tryParseToInt(dataRow[StringTable.CachedText282()].ToString()) > 0)
 					{
 						flag = false;
@@ -825,7 +825,7 @@ namespace eAuditor
 					// share a line.
 					panel.Location = new Point(-1, j * 74 - 1);
 					panel.Size = pnlQuestion1.Size;
-					panel.BackColor = (((j + 1) % 2 == 0) ? Palette.RowEven : Palette.RowOdd);
+					panel.BackColor = (((j + 1) % 2 == 0) ? Palette.AlternateRowBackColor : Palette.RowBackColor);
 					button.Name = StringTable.CachedText626() + text;
 					button.Anchor = btnApplicable1.Anchor;
 					button.Location = btnApplicable1.Location;
@@ -1073,7 +1073,7 @@ namespace eAuditor
 			string text2 = tmplGroups[1][rowCount].ToString();
 			allQuestionRows = new ArrayList();
 			lblTitle.Text = StringTable.CachedText473() + text + StringTable.CachedText83() + text2;
-			DataRow[] array = AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.OwnerId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText85() + text + StringTable.CachedText54());
+			DataRow[] array = AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText85() + text + StringTable.CachedText54());
 			// Exactly one matching audit row and one template row are required; any other count
 			// ends the application through the error reporter.
 			if (array.Length != 1)
@@ -1412,7 +1412,7 @@ namespace eAuditor
 			AppSession.Reset();
 			// The notes dialog reports changes through AppSession, which is reset before and after
 			// so an earlier note cannot be picked up.
-			new frmNotebox(StringTable.CachedText473() + (rowCount + 1) + StringTable.CachedText636(), auditRow[StringTable.CachedText87()].ToString().Trim(), AuditData.CanEdit).ShowDialog();
+			new frmNotebox(StringTable.CachedText473() + (rowCount + 1) + StringTable.CachedText636(), auditRow[StringTable.CachedText87()].ToString().Trim(), AuditData.IsEditable).ShowDialog();
 			if (AppSession.NoteChanged())
 			{
 				auditRow[StringTable.CachedText87()] = AppSession.NoteText();
@@ -1432,7 +1432,7 @@ namespace eAuditor
 		private void btnComments_Click(object sender, EventArgs e)
 		{
 			AppSession.Reset();
-			new frmNotebox(StringTable.CachedText473() + (rowCount + 1) + StringTable.CachedText637(), auditRow[StringTable.CachedText633()].ToString().Trim(), AuditData.CanEdit).ShowDialog();
+			new frmNotebox(StringTable.CachedText473() + (rowCount + 1) + StringTable.CachedText637(), auditRow[StringTable.CachedText633()].ToString().Trim(), AuditData.IsEditable).ShowDialog();
 			if (AppSession.NoteChanged())
 			{
 				auditRow[StringTable.CachedText633()] = AppSession.NoteText();
@@ -1452,7 +1452,7 @@ namespace eAuditor
 		private void btnGroupNotes_Click(object sender, EventArgs e)
 		{
 			AppSession.Reset();
-			new frmNotebox(StringTable.CachedText473() + (rowCount + 1) + StringTable.CachedText638(), templateRow[StringTable.CachedText89()].ToString().Trim(), AuditData.CanEdit).ShowDialog();
+			new frmNotebox(StringTable.CachedText473() + (rowCount + 1) + StringTable.CachedText638(), templateRow[StringTable.CachedText89()].ToString().Trim(), AuditData.IsEditable).ShowDialog();
 			if (AppSession.NoteChanged())
 			{
 				// Group notes are trimmed before storing; audit notes and comments are stored as
@@ -1638,7 +1638,7 @@ namespace eAuditor
 
 		private void btnApplicable_Click(object sender, EventArgs e)
 		{
-			if (!AuditData.CanEdit)
+			if (!AuditData.IsEditable)
 			{
 				return;
 			}
@@ -1670,7 +1670,7 @@ namespace eAuditor
 
 		private void pb_Click(object sender, EventArgs e)
 		{
-			if (!AuditData.CanEdit)
+			if (!AuditData.IsEditable)
 			{
 				return;
 			}

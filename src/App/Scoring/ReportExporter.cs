@@ -23,7 +23,7 @@ namespace App.Scoring
             #region "Create a temporary logo file"
 
             string logo_filename = temp_dir_name + StringTable.CachedText11();
-            IconSet.L().Save(logo_filename);
+            IconSet.Logo().Save(logo_filename);
 
             #endregion
 
@@ -36,7 +36,7 @@ namespace App.Scoring
 
             Hashtable draws_list = new Hashtable();
 
-            string user_id = AuditData.vv.Tables[StringTable.CachedText14()].Select()[0][StringTable.CachedText15()].ToString();
+            string user_id = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0][StringTable.CachedText15()].ToString();
             int ua_number = -1;
 
             string info_loc = StringTable.CachedText4();
@@ -46,26 +46,26 @@ namespace App.Scoring
             // reports the problem through AccessChecker. The report is still produced.
             if (int.TryParse(user_id, out ua_number) && ua_number >= 0)
             {
-                info_loc = AuditData.A(ua_number, false) + StringTable.CachedText16() + user_id + StringTable.CachedText17();
-                full = AuditData.A(ua_number, true) + StringTable.CachedText18() + user_id + StringTable.CachedText17();
+                info_loc = AuditData.FormatCode(ua_number, false) + StringTable.CachedText16() + user_id + StringTable.CachedText17();
+                full = AuditData.FormatCode(ua_number, true) + StringTable.CachedText18() + user_id + StringTable.CachedText17();
             }
             else
             {
-                AccessChecker.a(StringTable.CachedText19());
+                AccessChecker.ShowWarning(StringTable.CachedText19());
             }
 
             #endregion
 
             #region "Get necessary Database tables"
 
-            foreach (DataRow draw in AuditData.vv.Tables[StringTable.CachedText20()].Select(StringTable.CachedText21() + AuditData.f + StringTable.CachedText22()))
+            foreach (DataRow draw in AuditData.Data.Tables[StringTable.CachedText20()].Select(StringTable.CachedText21() + AuditData.AuditId + StringTable.CachedText22()))
             {
                 // The keys are list number plus unit number, and each key is added once. A
                 // repeated pair makes Hashtable.Add throw.
                 draws_list.Add(draw[StringTable.CachedText23()] + StringTable.CachedText24() + draw[StringTable.CachedText25()], StringTable.CachedText26());
             }
 
-            foreach (DataRow optional in AuditData.vv.Tables[StringTable.CachedText27()].Select())
+            foreach (DataRow optional in AuditData.Data.Tables[StringTable.CachedText27()].Select())
             {
                 optionals_list.Add(optional);
             }
@@ -76,8 +76,8 @@ namespace App.Scoring
 
             string document_part_one_header = StringTable.CachedText28() + logo_filename + StringTable.CachedText29();
 
-            string header_one = StringTable.CachedText30() + AuditData.F + StringTable.CachedText31() + info_loc + StringTable.CachedText32();
-            string header_two = StringTable.CachedText33() + AuditData.F + StringTable.CachedText34() + full + StringTable.CachedText32();
+            string header_one = StringTable.CachedText30() + AuditData.CompanyName + StringTable.CachedText31() + info_loc + StringTable.CachedText32();
+            string header_two = StringTable.CachedText33() + AuditData.CompanyName + StringTable.CachedText34() + full + StringTable.CachedText32();
 
             string item_style = StringTable.CachedText35();
             string draws_style = StringTable.CachedText36();
@@ -136,9 +136,9 @@ namespace App.Scoring
             string footer = StringTable.CachedText49() + System.Windows.Forms.Application.ProductName + StringTable.CachedText50() + AuditData.vu + StringTable.CachedText51();
 
             // Generate footer
-            string footer_filename = temp_dir_name + StringTable.CachedText52() + Path.GetFileName(AuditData.vt).Split(new Char[] { '.' })[0] + StringTable.CachedText53();
+            string footer_filename = temp_dir_name + StringTable.CachedText52() + Path.GetFileName(AuditData.FilePath).Split(new Char[] { '.' })[0] + StringTable.CachedText53();
             // wkhtmltopdf reads the footer from a file, so it is written beside the logo in the
-            // temp folder. Its name is taken from AuditData.vt.
+            // temp folder. Its name is taken from AuditData.FilePath.
             System.IO.File.WriteAllText(footer_filename, footer);
 
             #endregion
@@ -225,16 +225,16 @@ namespace App.Scoring
             string temp_dir_name = Path.GetTempPath();
 
             string logo_filename = temp_dir_name + StringTable.CachedText11();
-            IconSet.L().Save(logo_filename);
+            IconSet.Logo().Save(logo_filename);
 
             string back_filename = temp_dir_name + StringTable.CachedText60();
-            IconSet.G().Save(back_filename);
+            IconSet.CheckMark().Save(back_filename);
 
             string green_filename = temp_dir_name + StringTable.CachedText61();
             IconSet.n().Save(green_filename);
 
             string blue_filename = temp_dir_name + StringTable.CachedText62();
-            IconSet.wq().Save(blue_filename);
+            IconSet.Indeterminate().Save(blue_filename);
 
             string red_filename = temp_dir_name + StringTable.CachedText63();
             IconSet.p().Save(red_filename);
@@ -254,8 +254,8 @@ namespace App.Scoring
             // Document styles
             string document_style = StringTable.CachedText70();
 
-            DataRow general_row = AuditData.vv.Tables[StringTable.CachedText71()].Select()[0];
-            DataRow dispatcher_row = AuditData.vv.Tables[StringTable.CachedText14()].Select()[0];
+            DataRow general_row = AuditData.Data.Tables[StringTable.CachedText71()].Select()[0];
+            DataRow dispatcher_row = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
 
             ArrayList[] vehicles_list = new ArrayList[3];
 
@@ -263,7 +263,7 @@ namespace App.Scoring
             vehicles_list[1] = new ArrayList(); // Vehicle class
             vehicles_list[2] = new ArrayList(); // Vehicle list number
 
-            foreach (DataRow vehicle in AuditData.vv.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.e + StringTable.CachedText74() + AuditData.f + StringTable.CachedText75()))
+            foreach (DataRow vehicle in AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText75()))
             {
                 vehicles_list[0].Add(vehicle[StringTable.CachedText76()]);
                 vehicles_list[1].Add(vehicle[StringTable.CachedText77()]);
@@ -300,7 +300,7 @@ namespace App.Scoring
 
                 optionals = new ArrayList();
 
-                DataRow[] vehicle_info = AuditData.vv.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.e + StringTable.CachedText74() + AuditData.f + StringTable.CachedText85() + vehicle_number + StringTable.CachedText54());
+                DataRow[] vehicle_info = AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText85() + vehicle_number + StringTable.CachedText54());
 
                 // The number must match exactly one row of this audit. A missing or repeated
                 // number stops the report through ErrorReporter and returns without writing a
@@ -326,7 +326,7 @@ namespace App.Scoring
                 listed_mins += int.Parse(minutes);
                 listed_body_shots += int.Parse(body_shots);
 
-                vehicle_info = AuditData.vv.Tables[StringTable.CachedText20()].Select(StringTable.CachedText21() + AuditData.f + StringTable.CachedText92() + vehicle_number + StringTable.CachedText54());
+                vehicle_info = AuditData.Data.Tables[StringTable.CachedText20()].Select(StringTable.CachedText21() + AuditData.AuditId + StringTable.CachedText92() + vehicle_number + StringTable.CachedText54());
 
                 // The unit needs at least one row in the per-row table before its entries can be
                 // ordered and scored.
@@ -578,7 +578,7 @@ namespace App.Scoring
             string percent_logic = Convert.ToInt16(Math.Floor((double)total_mins / (double)total_shots * 100)).ToString();
 
             // Get draws
-            DataRow[] draws = AuditData.vv.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.e + StringTable.CachedText74() + AuditData.f + StringTable.CachedText75());
+            DataRow[] draws = AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText75());
 
             Hashtable draw_titles = new Hashtable();
 
@@ -593,7 +593,7 @@ namespace App.Scoring
             // makes the indexer return null, and ToString then throws.
             for (int i = 0; i < draws.Length; i++)
             {
-                foreach (DataRow row in AuditData.vv.Tables[StringTable.CachedText147()].Select(StringTable.CachedText148() + (i + 1) + StringTable.CachedText54()))
+                foreach (DataRow row in AuditData.Data.Tables[StringTable.CachedText147()].Select(StringTable.CachedText148() + (i + 1) + StringTable.CachedText54()))
                 {
                     draws_html +=
                         StringTable.CachedText149() +
@@ -912,7 +912,7 @@ namespace App.Scoring
             string car_link = StringTable.CachedText272() + AuditData.c + StringTable.CachedText273() + System.Windows.Forms.Application.ProductName + StringTable.CachedText50() + AuditData.vu + StringTable.CachedText51();
 
             // Generate footer
-            string footer_file = temp_dir_name + StringTable.CachedText52() + Path.GetFileName(AuditData.vt).Split(new Char[] { '.' })[0] + StringTable.CachedText53();
+            string footer_file = temp_dir_name + StringTable.CachedText52() + Path.GetFileName(AuditData.FilePath).Split(new Char[] { '.' })[0] + StringTable.CachedText53();
             System.IO.File.WriteAllText(footer_file, car_link);
 
             // Add all documents together

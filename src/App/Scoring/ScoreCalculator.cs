@@ -7,7 +7,7 @@ namespace App.Scoring
 {
     /// <summary>
     /// Static entry point for rescoring the loaded audit. All state is read from and written back
-    /// into AuditData.dstData.
+    /// into AuditData.Data.
     /// </summary>
     internal class ScoreCalculator
     {
@@ -29,7 +29,7 @@ namespace App.Scoring
         {
             // Runs over every row of the item table, not only the current audit's rows, so every
             // loaded item is rescored.
-            foreach (DataRow dr in AuditData.dstData.Tables[StringTable.CachedText20()].Rows)
+            foreach (DataRow dr in AuditData.Data.Tables[StringTable.CachedText20()].Rows)
             {
                 String strMeasurementType = dr[StringTable.CachedText94()].ToString();
                 Int32 intVision_Point_NA = 0;
@@ -124,7 +124,7 @@ namespace App.Scoring
             // Becomes false once any category fails. The overall result relies on this.
             Boolean blnRetVal = true;
 
-            foreach (DataRow dr in AuditData.dstData.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.strCompanyId + StringTable.CachedText74() + AuditData.strAuditId + StringTable.CachedText75()))
+            foreach (DataRow dr in AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText75()))
             {
                 String strLargeClassification = dr[StringTable.CachedText76()].ToString();
                 String strPassRate = dr[StringTable.CachedText91()].ToString();
@@ -134,7 +134,7 @@ namespace App.Scoring
                 Boolean blnRequiredFailed = false;
                 Int32 intMaxPoint = 0;//全項目の配点
 
-                foreach (DataRow dr_ in AuditData.dstData.Tables[StringTable.CachedText20()].Select(StringTable.CachedText73() + AuditData.strCompanyId + StringTable.CachedText74() + AuditData.strAuditId + StringTable.CachedText92() + strLargeClassification + StringTable.CachedText54(), StringTable.CachedText284()))
+                foreach (DataRow dr_ in AuditData.Data.Tables[StringTable.CachedText20()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText92() + strLargeClassification + StringTable.CachedText54(), StringTable.CachedText284()))
                 {
                     Int32 intItemPoint = 0;
                     Int32 intItemMaxPoint = 0;
@@ -187,7 +187,7 @@ namespace App.Scoring
         /// <summary>各大項目の判定文言を作成し、判定に合わせて明細を更新する</summary>
         private static void opSetJudgementText()
         {
-            DataRow[] drLarge = AuditData.dstData.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.strCompanyId + StringTable.CachedText74() + AuditData.strAuditId + StringTable.CachedText75());
+            DataRow[] drLarge = AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText75());
             Hashtable htbType = new Hashtable();
             htbType.Add(StringTable.CachedText144(), StringTable.CachedText101());
             htbType.Add(StringTable.CachedText145(), StringTable.CachedText105());
@@ -197,8 +197,8 @@ namespace App.Scoring
             // result is in category order starting at 1.
             for (Int32 intIndex = 0; intIndex < drLarge.Length; intIndex++)
             {
-                DataRow[] drDetails = AuditData.dstData.Tables[StringTable.CachedText147()].Select(StringTable.CachedText148() + (intIndex + 1) + StringTable.CachedText54());
-                DataRow[] drComments = AuditData.dstData.Tables[StringTable.CachedText285()].Select(StringTable.CachedText148() + (intIndex + 1) + StringTable.CachedText54());
+                DataRow[] drDetails = AuditData.Data.Tables[StringTable.CachedText147()].Select(StringTable.CachedText148() + (intIndex + 1) + StringTable.CachedText54());
+                DataRow[] drComments = AuditData.Data.Tables[StringTable.CachedText285()].Select(StringTable.CachedText148() + (intIndex + 1) + StringTable.CachedText54());
                 // Exactly one comment row per category is expected. Any other count ends the
                 // application.
                 if (drComments.Length != 1)
@@ -214,7 +214,7 @@ namespace App.Scoring
                     String strLine = dr[StringTable.CachedText40()].ToString() + StringTable.CachedText24() + dr[StringTable.CachedText41()].ToString() + StringTable.CachedText3() + htbType[dr[StringTable.CachedText150()].ToString()].ToString() + StringTable.CachedText83() + (dr[StringTable.CachedText152()].ToString() != StringTable.CachedText4() ? dr[StringTable.CachedText152()].ToString() : StringTable.CachedText153());
                     // Takes the first matching item row, so an item must exist for every detail
                     // row or indexing [0] throws.
-                    if (AuditData.dstData.Tables[StringTable.CachedText20()].Select(StringTable.CachedText287() + dr[StringTable.CachedText40()].ToString() + StringTable.CachedText288() + dr[StringTable.CachedText41()].ToString() + StringTable.CachedText54(), StringTable.CachedText284())[0][StringTable.CachedText102()].ToString().Trim() != StringTable.CachedText39())
+                    if (AuditData.Data.Tables[StringTable.CachedText20()].Select(StringTable.CachedText287() + dr[StringTable.CachedText40()].ToString() + StringTable.CachedText288() + dr[StringTable.CachedText41()].ToString() + StringTable.CachedText54(), StringTable.CachedText284())[0][StringTable.CachedText102()].ToString().Trim() != StringTable.CachedText39())
                     {
                         if (strUnchecked != StringTable.CachedText4())
                         {
@@ -241,10 +241,10 @@ namespace App.Scoring
             // count of that category.
             for (Int32 intLarge = 1; intLarge <= drLarge.Length; intLarge++)
             {
-                Int32 intCount = AuditData.dstData.Tables[StringTable.CachedText20()].Select(StringTable.CachedText73() + AuditData.strCompanyId + StringTable.CachedText74() + AuditData.strAuditId + StringTable.CachedText92() + intLarge + StringTable.CachedText54()).Length;
+                Int32 intCount = AuditData.Data.Tables[StringTable.CachedText20()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText92() + intLarge + StringTable.CachedText54()).Length;
                 for (Int32 intNo = 1; intNo <= intCount; intNo++)
                 {
-                    DataRow[] drItems = AuditData.dstData.Tables[StringTable.CachedText20()].Select(StringTable.CachedText73() + AuditData.strCompanyId + StringTable.CachedText74() + AuditData.strAuditId + StringTable.CachedText92() + intLarge + StringTable.CachedText288() + intNo + StringTable.CachedText54(), StringTable.CachedText284());
+                    DataRow[] drItems = AuditData.Data.Tables[StringTable.CachedText20()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText92() + intLarge + StringTable.CachedText288() + intNo + StringTable.CachedText54(), StringTable.CachedText284());
                     foreach (DataRow dr in drItems)
                     {
                         String strRemoveTypes = StringTable.CachedText4();
@@ -289,7 +289,7 @@ namespace App.Scoring
                             dr[StringTable.CachedText129()] = StringTable.CachedText4();
                         }
 
-                        DataTable dtDetail = AuditData.dstData.Tables[StringTable.CachedText147()];
+                        DataTable dtDetail = AuditData.Data.Tables[StringTable.CachedText147()];
                         String strKey = StringTable.CachedText148() + dr[StringTable.CachedText23()].ToString() + StringTable.CachedText294() + dr[StringTable.CachedText25()].ToString();
                         // Detail rows of the types no longer in use are deleted first. Then each
                         // kept type that lacks a row gets one, so each kept type ends with a row.
@@ -329,7 +329,7 @@ namespace App.Scoring
                 dblAcceptedScore = 101d;
             }
             // Unlike the category step, this filters only by audit id.
-            DataRow[] drItems = AuditData.dstData.Tables[StringTable.CachedText20()].Select(StringTable.CachedText21() + AuditData.strAuditId + StringTable.CachedText54());
+            DataRow[] drItems = AuditData.Data.Tables[StringTable.CachedText20()].Select(StringTable.CachedText21() + AuditData.AuditId + StringTable.CachedText54());
             Double dblPointValue = 0;//対象項目の得点
             Double dblPointMaxValue = 0;//対象項目の配点
             foreach (DataRow dr in drItems)
@@ -348,7 +348,7 @@ namespace App.Scoring
                 intRetVal = 1;
             }
             // The result goes to the first row of the summary table as text.
-            DataRow dr_ = AuditData.dstData.Tables[StringTable.CachedText71()].Rows[0];
+            DataRow dr_ = AuditData.Data.Tables[StringTable.CachedText71()].Rows[0];
             dr_[StringTable.CachedText78()] = intRetVal.ToString();
             dr_[StringTable.CachedText103()] = intResult.ToString();
         }
