@@ -1,11 +1,13 @@
 using System;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 [assembly: AssemblyTitle("Safety Audit")]
 [assembly: AssemblyProduct("Safety Audit")]
 [assembly: AssemblyVersion("1.0.0.0")]
 [assembly: AssemblyFileVersion("1.0.0.0")]
+[assembly: InternalsVisibleTo("SafetyAudit.Tests")]
 
 namespace eAuditor {
     internal static class Program {

@@ -51,6 +51,11 @@ namespace App.Scoring
 		/// </summary>
 		public const double dblAcceptedScore = 80;
 
+		/// <summary>
+		/// Where the latest published version number is read.
+		/// </summary>
+		public static string VersionUrl = Setting("VersionUrl", "http://localhost/audit/version.txt");
+
 		public static string DownloadUrl = Setting("DownloadUrl", "http://localhost/audit/download");
 
 		public static string SupportContact = Setting("SupportContact", "support@example.org");
@@ -162,7 +167,7 @@ namespace App.Scoring
 		{
 			try
 			{
-				WebRequest request = WebRequest.Create(Setting("VersionUrl", "http://localhost/audit/version.txt"));
+				WebRequest request = WebRequest.Create(VersionUrl);
 				request.Timeout = 5000;
 				using (WebResponse response = request.GetResponse())
 				using (StreamReader reader = new StreamReader(response.GetResponseStream()))
