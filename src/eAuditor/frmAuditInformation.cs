@@ -189,7 +189,6 @@ namespace eAuditor
             this.cmbClose.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.cmbClose.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(114)))), ((int)(((byte)(196)))));
             this.cmbClose.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cmbClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmbClose.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmbClose.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(250)))));
             this.cmbClose.Location = new System.Drawing.Point(584, 218);

@@ -204,7 +204,6 @@ namespace eAuditor
 			btnCancel.AutoSizeMode = AutoSizeMode.GrowAndShrink;
 			btnCancel.BackColor = Color.FromArgb(30, 114, 196);
 			btnCancel.Cursor = Cursors.Hand;
-			btnCancel.DialogResult = DialogResult.Cancel;
 			btnCancel.FlatStyle = FlatStyle.Flat;
 			btnCancel.ForeColor = Color.FromArgb(250, 250, 250);
 			btnCancel.Location = new Point(652, 178);

@@ -209,41 +209,41 @@ namespace eAuditor
             // 
             this.lblSchoolCity.AutoSize = true;
             this.lblSchoolCity.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolCity.Location = new System.Drawing.Point(130, 127);
+            this.lblSchoolCity.Location = new System.Drawing.Point(114, 155);
             this.lblSchoolCity.Name = "lblSchoolCity";
             this.lblSchoolCity.Size = new System.Drawing.Size(60, 14);
             this.lblSchoolCity.TabIndex = 7;
-            this.lblSchoolCity.Text = "Suite #/Apt:";
+            this.lblSchoolCity.Text = "Postal Code:";
             // 
             // lblSchoolPreparedFor
             // 
             this.lblSchoolPreparedFor.AutoSize = true;
             this.lblSchoolPreparedFor.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolPreparedFor.Location = new System.Drawing.Point(159, 99);
+            this.lblSchoolPreparedFor.Location = new System.Drawing.Point(135, 71);
             this.lblSchoolPreparedFor.Name = "lblSchoolPreparedFor";
             this.lblSchoolPreparedFor.Size = new System.Drawing.Size(31, 14);
             this.lblSchoolPreparedFor.TabIndex = 5;
-            this.lblSchoolPreparedFor.Text = "City:";
+            this.lblSchoolPreparedFor.Text = "Address:";
             // 
             // lblSchoolAddress
             // 
             this.lblSchoolAddress.AutoSize = true;
             this.lblSchoolAddress.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolAddress.Location = new System.Drawing.Point(132, 71);
+            this.lblSchoolAddress.Location = new System.Drawing.Point(161, 99);
             this.lblSchoolAddress.Name = "lblSchoolAddress";
             this.lblSchoolAddress.Size = new System.Drawing.Size(58, 14);
             this.lblSchoolAddress.TabIndex = 3;
-            this.lblSchoolAddress.Text = "Address1:";
+            this.lblSchoolAddress.Text = "City:";
             // 
             // lblSchoolAddress2
             // 
             this.lblSchoolAddress2.AutoSize = true;
             this.lblSchoolAddress2.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolAddress2.Location = new System.Drawing.Point(87, 43);
+            this.lblSchoolAddress2.Location = new System.Drawing.Point(132, 127);
             this.lblSchoolAddress2.Name = "lblSchoolAddress2";
             this.lblSchoolAddress2.Size = new System.Drawing.Size(103, 14);
             this.lblSchoolAddress2.TabIndex = 1;
-            this.lblSchoolAddress2.Text = "Company Name:";
+            this.lblSchoolAddress2.Text = "Province:";
             // 
             // txtSchoolCity
             // 
@@ -265,11 +265,11 @@ namespace eAuditor
             // 
             this.lblSchoolState.AutoSize = true;
             this.lblSchoolState.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolState.Location = new System.Drawing.Point(107, 155);
+            this.lblSchoolState.Location = new System.Drawing.Point(146, 183);
             this.lblSchoolState.Name = "lblSchoolState";
             this.lblSchoolState.Size = new System.Drawing.Size(83, 14);
             this.lblSchoolState.TabIndex = 9;
-            this.lblSchoolState.Text = "State/Province:";
+            this.lblSchoolState.Text = "Phone:";
             // 
             // txtSchoolState
             // 
@@ -291,11 +291,11 @@ namespace eAuditor
             // 
             this.lblSchoolzip.AutoSize = true;
             this.lblSchoolzip.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolzip.Location = new System.Drawing.Point(143, 183);
+            this.lblSchoolzip.Location = new System.Drawing.Point(163, 211);
             this.lblSchoolzip.Name = "lblSchoolzip";
             this.lblSchoolzip.Size = new System.Drawing.Size(47, 14);
             this.lblSchoolzip.TabIndex = 11;
-            this.lblSchoolzip.Text = "Zipcode:";
+            this.lblSchoolzip.Text = "Fax:";
             // 
             // txtSchoolZip
             // 
@@ -317,11 +317,11 @@ namespace eAuditor
             // 
             this.lblSchoolPrincipal.AutoSize = true;
             this.lblSchoolPrincipal.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolPrincipal.Location = new System.Drawing.Point(161, 211);
+            this.lblSchoolPrincipal.Location = new System.Drawing.Point(150, 239);
             this.lblSchoolPrincipal.Name = "lblSchoolPrincipal";
             this.lblSchoolPrincipal.Size = new System.Drawing.Size(28, 14);
             this.lblSchoolPrincipal.TabIndex = 13;
-            this.lblSchoolPrincipal.Text = "Zip:";
+            this.lblSchoolPrincipal.Text = "Email:";
             // 
             // txtSchoolPrincipal
             // 
@@ -343,11 +343,11 @@ namespace eAuditor
             // 
             this.lblPhone.AutoSize = true;
             this.lblPhone.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblPhone.Location = new System.Drawing.Point(150, 239);
+            this.lblPhone.Location = new System.Drawing.Point(26, 295);
             this.lblPhone.Name = "lblPhone";
             this.lblPhone.Size = new System.Drawing.Size(40, 14);
             this.lblPhone.TabIndex = 15;
-            this.lblPhone.Text = "Phone";
+            this.lblPhone.Text = "Maximum # of Employees:";
             // 
             // txtPhone
             // 
@@ -370,11 +370,11 @@ namespace eAuditor
             // 
             this.lblFax.AutoSize = true;
             this.lblFax.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblFax.Location = new System.Drawing.Point(23, 295);
+            this.lblFax.Location = new System.Drawing.Point(35, 323);
             this.lblFax.Name = "lblFax";
             this.lblFax.Size = new System.Drawing.Size(167, 14);
             this.lblFax.TabIndex = 19;
-            this.lblFax.Text = "Phone (###-###-####):";
+            this.lblFax.Text = "WorkSafeNB Employer #:";
             // 
             // txtFax
             // 
@@ -395,32 +395,33 @@ namespace eAuditor
             // lblSchoolAuditor
             // 
             this.lblSchoolAuditor.AutoSize = true;
-            this.lblSchoolAuditor.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolAuditor.Location = new System.Drawing.Point(30, 323);
+            this.lblSchoolAuditor.Font = new System.Drawing.Font("Barlow", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.lblSchoolAuditor.Location = new System.Drawing.Point(12, 514);
             this.lblSchoolAuditor.Name = "lblSchoolAuditor";
-            this.lblSchoolAuditor.Size = new System.Drawing.Size(160, 14);
+            this.lblSchoolAuditor.Size = new System.Drawing.Size(272, 12);
             this.lblSchoolAuditor.TabIndex = 21;
-            this.lblSchoolAuditor.Text = "Fax (###-###-####):";
+            this.lblSchoolAuditor.Text = "Captions in red show information still needed.";
+            this.lblSchoolAuditor.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
             // lblNotes
             // 
             this.lblNotes.AutoSize = true;
             this.lblNotes.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblNotes.Location = new System.Drawing.Point(90, 351);
+            this.lblNotes.Location = new System.Drawing.Point(112, 351);
             this.lblNotes.Name = "lblNotes";
             this.lblNotes.Size = new System.Drawing.Size(100, 14);
             this.lblNotes.TabIndex = 24;
-            this.lblNotes.Text = "Notes:";
+            this.lblNotes.Text = "NAICS Code:";
             // 
             // lblSchoolEmail
             // 
             this.lblSchoolEmail.AutoSize = true;
             this.lblSchoolEmail.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolEmail.Location = new System.Drawing.Point(50, 379);
+            this.lblSchoolEmail.Location = new System.Drawing.Point(39, 267);
             this.lblSchoolEmail.Name = "lblSchoolEmail";
             this.lblSchoolEmail.Size = new System.Drawing.Size(140, 14);
             this.lblSchoolEmail.TabIndex = 26;
-            this.lblSchoolEmail.Text = "Comments/Remarks:";
+            this.lblSchoolEmail.Text = "Current # of Employees:";
             // 
             // txtSchoolEmail
             // 
@@ -443,22 +444,21 @@ namespace eAuditor
             // 
             this.lblSchoolName.AutoSize = true;
             this.lblSchoolName.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolName.Location = new System.Drawing.Point(33, 267);
+            this.lblSchoolName.Location = new System.Drawing.Point(87, 43);
             this.lblSchoolName.Name = "lblSchoolName";
             this.lblSchoolName.Size = new System.Drawing.Size(157, 14);
             this.lblSchoolName.TabIndex = 17;
-            this.lblSchoolName.Text = "Email (ex 'auditor@mail.com'):";
+            this.lblSchoolName.Text = "Company Name:";
             // 
             // lblSchoolDistrictName
             // 
             this.lblSchoolDistrictName.AutoSize = true;
-            this.lblSchoolDistrictName.Font = new System.Drawing.Font("Barlow", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolDistrictName.Location = new System.Drawing.Point(12, 514);
+            this.lblSchoolDistrictName.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.lblSchoolDistrictName.Location = new System.Drawing.Point(54, 379);
             this.lblSchoolDistrictName.Name = "lblSchoolDistrictName";
-            this.lblSchoolDistrictName.Size = new System.Drawing.Size(272, 12);
+            this.lblSchoolDistrictName.Size = new System.Drawing.Size(136, 14);
             this.lblSchoolDistrictName.TabIndex = 29;
-            this.lblSchoolDistrictName.Text = "Company Name:";
-            this.lblSchoolDistrictName.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lblSchoolDistrictName.Text = "Company Description:";
             // 
             // txtSchoolDistrictName
             // 
@@ -541,7 +541,7 @@ namespace eAuditor
             this.KeyPreview = true;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "school";
+            this.Name = "frmCompanyInformation";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Company Information";
             this.Load += new System.EventHandler(LoadForm);

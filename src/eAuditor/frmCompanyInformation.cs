@@ -19,8 +19,7 @@ namespace eAuditor
         void CloseForm(object sender, EventArgs e)
         {
             // An enabled Save button means a field has changed since load. Closing is then allowed
-            // only after the administrator check against the settings password passes; otherwise
-            // the dialog stays open.
+            // only when the user agrees to discard the changes; otherwise the dialog stays open.
             if (btnSave.Enabled)
             {
                 if (!AccessChecker.Confirm(StringTable.CachedText300()))
@@ -57,7 +56,7 @@ namespace eAuditor
 
             schoolDistrictTemporaryRow[StringTable.CachedText206()] = txtSchoolDistrictName.Text.Trim();
 
-            // The rows are updated in memory first and then persisted in one SaveDatabase call,
+            // The rows are updated in memory first and then persisted in one SaveData call,
             // before the dialog closes.
             AuditData.SaveData();
             Close();

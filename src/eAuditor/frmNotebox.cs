@@ -22,6 +22,8 @@ namespace eAuditor
             InitializeComponent();
             Text = title == StringTable.CachedText4() ? Application.ProductName : title;
             txtNote.Text = text;
+            // Filling the box raised TextChanged; only the user's edits count as unsaved.
+            btnSave.Enabled = false;
             txtNote.ReadOnly = !editable;
             btnSave.Visible = editable;
             AuditData.RegisterForm(this);
