@@ -191,7 +191,6 @@ namespace eAuditor
             this.button1.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             this.button1.BackColor = Color.FromArgb(30, 114, 196);
             this.button1.Cursor = Cursors.Hand;
-            this.button1.DialogResult = DialogResult.Cancel;
             this.button1.FlatStyle = FlatStyle.Flat;
             this.button1.ForeColor = Color.FromArgb(250, 250, 250);
             this.button1.Location = new Point(662, 131);
@@ -322,7 +321,7 @@ namespace eAuditor
             this.MinimizeBox = false;
             this.Name = StringTable.CachedText335();
             this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = StringTable.CachedText336();
+            this.Text = StringTable.CachedText326();
             this.Load += new EventHandler(this.Form_Load);
             this.KeyPress += new KeyPressEventHandler(this.Form_KeyPress);
             ((ISupportInitialize)this.DFA).EndInit();
