@@ -203,7 +203,6 @@ namespace eAuditor
 		private void btnClose_Click(object Sender, EventArgs e)
 		{
 			AppSession.Reset();
-			AuditData.Detach();
 			Close();
 		}
 
@@ -1515,6 +1514,7 @@ namespace eAuditor
 		private void frmQuestions_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			saveGroupResult(rowCount);
+			AuditData.Detach();
 		}
 
 		private void resizeHeaders()

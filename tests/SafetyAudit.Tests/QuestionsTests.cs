@@ -1,0 +1,57 @@
+using eAuditor;
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Xunit;
+
+namespace SafetyAudit.Tests
+{
+    public class QuestionsTests
+    {
+        private static frmQuestions Show()
+        {
+            frmQuestions form = new frmQuestions();
+            form.Show();
+            return form;
+        }
+
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        private static string Answers(DataSet data, int element, int question)
+        {
+            DataRow row = data.Tables["Questions"].Select("Element = '" + element + "' AND Question = '" + question + "'")[0];
+            return row["ResultD"] + "," + row["ResultO"] + "," + row["ResultI"] + "/" + row["Score"] + "/" + row["NotApplicable"];
+        }
+
+        [Fact]
+        public void AnswersMadeInTheWindowAreSavedWhenItCloses()
+        {
+            // Question 1.1 becomes a count question: up to 5 units by documentation.
+            frmMain main = TestAudit.Open(doc =>
+            {
+                XElement q = doc.Root.Elements("Questions").First(e => (string)e.Element("Element") == "1" && (string)e.Element("Question") == "1");
+                q.Element("Methods").Value = "#XX";
+                q.Element("UnitsD").Value = "5";
+            });
+            frmQuestions form = Show();
+            TestAudit.Call(form, "pb_Click", Find<PictureBox>(form, "picYes2"), EventArgs.Empty);
+            TestAudit.Call(form, "pb_Click", Find<PictureBox>(form, "picNo2"), EventArgs.Empty);
+            TestAudit.Call(form, "btnApplicable_Click", Find<Button>(form, "btnApplicable4"), EventArgs.Empty);
+            MaskedTextBox count = Find<MaskedTextBox>(form, "txtYes1");
+            count.Focus();
+            count.Text = "3";
+            // The window's X: Close() without the Close button's handler.
+            form.Close();
+            DataSet saved = TestAudit.Saved();
+            Assert.Equal("3,1,1/3/0", Answers(saved, 1, 1));
+            Assert.Equal("1,2,1/5/0", Answers(saved, 1, 2));
+            Assert.Equal("1", Answers(saved, 1, 4).Split('/')[2]);
+            main.Dispose();
+        }
+    }
+}
