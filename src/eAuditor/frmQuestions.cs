@@ -1290,6 +1290,7 @@ namespace eAuditor
 				saveGroupResult(rowCount);
 			}
 			questionInfo();
+			updateEquations();
 			resizeHeaders();
 			updateTemplate();
 			if (rowCount == 0)

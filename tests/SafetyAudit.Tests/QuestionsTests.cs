@@ -53,5 +53,18 @@ namespace SafetyAudit.Tests
             Assert.Equal("1", Answers(saved, 1, 4).Split('/')[2]);
             main.Dispose();
         }
+
+        [Fact]
+        public void MovingToAnotherElementKeepsItsAnswers()
+        {
+            frmMain main = TestAudit.Open();
+            frmQuestions form = Show();
+            TestAudit.Call(form, "frmQuestions_KeyUp", form, new KeyEventArgs(Keys.End));
+            TestAudit.Call(form, "btnClose_Click", form, EventArgs.Empty);
+            DataSet saved = TestAudit.Saved();
+            Assert.Equal("1,1,1/5/0", Answers(saved, 3, 2));
+            Assert.Equal("1,1,1/5/0", Answers(saved, 3, 4));
+            main.Dispose();
+        }
     }
 }
