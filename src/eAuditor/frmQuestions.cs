@@ -203,7 +203,6 @@ namespace eAuditor
 		private void btnClose_Click(object Sender, EventArgs e)
 		{
 			AppSession.Reset();
-			AuditData.Detach();
 			Close();
 		}
 
@@ -1291,6 +1290,7 @@ namespace eAuditor
 				saveGroupResult(rowCount);
 			}
 			questionInfo();
+			updateEquations();
 			resizeHeaders();
 			updateTemplate();
 			if (rowCount == 0)
@@ -1515,6 +1515,7 @@ namespace eAuditor
 		private void frmQuestions_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			saveGroupResult(rowCount);
+			AuditData.Detach();
 		}
 
 		private void resizeHeaders()
