@@ -345,7 +345,6 @@ namespace eAuditor
 						findingLabel.BorderStyle = lblNCFinding1.BorderStyle;
 						findingLabel.Name = StringTable.CachedText482() + (panelIndex + 1);
 						findingLabel.Text = ((kind != 'O') ? ((kind == 'D') ? StringTable.CachedText479() : StringTable.CachedText477()) : StringTable.CachedText478()) + dataRow[StringTable.CachedText113()].ToString();
-						findingLabel.Text += dataRow[StringTable.CachedText483()].ToString();
 						findingLabel.Font = lblNCFinding1.Font;
 						findingLabel.TextAlign = lblNCFinding1.TextAlign;
 						Button templateButton = new Button();
