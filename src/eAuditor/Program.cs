@@ -18,7 +18,12 @@ namespace eAuditor {
         private static void Main(string[] args) {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new frmMain(args));
+            // The window runs without an application context: under Mono a main form that is
+            // disabled while it loads, as frmMain is, takes no clicks once enabled again otherwise.
+            frmMain main = new frmMain(args);
+            main.FormClosed += delegate { Application.ExitThread(); };
+            main.Show();
+            Application.Run();
         }
     }
 }
