@@ -50,6 +50,7 @@ namespace SafetyAudit.Tests
             Box(form, "txtRecommendation3").Text = "Write the procedure.";
             Box(form, "txtResponsible3").Text = "J. Smith";
             Box(form, "mskDateRelim3").Text = "2027/01/31";
+            TestAudit.Call(Box(form, "mskDateRelim3"), "OnLeave", EventArgs.Empty);
             Assert.True(Box(form, "btnSave").Enabled);
             TestAudit.Call(form, "btnSave_Click", null, EventArgs.Empty);
             Assert.Empty(TestAudit.Messages);

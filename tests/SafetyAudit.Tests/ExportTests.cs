@@ -2,7 +2,6 @@ using App.Scoring;
 using App.Strings;
 using eAuditor;
 using System;
-using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -15,17 +14,23 @@ namespace SafetyAudit.Tests
     public class ExportTests
     {
         /// <summary>
-        /// Runs an export into the audit's folder and returns the PDF's text (pdftotext). Each
-        /// export ends with Process.Start on the PDF. Debian's Mono 6.8 never hands a document to
-        /// xdg-open (that branch is missing from its runtime): Process.Start throws Win32Exception
-        /// after the PDF is written, so nothing opens and nothing waits.
+        /// Runs an export into the audit's folder, checks that the PDF was handed to the desktop's
+        /// handler (a recording xdg-open first on PATH), and returns the PDF's text (pdftotext).
         /// </summary>
         private static string Export(Action<string> export)
         {
-            string path = Path.Combine(Path.GetDirectoryName(AuditData.FilePath), "report.pdf");
+            string folder = Path.GetDirectoryName(AuditData.FilePath);
+            string path = Path.Combine(folder, "report.pdf");
+            string opened = Path.Combine(folder, "opened");
+            File.WriteAllText(Path.Combine(folder, "xdg-open"), "#!/bin/sh\necho \"$1\" > \"" + opened + "\"\n");
+            Process.Start("chmod", "+x \"" + Path.Combine(folder, "xdg-open") + "\"").WaitForExit();
+            string searchPath = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", folder + ":" + searchPath);
             try { export(path); }
-            catch (Win32Exception) { }
-            Assert.True(File.Exists(path));
+            finally { Environment.SetEnvironmentVariable("PATH", searchPath); }
+            for (int i = 0; i < 50 && !File.Exists(opened); i++)
+                System.Threading.Thread.Sleep(100);
+            Assert.Equal(path, File.ReadAllText(opened).Trim());
             ProcessStartInfo info = new ProcessStartInfo("pdftotext", "\"" + path + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
             using (Process process = Process.Start(info))
                 return process.StandardOutput.ReadToEnd();

@@ -208,7 +208,7 @@ namespace App.Scoring
             pi.Arguments = StringTable.CachedText4();
 
             // The saved PDF opens with the shell's default handler.
-            Process.Start(pi);
+            OpenDocument(pi);
 
             #endregion
 
@@ -978,9 +978,23 @@ namespace App.Scoring
             pi.FileName = police_inventory_file_name;
             pi.Arguments = StringTable.CachedText4();
 
-            Process.Start(pi);
+            OpenDocument(pi);
 
         }
 
+        /// <summary>
+        /// Opens the saved PDF with the desktop's handler. Mono's shell launch fails on Linux, so
+        /// there the handler command is run with the file instead.
+        /// </summary>
+        private static void OpenDocument(ProcessStartInfo pi)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                pi.Arguments = StringTable.Quote() + pi.FileName + StringTable.Quote();
+                pi.FileName = StringTable.OpenCommand();
+                pi.UseShellExecute = false;
+            }
+            Process.Start(pi);
+        }
     }
 }

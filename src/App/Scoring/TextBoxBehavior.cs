@@ -1,5 +1,6 @@
 using App.Strings;
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace App.Scoring
@@ -252,8 +253,8 @@ namespace App.Scoring
 		}
 
 		/// <summary>
-		/// Reformats a parsed date with the current culture's short format, and clears the box when
-		/// it does not parse.
+		/// Reformats a parsed date as year/month/day, the mask's order in every culture, and clears
+		/// the box when it does not parse.
 		/// </summary>
 		private static void OnLeaveValidateDate(object j, EventArgs k)
 		{
@@ -268,7 +269,7 @@ namespace App.Scoring
 					}
 					else
 					{
-						maskedTextBox.Text = result.ToShortDateString();
+						maskedTextBox.Text = result.ToString(StringTable.DateFormat(), CultureInfo.InvariantCulture);
 					}
 				}
 			}

@@ -798,6 +798,9 @@ namespace App.Strings
 		public static string ThirdLinkTarget() { return "https://www.example.org/contact"; }
 		public static string TitleLabelName() { return "lblTitle"; }
 		public static string VersionLabelName() { return "lblVersion"; }
+		public static string OpenCommand() { return "xdg-open"; }
+		public static string Quote() { return "\""; }
+		public static string DateFormat() { return "yyyy/MM/dd"; }
 		public static string VersionLabelText() { return "Version 1.0"; }
 	}
 }
