@@ -32,26 +32,21 @@ namespace SafetyAudit.Tests
             return form;
         }
 
-        private static Control Box(Form form, string name)
-        {
-            return form.Controls.Find(name, true).Single();
-        }
-
         [Fact]
         public void TypedFindingActionResponsibleAndDateAreSaved()
         {
             frmMain main;
             frmDeficiencies form = OpenList(out main);
             // Panels: 1 = 1.2 O, 2 = 1.4 D, 3 = 2.3 D.
-            Assert.Equal("1.2", Box(form, "lblSecSubFinding1").Text);
-            Assert.DoesNotContain("Look for a review date", Box(form, "lblNCFinding2").Text);
-            Box(form, "txtFinding1").Text = "No notice on the site board.";
-            Box(form, "txtFinding3").Text = "Procedure missing.";
-            Box(form, "txtRecommendation3").Text = "Write the procedure.";
-            Box(form, "txtResponsible3").Text = "J. Smith";
-            Box(form, "mskDateRelim3").Text = "2027/01/31";
-            TestAudit.Call(Box(form, "mskDateRelim3"), "OnLeave", EventArgs.Empty);
-            Assert.True(Box(form, "btnSave").Enabled);
+            Assert.Equal("1.2", TestAudit.Find<Control>(form, "lblSecSubFinding1").Text);
+            Assert.DoesNotContain("Look for a review date", TestAudit.Find<Control>(form, "lblNCFinding2").Text);
+            TestAudit.Find<Control>(form, "txtFinding1").Text = "No notice on the site board.";
+            TestAudit.Find<Control>(form, "txtFinding3").Text = "Procedure missing.";
+            TestAudit.Find<Control>(form, "txtRecommendation3").Text = "Write the procedure.";
+            TestAudit.Find<Control>(form, "txtResponsible3").Text = "J. Smith";
+            TestAudit.Find<Control>(form, "mskDateRelim3").Text = "2027/01/31";
+            TestAudit.Call(TestAudit.Find<Control>(form, "mskDateRelim3"), "OnLeave", EventArgs.Empty);
+            Assert.True(TestAudit.Find<Control>(form, "btnSave").Enabled);
             TestAudit.Call(form, "btnSave_Click", null, EventArgs.Empty);
             Assert.Empty(TestAudit.Messages);
             form.Close();
@@ -73,7 +68,7 @@ namespace SafetyAudit.Tests
         {
             frmMain main;
             frmDeficiencies form = OpenList(out main);
-            Box(form, "txtFinding1").Text = "No notice on the site board.";
+            TestAudit.Find<Control>(form, "txtFinding1").Text = "No notice on the site board.";
             TestAudit.Call(form, "btnSave_Click", null, EventArgs.Empty);
             string message = TestAudit.Messages.Single();
             Assert.Contains("2.3 - Documentation", message);
@@ -93,10 +88,10 @@ namespace SafetyAudit.Tests
             Assert.True(form.Visible);
             foreach (string box in new[] { "txtFinding", "txtRecommendation", "txtResponsible", "mskDateRelim" })
                 for (int i = 1; i <= 3; i++)
-                    Assert.True(((TextBoxBase)Box(form, box + i)).ReadOnly, box + i);
-            Assert.False(Box(form, "btnBoilerPlate1").Enabled);
-            Assert.False(Box(form, "btnBoilerPlate3").Enabled);
-            Assert.False(Box(form, "btnSave").Enabled);
+                    Assert.True(((TextBoxBase)TestAudit.Find<Control>(form, box + i)).ReadOnly, box + i);
+            Assert.False(TestAudit.Find<Control>(form, "btnBoilerPlate1").Enabled);
+            Assert.False(TestAudit.Find<Control>(form, "btnBoilerPlate3").Enabled);
+            Assert.False(TestAudit.Find<Control>(form, "btnSave").Enabled);
             form.Close();
             main.Dispose();
         }

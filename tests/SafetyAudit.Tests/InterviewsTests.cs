@@ -9,11 +9,6 @@ namespace SafetyAudit.Tests
 {
     public class InterviewsTests
     {
-        private static Button Row(Form form, string name)
-        {
-            return (Button)form.Controls.Find(name, true)[0];
-        }
-
         [Fact]
         public void PlusAndMinusCountsAreSavedWithTheQuestionsInterviewResult()
         {
@@ -24,12 +19,12 @@ namespace SafetyAudit.Tests
             Assert.Equal("2", TestAudit.Get<Label>(form, "lblInterviewCode").Text);
             Assert.Equal("8", TestAudit.Get<Label>(form, "lblEquipHeader").Text);
             // Rows 2..5 are questions 1.4, 2.1, 2.2 and 2.4.
-            TestAudit.Call(form, "btnPlus2_MouseClick", Row(form, "btnPlusFound4"), null);
-            TestAudit.Call(form, "btnPlus1_MouseClick", Row(form, "btnPlusQty3"), null);
-            TestAudit.Call(form, "btnMinus1_MouseClick", Row(form, "btnMinusQty3"), null);
-            TestAudit.Call(form, "btnPlus1_MouseClick", Row(form, "btnPlusQty2"), null);
+            TestAudit.Call(form, "btnPlus2_MouseClick", TestAudit.Find<Button>(form, "btnPlusFound4"), null);
+            TestAudit.Call(form, "btnPlus1_MouseClick", TestAudit.Find<Button>(form, "btnPlusQty3"), null);
+            TestAudit.Call(form, "btnMinus1_MouseClick", TestAudit.Find<Button>(form, "btnMinusQty3"), null);
+            TestAudit.Call(form, "btnPlus1_MouseClick", TestAudit.Find<Button>(form, "btnPlusQty2"), null);
             TestAudit.Call(form, "lblsortorderdesc_Click", null, EventArgs.Empty);
-            TestAudit.Call(form, "btnPlus1_MouseClick", Row(form, "btnPlusQty5"), null);
+            TestAudit.Call(form, "btnPlus1_MouseClick", TestAudit.Find<Button>(form, "btnPlusQty5"), null);
             Assert.Equal("Most Yes" + Environment.NewLine + "4", TestAudit.Get<Label>(form, "lblRebarTotal").Text);
             TestAudit.Call(form, "btnSave_Click", null, EventArgs.Empty);
             form.Close();

@@ -17,11 +17,6 @@ namespace SafetyAudit.Tests
             return form;
         }
 
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         private static string Answers(DataSet data, int element, int question)
         {
             DataRow row = data.Tables["Questions"].Select("Element = '" + element + "' AND Question = '" + question + "'")[0];
@@ -39,10 +34,10 @@ namespace SafetyAudit.Tests
                 q.Element("UnitsD").Value = "5";
             });
             frmQuestions form = Show();
-            TestAudit.Call(form, "pb_Click", Find<PictureBox>(form, "picYes2"), EventArgs.Empty);
-            TestAudit.Call(form, "pb_Click", Find<PictureBox>(form, "picNo2"), EventArgs.Empty);
-            TestAudit.Call(form, "btnApplicable_Click", Find<Button>(form, "btnApplicable4"), EventArgs.Empty);
-            MaskedTextBox count = Find<MaskedTextBox>(form, "txtYes1");
+            TestAudit.Call(form, "pb_Click", TestAudit.Find<PictureBox>(form, "picYes2"), EventArgs.Empty);
+            TestAudit.Call(form, "pb_Click", TestAudit.Find<PictureBox>(form, "picNo2"), EventArgs.Empty);
+            TestAudit.Call(form, "btnApplicable_Click", TestAudit.Find<Button>(form, "btnApplicable4"), EventArgs.Empty);
+            MaskedTextBox count = TestAudit.Find<MaskedTextBox>(form, "txtYes1");
             count.Focus();
             count.Text = "3";
             // The window's X: Close() without the Close button's handler.

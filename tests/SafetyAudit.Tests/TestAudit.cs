@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -120,6 +121,14 @@ namespace SafetyAudit.Tests
             {
                 throw ex.InnerException;
             }
+        }
+
+        /// <summary>
+        /// The one control of the form, at any depth, with this name.
+        /// </summary>
+        public static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
         }
 
         public static T Get<T>(object target, string field)
