@@ -74,25 +74,25 @@ namespace eAuditor
         private void lnkLeftInfo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             lnkLeftInfo.LinkVisited = true;
-            Process.Start(StringTable.FirstLinkTarget());
+            ReportExporter.OpenDocument(new ProcessStartInfo(StringTable.FirstLinkTarget()));
         }
 
         private void lnkRightInfo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             lnkRightInfo.LinkVisited = true;
-            Process.Start(StringTable.SecondLinkTarget());
+            ReportExporter.OpenDocument(new ProcessStartInfo(StringTable.SecondLinkTarget()));
         }
 
         private void lnkRightContact_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             lnkRightContact.LinkVisited = true;
-            Process.Start(StringTable.ThirdLinkTarget());
+            ReportExporter.OpenDocument(new ProcessStartInfo(StringTable.ThirdLinkTarget()));
         }
 
         private void lnkLeftContact_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             lnkLeftContact.LinkVisited = true;
-            Process.Start(StringTable.FourthLinkTarget());
+            ReportExporter.OpenDocument(new ProcessStartInfo(StringTable.FourthLinkTarget()));
         }
 
         protected override void Dispose(bool disposing)

@@ -78,7 +78,7 @@ namespace eAuditor {
             if (!global::App.Scoring.AuditData.IsVersionCurrent()) {
                 if (global::App.Scoring.AccessChecker.Confirm(StringTable.CachedText743() + Application.ProductName + StringTable.CachedText744() + Application.ProductName + StringTable.CachedText745())) {
                     try {
-                        System.Diagnostics.Process.Start(global::App.Scoring.AuditData.DownloadUrl);
+                        global::App.Scoring.ReportExporter.OpenDocument(new System.Diagnostics.ProcessStartInfo(global::App.Scoring.AuditData.DownloadUrl));
                     } catch {}
                     return false;
                 }
@@ -603,8 +603,10 @@ namespace eAuditor {
             // The timer is stopped first so this startup runs only once.
             tmrStartup.Stop();
             // The version check comes before the file is opened, so an out-of-date program never
-            // loads an audit. Either failure closes the form.
+            // loads an audit. Either failure closes the form, enabled first: Mono ignores Close on a
+            // disabled form.
             if (!this.CheckVersion() || !this.OpenAuditFile()) {
+                Enabled = true;
                 Close();
                 return;
             }

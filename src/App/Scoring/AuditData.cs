@@ -67,7 +67,7 @@ namespace App.Scoring
 		/// <summary>
 		/// The organisation's short name, used in report titles and footers.
 		/// </summary>
-		public static string c = Setting("OrganizationName", "Safety Association");
+		public static string c = Setting("OrganizationName", "Safety Org");
 
 		/// <summary>
 		/// An optional subtitle under the logo on report pages; empty hides it.

@@ -983,10 +983,10 @@ namespace App.Scoring
         }
 
         /// <summary>
-        /// Opens the saved PDF with the desktop's handler. Mono's shell launch fails on Linux, so
-        /// there the handler command is run with the file instead.
+        /// Opens the saved PDF or a web address with the desktop's handler. Mono's shell launch
+        /// fails on Linux, so there the handler command is run with the file or address instead.
         /// </summary>
-        private static void OpenDocument(ProcessStartInfo pi)
+        internal static void OpenDocument(ProcessStartInfo pi)
         {
             if (Environment.OSVersion.Platform == PlatformID.Unix)
             {
