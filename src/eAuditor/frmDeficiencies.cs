@@ -440,10 +440,11 @@ namespace eAuditor
 						dateBox.BorderStyle = mskDateRelim.BorderStyle;
 						dateBox.Name = StringTable.CachedText494() + (panelIndex + 1);
 						dateBox.Font = mskDateRelim.Font;
-						dateBox.Text = reliefDate;
 						dateBox.TextAlign = mskDateRelim.TextAlign;
 						dateBox.Mask = mskDateRelim.Mask;
 						dateBox.Culture = CultureInfo.InvariantCulture;
+						// The text comes after the mask and culture: under Mono setting either clears it.
+						dateBox.Text = reliefDate;
 						dateBox.PromptChar = mskDateRelim.PromptChar;
 						dateBox.InsertKeyMode = mskDateRelim.InsertKeyMode;
 						dateBox.TextChanged += Field_TextChanged;
@@ -723,23 +724,18 @@ namespace eAuditor
 
 		private void pasteToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			// SendKeys goes to whichever control has focus, so the box that opened the menu is
-			// focused before pasting.
-			if (!cmsCutPaste.SourceControl.Focused)
-			{
-				cmsCutPaste.SourceControl.Focus();
-			}
-			SendKeys.Send(StringTable.CachedText505());
+			// Each item acts on the box that opened the menu; sent keys have no effect under Mono.
+			((TextBoxBase)cmsCutPaste.SourceControl).Paste();
 		}
 
 		private void copyToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			SendKeys.Send(StringTable.CachedText506());
+			((TextBoxBase)cmsCutPaste.SourceControl).Copy();
 		}
 
 		private void cutToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			SendKeys.Send(StringTable.CachedText507());
+			((TextBoxBase)cmsCutPaste.SourceControl).Cut();
 		}
 
 		protected override void Dispose(bool disposing)

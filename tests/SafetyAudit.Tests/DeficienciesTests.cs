@@ -64,6 +64,27 @@ namespace SafetyAudit.Tests
         }
 
         [Fact]
+        public void TargetDatesShowAgainWhenReopenedAndStayOnTheNextSave()
+        {
+            frmMain main;
+            frmDeficiencies form = OpenList(out main);
+            TestAudit.Find<Control>(form, "mskDateRelim2").Text = "2027/01/15";
+            TestAudit.Find<Control>(form, "mskDateRelim3").Text = "2027/02/28";
+            TestAudit.Call(form, "btnSave_Click", null, EventArgs.Empty);
+            form.Close();
+            form = new frmDeficiencies(0);
+            form.Show();
+            Assert.Equal("2027/01/15", TestAudit.Find<Control>(form, "mskDateRelim2").Text);
+            Assert.Equal("2027/02/28", TestAudit.Find<Control>(form, "mskDateRelim3").Text);
+            TestAudit.Call(form, "btnSave_Click", null, EventArgs.Empty);
+            form.Close();
+            DataTable actions = TestAudit.Saved().Tables["Actions"];
+            Assert.Equal("2027/01/15", actions.Select("ElementNo = '1' AND QuestionNo = '4'").Single()["TargetDate"]);
+            Assert.Equal("2027/02/28", actions.Select("ElementNo = '2' AND QuestionNo = '3'").Single()["TargetDate"]);
+            main.Dispose();
+        }
+
+        [Fact]
         public void DeficiencyLeftWithoutFindingIsNamedAfterSave()
         {
             frmMain main;

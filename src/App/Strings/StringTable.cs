@@ -447,9 +447,6 @@ namespace App.Strings
 		public static string CachedText502() { return "\r\n"; }
 		public static string CachedText503() { return "Finding"; }
 		public static string CachedText504() { return "\t"; }
-		public static string CachedText505() { return "^v"; }
-		public static string CachedText506() { return "^c"; }
-		public static string CachedText507() { return "^x"; }
 		public static string CachedText508() { return "btnBoilerPlate1"; }
 		public static string CachedText509() { return "Templates"; }
 		public static string CachedText510() { return "mskDateRelim1"; }
