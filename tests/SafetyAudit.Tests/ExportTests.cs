@@ -55,6 +55,20 @@ namespace SafetyAudit.Tests
         }
 
         [Fact]
+        public void AuditWithEveryQuestionNotApplicableScoresAFullPassAndExports()
+        {
+            frmMain main = TestAudit.Open(doc =>
+            {
+                foreach (XElement notApplicable in doc.Descendants("NotApplicable"))
+                    notApplicable.Value = "1";
+            });
+            Assert.Equal("PASS - Score: 100%", TestAudit.Get<Label>(main, "lblScore").Text);
+            string text = Export(ReportExporter.ExportDetailed);
+            Assert.Contains("100%", text);
+            main.Dispose();
+        }
+
+        [Fact]
         public void WorksheetsListEachSetWithRequiredInterviews()
         {
             frmMain main = TestAudit.Open();

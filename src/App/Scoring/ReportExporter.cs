@@ -572,10 +572,10 @@ namespace App.Scoring
             #endregion
 
             // The overall score is the floor of total minutes over total shots times 100. For
-            // example, 7 minutes over 9 shots gives 77.7, which floors to "77". If total_shots is
-            // 0, the division gives infinity or NaN and Convert.ToInt16 throws. It also throws
-            // when the result is above 32767.
-            string percent_logic = Convert.ToInt16(Math.Floor((double)total_mins / (double)total_shots * 100)).ToString();
+            // example, 7 minutes over 9 shots gives 77.7, which floors to "77". With no shots it
+            // is "100", as ScoreCalculator gives. Convert.ToInt16 throws when the result is above
+            // 32767.
+            string percent_logic = (total_shots > 0 ? Convert.ToInt16(Math.Floor((double)total_mins / (double)total_shots * 100)) : 100).ToString();
 
             // Get draws
             DataRow[] draws = AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText75());

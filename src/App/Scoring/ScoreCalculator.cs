@@ -97,8 +97,8 @@ namespace App.Scoring
                 {
                     //必要な判定数は種別の文字数から求める
                     Int32 intRequired = strMeasurementType.PadLeft(3, ' ').Replace(StringTable.CachedText145(), StringTable.CachedText4()).Length;
-                    // An empty type string would need zero checks, so at least one check is always
-                    // required.
+                    // A type made only of markers would need zero checks, so at least one check is
+                    // always required.
                     if (intRequired == 0) intRequired = 1;
                     // Every required check is met, so the item earns its full maximum points.
                     // Otherwise intPoint stays 0.
@@ -341,7 +341,8 @@ namespace App.Scoring
                 }
             }
             //得点率を計算
-            Int32 intResult = Convert.ToInt16(Math.Floor(dblPointValue / dblPointMaxValue * 100d));
+            // With no targeted points the rate is 100, as a category with none always passes.
+            Int32 intResult = dblPointMaxValue > 0 ? Convert.ToInt16(Math.Floor(dblPointValue / dblPointMaxValue * 100d)) : 100;
             Int32 intRetVal = 0;
             if (intResult >= dblAcceptedScore)
             {
