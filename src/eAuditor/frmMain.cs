@@ -151,8 +151,9 @@ namespace eAuditor {
                 return false;
             }
             MemoryStream stream;
-            // The loaded text is re-encoded as ASCII bytes before XML parsing.
-            stream = new MemoryStream(Encoding.ASCII.GetBytes(fileText));
+            // The loaded text is re-encoded as UTF-8 bytes before XML parsing, so accented names
+            // reach the parser intact.
+            stream = new MemoryStream(Encoding.UTF8.GetBytes(fileText));
             try {
                 XmlReaderSettings settings = new XmlReaderSettings();
                 // DTDs are refused and no resolver is given, so parsing the file does not fetch

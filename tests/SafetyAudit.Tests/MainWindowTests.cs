@@ -20,6 +20,10 @@ namespace SafetyAudit.Tests
             Assert.Equal("AUDIT INCOMPLETE", TestAudit.Get<Label>(main, "lblStatus").Text);
             Assert.Equal("PASS - Score: 81%", TestAudit.Get<Label>(main, "lblScore").Text);
             main.Dispose();
+
+            main = TestAudit.Open(doc => doc.Root.Element("Audit").Element("CompanyName").Value = "Société Générale");
+            Assert.StartsWith("Société Générale" + System.Environment.NewLine, TestAudit.Get<Label>(main, "lblTitle").Text);
+            main.Dispose();
         }
     }
 }
