@@ -495,9 +495,9 @@ namespace eAuditor
 				int num = 0;
 				int num2 = 3;
 				// The question type string is left-padded to 3 characters and the marker text is
-				// stripped out; the count of characters removed is the number of columns that must
-				// be ticked before the full points are awarded. A result of 0 is raised to 1 so an
-				// unmarked type still needs one tick.
+				// stripped out; each character removed lowers by one the 3 columns that must be
+				// ticked before the full points are awarded, so DOI needs 2 and DXI 3, its X column
+				// counting as ticked. A result of 0 is raised to 1 so at least one tick is needed.
 				num2 -= 3 - questionTypes[j].ToString().PadLeft(3, ' ').Replace(StringTable.CachedText145(), StringTable.CachedText4())
 					.Length;
 				if (num2 == 0)
@@ -762,11 +762,14 @@ namespace eAuditor
 			naUnits.Clear();
 			questionTotalPoints.Clear();
 			questionTypes.Clear();
-			// Dynamic question panels 2 to 19 from the previous group are removed; panel 1 is
-			// designer-made and reused, so at most 19 questions per group are cleared.
+			// Dynamic question panels 2 to 19 from the previous group are removed and disposed;
+			// panel 1 is designer-made and reused, so at most 19 questions per group are cleared.
 			for (int i = 2; i < 20; i++)
 			{
-				pnlQuestions.Controls.Remove(pnlQuestions.Controls[StringTable.CachedText480() + i]);
+				using (Control oldPanel = pnlQuestions.Controls[StringTable.CachedText480() + i])
+				{
+					pnlQuestions.Controls.Remove(oldPanel);
+				}
 			}
 			lblPosition.Text = StringTable.CachedText473() + (rowCount + 1);
 			for (int j = 0; j < allQuestionRows.Count; j++)

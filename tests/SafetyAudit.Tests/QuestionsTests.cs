@@ -54,7 +54,9 @@ namespace SafetyAudit.Tests
         {
             frmMain main = TestAudit.Open();
             frmQuestions form = Show();
+            Panel firstElementRow = TestAudit.Find<Panel>(form, "pnlData2");
             TestAudit.Call(form, "frmQuestions_KeyUp", form, new KeyEventArgs(Keys.End));
+            Assert.True(firstElementRow.IsDisposed);
             TestAudit.Call(form, "btnClose_Click", form, EventArgs.Empty);
             DataSet saved = TestAudit.Saved();
             Assert.Equal("1,1,1/5/0", Answers(saved, 3, 2));
