@@ -87,6 +87,28 @@ namespace SafetyAudit.Tests
         }
 
         [Fact]
+        public void ClickingIntoAnotherBoxSelectsItsTextAndASecondClickKeepsTheCaret()
+        {
+            frmMain main = TestAudit.Open();
+            frmAuditorInformation form = Shown(new frmAuditorInformation());
+            TextBox name = Box<TextBox>(form, "txtAuditorName");
+            TextBox employer = Box<TextBox>(form, "txtAuditorDetail");
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
+            TestAudit.Call(name, "OnMouseUp", click);
+            TestAudit.Call(name, "OnLeave", EventArgs.Empty);
+            employer.Select(3, 0);
+            TestAudit.Call(employer, "OnMouseUp", click);
+            Application.DoEvents();
+            Assert.Equal(employer.Text.Length, employer.SelectionLength);
+            employer.Select(3, 0);
+            TestAudit.Call(employer, "OnMouseUp", click);
+            Application.DoEvents();
+            Assert.Equal(0, employer.SelectionLength);
+            form.Dispose();
+            main.Dispose();
+        }
+
+        [Fact]
         public void CancelAnsweredNoKeepsEachWindowOpenWithItsEdits()
         {
             frmMain main = TestAudit.Open();

@@ -12,8 +12,8 @@ namespace App.Scoring
 	{
 		/// <summary>
 		/// Shared across every hooked box. It is set once a select-all has been scheduled and
-		/// cleared only when focus reaches a control that is neither kind of box, so a second entry
-		/// in a row leaves the text unselected.
+		/// cleared when a box is left or focus reaches a multiline box, so a second click in the
+		/// same box places the caret instead of selecting all again.
 		/// </summary>
 		private static bool selectionApplied;
 
@@ -53,10 +53,12 @@ namespace App.Scoring
 
 		/// <summary>
 		/// Replaces typographic dashes, quotes, primes and the ellipsis with plain characters on
-		/// leaving. Text is written back even when nothing changed.
+		/// leaving. Text is written back even when nothing changed. The next box entered selects
+		/// its text again.
 		/// </summary>
 		private static void OnLeaveNormalizeText(object j, EventArgs k)
 		{
+			TextBoxBehavior.selectionApplied = false;
 			Control control = (Control)j;
 			string text = control.Text;
 			if (text.IndexOf('–') > -1)
