@@ -168,8 +168,8 @@ namespace eAuditor
             {
                 return;
             }
-            // The whole trimmed text must parse as an Int32. "555-1234" fails on the dash, and
-            // "5551234567" fails because it exceeds 2147483647.
+            // The whole trimmed text must parse as an Int32: txtPhone and txtSchoolEmail hold the
+            // maximum and current employee counts, so "about 20" fails.
             if (!int.TryParse(cntr.Text.Trim(), out tmpvalue))
             {
                 string name = StringTable.CachedText4();
