@@ -1338,6 +1338,7 @@ namespace eAuditor
 			string text = yesLimits[int.Parse(maskedTextBox.Name.Replace(StringTable.CachedText612(), StringTable.CachedText4())) - 1].ToString();
 			if (!int.TryParse(maskedTextBox.Text, out result) || maskedTextBox.Text.Trim() == StringTable.CachedText4() || result < 0)
 			{
+				result = 0;
 				maskedTextBox.Text = StringTable.CachedText39();
 			}
 			// Counts above the column's limit are replaced by the limit with a warning; invalid or
@@ -1367,6 +1368,7 @@ namespace eAuditor
 			string text = noLimits[int.Parse(maskedTextBox.Name.Replace(StringTable.CachedText615(), StringTable.CachedText4())) - 1].ToString();
 			if (!int.TryParse(maskedTextBox.Text, out result) || maskedTextBox.Text.Trim() == StringTable.CachedText4() || result < 0)
 			{
+				result = 0;
 				maskedTextBox.Text = StringTable.CachedText39();
 			}
 			if (result > tryParseToInt(text))
@@ -1394,6 +1396,7 @@ namespace eAuditor
 			string text = naLimits[int.Parse(maskedTextBox.Name.Replace(StringTable.CachedText618(), StringTable.CachedText4())) - 1].ToString();
 			if (!int.TryParse(maskedTextBox.Text, out result) || maskedTextBox.Text.Trim() == StringTable.CachedText4() || result < 0)
 			{
+				result = 0;
 				maskedTextBox.Text = StringTable.CachedText39();
 			}
 			if (result > tryParseToInt(text))

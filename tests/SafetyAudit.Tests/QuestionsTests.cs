@@ -26,17 +26,25 @@ namespace SafetyAudit.Tests
         [Fact]
         public void AnswersMadeInTheWindowAreSavedWhenItCloses()
         {
-            // Question 1.1 becomes a count question: up to 5 units by documentation.
+            // Questions 1.1 and 1.3 become count questions: up to 5 units by documentation.
             frmMain main = TestAudit.Open(doc =>
             {
-                XElement q = doc.Root.Elements("Questions").First(e => (string)e.Element("Element") == "1" && (string)e.Element("Question") == "1");
-                q.Element("Methods").Value = "#XX";
-                q.Element("UnitsD").Value = "5";
+                foreach (XElement q in doc.Root.Elements("Questions").Where(e => (string)e.Element("Element") == "1" && "13".Contains((string)e.Element("Question"))))
+                {
+                    q.Element("Methods").Value = "#XX";
+                    q.Element("UnitsD").Value = "5";
+                    q.Element("UseD").Value = "1";
+                }
             });
             frmQuestions form = Show();
             TestAudit.Call(form, "pb_Click", TestAudit.Find<PictureBox>(form, "picYes2"), EventArgs.Empty);
             TestAudit.Call(form, "pb_Click", TestAudit.Find<PictureBox>(form, "picNo2"), EventArgs.Empty);
             TestAudit.Call(form, "btnApplicable_Click", TestAudit.Find<Button>(form, "btnApplicable4"), EventArgs.Empty);
+            // A negative count in a copied row's box is reset to 0.
+            MaskedTextBox copied = TestAudit.Find<MaskedTextBox>(form, "txtYes3");
+            copied.Focus();
+            copied.Text = "-2";
+            Assert.Equal("0", copied.Text);
             MaskedTextBox count = TestAudit.Find<MaskedTextBox>(form, "txtYes1");
             count.Focus();
             count.Text = "3";
