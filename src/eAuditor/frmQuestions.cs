@@ -361,8 +361,9 @@ namespace eAuditor
 			// points divided by all points, rounded up. For example, 40 of 50 points applicable
 			// with an allowable score of 35 gives ceil(0.8 * 35) = 28. When every question is
 			// inapplicable num3 is 0 and this division does not throw in floating point; num2 is
-			// then 0 and the result is not used.
-			string text = ((int)Math.Ceiling((float)num2 / (float)num3 * tryParseToFloat(allowableScore))).ToString();
+			// then 0 and the result is not used. Multiplying before dividing keeps an exact pass
+			// mark exact.
+			string text = ((int)Math.Ceiling((double)num2 * tryParseToFloat(allowableScore) / num3)).ToString();
 			// A group with no applicable points always passes.
 			if (num2 > 0)
 			{

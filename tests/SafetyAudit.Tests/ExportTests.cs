@@ -55,16 +55,30 @@ namespace SafetyAudit.Tests
         }
 
         [Fact]
-        public void AuditWithEveryQuestionNotApplicableScoresAFullPassAndExports()
+        public void OverallScoreIsTheFlooredShareOfApplicablePointsInWindowAndReport()
         {
+            // Every question not applicable: nothing to miss.
             frmMain main = TestAudit.Open(doc =>
             {
                 foreach (XElement notApplicable in doc.Descendants("NotApplicable"))
                     notApplicable.Value = "1";
             });
             Assert.Equal("PASS - Score: 100%", TestAudit.Get<Label>(main, "lblScore").Text);
-            string text = Export(ReportExporter.ExportDetailed);
-            Assert.Contains("100%", text);
+            Assert.Contains("100%", Export(ReportExporter.ExportDetailed));
+            main.Dispose();
+
+            // Only 1.1 (29 points, met) and 1.4 (21 points, open) apply: 29 of 50.
+            main = TestAudit.Open(doc =>
+            {
+                foreach (XElement q in doc.Root.Elements("Questions"))
+                {
+                    string number = (string)q.Element("Element") + "." + (string)q.Element("Question");
+                    q.Element("NotApplicable").Value = number == "1.1" || number == "1.4" ? "0" : "1";
+                    q.Element("Points").Value = number == "1.1" ? "29" : "21";
+                }
+            });
+            Assert.Equal("FAIL - Score: 58%", TestAudit.Get<Label>(main, "lblScore").Text);
+            Assert.Contains("58%", Export(ReportExporter.ExportDetailed));
             main.Dispose();
         }
 

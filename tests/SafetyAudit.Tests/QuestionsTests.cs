@@ -58,6 +58,23 @@ namespace SafetyAudit.Tests
         }
 
         [Fact]
+        public void ElementEarningExactlyItsScaledPassMarkPasses()
+        {
+            // Element 1 needs all of its points; with 1.2 and 1.4 not applicable, 15 of 15 are earned.
+            frmMain main = TestAudit.Open(doc =>
+            {
+                doc.Root.Element("Elements").Element("PassMark").Value = "25";
+                foreach (XElement q in doc.Root.Elements("Questions").Where(e => (string)e.Element("Element") == "1" && "24".Contains((string)e.Element("Question"))))
+                    q.Element("NotApplicable").Value = "1";
+            });
+            Assert.Equal("PASS - Score: 85%", TestAudit.Get<Label>(main, "lblScore").Text);
+            frmQuestions form = Show();
+            Assert.Equal("PASS", TestAudit.Get<Label>(form, "lblStatus").Text);
+            form.Dispose();
+            main.Dispose();
+        }
+
+        [Fact]
         public void MovingToAnotherElementKeepsItsAnswers()
         {
             frmMain main = TestAudit.Open();

@@ -575,7 +575,7 @@ namespace App.Scoring
             // example, 7 minutes over 9 shots gives 77.7, which floors to "77". With no shots it
             // is "100", as ScoreCalculator gives. Convert.ToInt16 throws when the result is above
             // 32767.
-            string percent_logic = (total_shots > 0 ? Convert.ToInt16(Math.Floor((double)total_mins / (double)total_shots * 100)) : 100).ToString();
+            string percent_logic = (total_shots > 0 ? Convert.ToInt16(Math.Floor((double)total_mins * 100 / (double)total_shots)) : 100).ToString();
 
             // Get draws
             DataRow[] draws = AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText75());

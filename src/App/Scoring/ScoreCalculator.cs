@@ -160,8 +160,9 @@ namespace App.Scoring
                 Single.TryParse(strPassRate, out sngPassRate);
                 // The pass rate is scaled by the share of the total points that are targeted, then
                 // rounded up. Example: target 8 of 10 points at rate 80 gives 8/10*80 = 64, so 64
-                // points are needed.
-                Int32 intNeedPoint = (Int32)Math.Ceiling((Double)((Single)intTargetPoint / (Single)intMaxPoint * sngPassRate));
+                // points are needed. Multiplying before dividing keeps an exact need exact, so 15 of
+                // 25 points at rate 25 needs 15, not 16.
+                Int32 intNeedPoint = (Int32)Math.Ceiling((Double)intTargetPoint * sngPassRate / intMaxPoint);
                 // A category with no targeted points always passes.
                 if (intTargetPoint > 0)
                 {
@@ -342,7 +343,8 @@ namespace App.Scoring
             }
             //得点率を計算
             // With no targeted points the rate is 100, as a category with none always passes.
-            Int32 intResult = dblPointMaxValue > 0 ? Convert.ToInt16(Math.Floor(dblPointValue / dblPointMaxValue * 100d)) : 100;
+            // Multiplying before dividing floors 29 of 50 to 58, not 57.
+            Int32 intResult = dblPointMaxValue > 0 ? Convert.ToInt16(Math.Floor(dblPointValue * 100d / dblPointMaxValue)) : 100;
             Int32 intRetVal = 0;
             if (intResult >= dblAcceptedScore)
             {
