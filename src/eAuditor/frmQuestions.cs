@@ -763,9 +763,9 @@ namespace eAuditor
 			naUnits.Clear();
 			questionTotalPoints.Clear();
 			questionTypes.Clear();
-			// Dynamic question panels 2 to 19 from the previous group are removed and disposed;
-			// panel 1 is designer-made and reused, so at most 19 questions per group are cleared.
-			for (int i = 2; i < 20; i++)
+			// Dynamic question panels from 2 up of the previous group are removed and disposed;
+			// panel 1 is designer-made and reused.
+			for (int i = 2; pnlQuestions.Controls.ContainsKey(StringTable.CachedText480() + i); i++)
 			{
 				using (Control oldPanel = pnlQuestions.Controls[StringTable.CachedText480() + i])
 				{

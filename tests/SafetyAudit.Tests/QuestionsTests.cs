@@ -77,7 +77,21 @@ namespace SafetyAudit.Tests
         [Fact]
         public void MovingToAnotherElementKeepsItsAnswers()
         {
-            frmMain main = TestAudit.Open();
+            // Elements 1 and 3 get 20 questions, copies of their last one.
+            frmMain main = TestAudit.Open(doc =>
+            {
+                foreach (string element in new[] { "1", "3" })
+                {
+                    XElement last = doc.Root.Elements("Questions").Last(e => (string)e.Element("Element") == element);
+                    for (int n = (int)last.Element("Question") + 1; n <= 20; n++)
+                    {
+                        XElement copy = new XElement(last);
+                        copy.Element("Question").Value = n.ToString();
+                        last.AddAfterSelf(copy);
+                        last = copy;
+                    }
+                }
+            });
             frmQuestions form = Show();
             Panel firstElementRow = TestAudit.Find<Panel>(form, "pnlData2");
             TestAudit.Call(form, "frmQuestions_KeyUp", form, new KeyEventArgs(Keys.End));
@@ -86,6 +100,7 @@ namespace SafetyAudit.Tests
             DataSet saved = TestAudit.Saved();
             Assert.Equal("1,1,1/5/0", Answers(saved, 3, 2));
             Assert.Equal("1,1,1/5/0", Answers(saved, 3, 4));
+            Assert.Equal("1,1,1/5/0", Answers(saved, 3, 20));
             main.Dispose();
         }
     }
