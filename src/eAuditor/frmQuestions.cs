@@ -269,8 +269,8 @@ namespace eAuditor
 			questionInfo();
 			updateEquations();
 			updateTemplate();
-			// Note this checks rowCount against groupCount, not groupCount - 1; showGroup uses the
-			// latter.
+			// The last group is groupCount - 1, as in showGroup; in a one-group audit it is also the
+			// first, so no navigation button shows.
 			if (rowCount == 0)
 			{
 				ControlHelper.SetVisible(btnFirst, false);
@@ -283,12 +283,12 @@ namespace eAuditor
 				ControlHelper.SetVisible(btnFirst, true);
 				ControlHelper.SetVisible(btnPrevious, true);
 			}
-			if (rowCount == groupCount)
+			if (rowCount == groupCount - 1)
 			{
 				ControlHelper.SetVisible(btnLast, false);
 				ControlHelper.SetVisible(btnNext, false);
-				ControlHelper.SetVisible(btnFirst, true);
-				ControlHelper.SetVisible(btnPrevious, true);
+				ControlHelper.SetVisible(btnFirst, rowCount != 0);
+				ControlHelper.SetVisible(btnPrevious, rowCount != 0);
 			}
 			else
 			{
