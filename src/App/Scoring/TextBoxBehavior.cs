@@ -1,5 +1,6 @@
 using App.Strings;
 using System;
+using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 
@@ -312,14 +313,14 @@ namespace App.Scoring
 			}
 			try
 			{
+				using (Graphics graphics = comboBox.CreateGraphics())
 				foreach (object item in comboBox.Items)
 				{
 					string text = StringTable.CachedText4();
 					if (item is string)
 					{
 						text = (string)item;
-						// A Graphics is made per item and not disposed.
-						num2 = (int)comboBox.CreateGraphics().MeasureString(text, comboBox.Font).Width + num3;
+						num2 = (int)graphics.MeasureString(text, comboBox.Font).Width + num3;
 						if (num < num2)
 						{
 							num = num2;
@@ -335,7 +336,7 @@ namespace App.Scoring
 						try
 						{
 							text = item.ToString();
-							num2 = (int)comboBox.CreateGraphics().MeasureString(text, comboBox.Font).Width + num3;
+							num2 = (int)graphics.MeasureString(text, comboBox.Font).Width + num3;
 							if (num < num2)
 							{
 								num = num2;
