@@ -88,10 +88,7 @@ namespace SafetyAudit.Tests
             string[] starts = { "Audit files cannot be opened from inside a compressed (zip) folder.", "The selected audit file could not be found.", "This audit file is being opened from a temporary folder", "The audit file is damaged or incomplete.", "" };
             for (int i = 0; i < paths.Length; i++)
             {
-                TestAudit.Reset();
-                frmMain main = new frmMain(new string[] { paths[i] });
-                main.Show();
-                TestAudit.Call(main, "tmrStartup_Tick", null, EventArgs.Empty);
+                frmMain main = TestAudit.Start(paths[i]);
                 Assert.Single(TestAudit.Messages);
                 Assert.StartsWith(starts[i], TestAudit.Messages[0]);
                 Assert.False(AuditData.IsLoaded);

@@ -83,6 +83,7 @@ namespace SafetyAudit.Tests
         {
             Reset();
             frmMain main = new frmMain(new string[] { path });
+            main.Show();
             Call(main, "tmrStartup_Tick", null, EventArgs.Empty);
             return main;
         }
