@@ -139,7 +139,7 @@ namespace eAuditor
         private void Toggle_MouseEnter(object sender, EventArgs e)
         {
             // Hover colour is applied to the label found by name, for both the label and its box.
-            Controls[StringTable.CachedText303() + ((Control)sender).Name.Replace(StringTable.CachedText303(), StringTable.CachedText4()).Replace(StringTable.CachedText325(), StringTable.CachedText4())].ForeColor = Palette.g;
+            Controls[StringTable.CachedText303() + ((Control)sender).Name.Replace(StringTable.CachedText303(), StringTable.CachedText4()).Replace(StringTable.CachedText325(), StringTable.CachedText4())].ForeColor = Palette.CaptionHover;
         }
 
         private void Toggle_MouseLeave(object sender, EventArgs e)

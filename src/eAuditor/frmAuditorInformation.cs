@@ -74,8 +74,8 @@ namespace eAuditor
 		private void frmAuditorInformation_Load(object sender, EventArgs e)
 		{
 			DataRow dataRow = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
-			lblReferenceNote.Text = lblReferenceNote.Text.Replace(StringTable.CachedText340(), AuditData.c);
-			lblAuditorReference.Text = AuditData.c + StringTable.CachedText3() + lblAuditorReference.Text;
+			lblReferenceNote.Text = lblReferenceNote.Text.Replace(StringTable.CachedText340(), AuditData.OrganizationName);
+			lblAuditorReference.Text = AuditData.OrganizationName + StringTable.CachedText3() + lblAuditorReference.Text;
 			txtAuditorName.Text = dataRow[StringTable.CachedText164()].ToString();
 			txtAuditorDetail.Text = dataRow[StringTable.CachedText337()].ToString();
 			txtAuditorReference.Text = dataRow[StringTable.CachedText338()].ToString();
@@ -146,7 +146,7 @@ namespace eAuditor
 		{
 			// The hovered control's name is trimmed to its base and then prefixed again, so the
 			// picture and its label highlight the same label.
-			Controls[StringTable.CachedText303() + ((Control)sender).Name.Replace(StringTable.CachedText303(), StringTable.CachedText4()).Replace(StringTable.CachedText325(), StringTable.CachedText4())].ForeColor = Palette.g;
+			Controls[StringTable.CachedText303() + ((Control)sender).Name.Replace(StringTable.CachedText303(), StringTable.CachedText4()).Replace(StringTable.CachedText325(), StringTable.CachedText4())].ForeColor = Palette.CaptionHover;
 		}
 
 		private void lblStatus_MouseLeave(object sender, EventArgs e)

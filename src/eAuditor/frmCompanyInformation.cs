@@ -175,11 +175,11 @@ namespace eAuditor
                 string name = StringTable.CachedText4();
                 if (cntr == txtPhone)
                 {
-                    name = ApplicationConstants.ZipCode;
+                    name = ApplicationConstants.MaxEmployees;
                 }
                 else
                 {
-                    name = ApplicationConstants.Fax;
+                    name = ApplicationConstants.CurrentEmployees;
                 }
                 AccessChecker.ShowMessage(ApplicationConstants.InvalidValueText + name);
                 // Failed input is cleared and focus returns to the box, so the user cannot move on

@@ -189,7 +189,7 @@ namespace eAuditor
             else
                 container = pnlItems.Controls;
             // The label is recoloured whether the pointer enters the label or its box.
-            container[StringTable.CachedText303() + control.Name.Replace(StringTable.CachedText303(), StringTable.CachedText4()).Replace(StringTable.CachedText325(), StringTable.CachedText4())].ForeColor = Palette.g;
+            container[StringTable.CachedText303() + control.Name.Replace(StringTable.CachedText303(), StringTable.CachedText4()).Replace(StringTable.CachedText325(), StringTable.CachedText4())].ForeColor = Palette.CaptionHover;
         }
 
         private void Item_MouseLeave(object sender, EventArgs e)

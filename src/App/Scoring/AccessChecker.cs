@@ -42,7 +42,7 @@ namespace App.Scoring
 		/// <summary>
 		/// Asks with the given buttons and returns the name of the answer, e.g. "Cancel".
 		/// </summary>
-		public static string A(string text, string caption, MessageBoxButtons buttons)
+		public static string Ask(string text, string caption, MessageBoxButtons buttons)
 		{
 			return Show(text, caption, buttons, MessageBoxIcon.Question).ToString();
 		}

@@ -7,8 +7,8 @@ namespace App.Scoring
 	{
 		public const string InvalidValueText = "Please enter a whole number for: ";
 
-		public const string ZipCode = "Maximum # of Employees";
+		public const string MaxEmployees = "Maximum # of Employees";
 
-		public const string Fax = "Current # of Employees";
+		public const string CurrentEmployees = "Current # of Employees";
 	}
 }

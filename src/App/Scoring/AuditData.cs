@@ -67,17 +67,17 @@ namespace App.Scoring
 		/// <summary>
 		/// The organisation's short name, used in report titles and footers.
 		/// </summary>
-		public static string c = Setting("OrganizationName", "Safety Org");
+		public static string OrganizationName = Setting("OrganizationName", "Safety Org");
 
 		/// <summary>
 		/// An optional subtitle under the logo on report pages; empty hides it.
 		/// </summary>
-		public static string E = "";
+		public static string ReportSubtitle = "";
 
 		/// <summary>
 		/// The running version, shown in report footers.
 		/// </summary>
-		public static string vu = Application.ProductVersion;
+		public static string Version = Application.ProductVersion;
 
 		private static string Setting(string key, string defaultValue)
 		{

@@ -32,9 +32,9 @@ namespace App.Scoring
 
 		public static Image AboutIconHover() { return Blank(26, 26, Palette.ButtonHighlight); }
 
-		public static Image n() { return Blank(12, 12, Palette.Complete); }
+		public static Image GreenIcon() { return Blank(12, 12, Palette.Complete); }
 
-		public static Image p() { return Blank(12, 12, Palette.Alert); }
+		public static Image RedIcon() { return Blank(12, 12, Palette.Alert); }
 
 		public static Image CheckIcon() { return Blank(50, 50, Palette.Complete); }
 

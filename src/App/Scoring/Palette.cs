@@ -20,7 +20,7 @@ namespace App.Scoring
 		/// <summary>
 		/// The caption colour under the mouse.
 		/// </summary>
-		public static Color g { get { return Color.FromArgb(30, 114, 196); } }
+		public static Color CaptionHover { get { return Color.FromArgb(30, 114, 196); } }
 
 		public static Color RowBackColor { get { return Color.FromArgb(250, 250, 250); } }
 

@@ -133,7 +133,7 @@ namespace App.Scoring
             #region | Part Two |
 
             // PDF Footer
-            string footer = StringTable.CachedText49() + System.Windows.Forms.Application.ProductName + StringTable.CachedText50() + AuditData.vu + StringTable.CachedText51();
+            string footer = StringTable.CachedText49() + System.Windows.Forms.Application.ProductName + StringTable.CachedText50() + AuditData.Version + StringTable.CachedText51();
 
             // Generate footer
             string footer_filename = temp_dir_name + StringTable.CachedText52() + Path.GetFileName(AuditData.FilePath).Split(new Char[] { '.' })[0] + StringTable.CachedText53();
@@ -155,7 +155,7 @@ namespace App.Scoring
                 GlobalSettings =
                 {
                     ProduceOutline = true,
-                    DocumentTitle = AuditData.c + StringTable.CachedText56(),
+                    DocumentTitle = AuditData.OrganizationName + StringTable.CachedText56(),
                     PaperSize = (PechkinPaperSize)PaperKind.Letter,
                     OutputFormat = GlobalSettings.DocumentOutputFormat.PDF,
                     Margins = new MarginSettings { All = 1.5, Unit = Unit.Centimeters }
@@ -194,7 +194,7 @@ namespace App.Scoring
                 }
                 catch
                 {
-                    var res = AccessChecker.A(StringTable.CachedText57(), StringTable.CachedText58(), MessageBoxButtons.RetryCancel);
+                    var res = AccessChecker.Ask(StringTable.CachedText57(), StringTable.CachedText58(), MessageBoxButtons.RetryCancel);
                     if (res == StringTable.CachedText59()) { return; }
                 }
             }
@@ -231,13 +231,13 @@ namespace App.Scoring
             IconSet.CheckMark().Save(back_filename);
 
             string green_filename = temp_dir_name + StringTable.CachedText61();
-            IconSet.n().Save(green_filename);
+            IconSet.GreenIcon().Save(green_filename);
 
             string blue_filename = temp_dir_name + StringTable.CachedText62();
             IconSet.Indeterminate().Save(blue_filename);
 
             string red_filename = temp_dir_name + StringTable.CachedText63();
-            IconSet.p().Save(red_filename);
+            IconSet.RedIcon().Save(red_filename);
 
             // Images HTML
             string image_size = StringTable.CachedText64();
@@ -662,13 +662,13 @@ namespace App.Scoring
             // ---------------------------------------
             // Document header
 
-            string police_logo = StringTable.CachedText178() + logo_filename + StringTable.CachedText179() + (AuditData.E != StringTable.CachedText4() ? StringTable.CachedText180() + AuditData.E : StringTable.CachedText4()) + StringTable.CachedText181() + general_row[StringTable.CachedText182()].ToString() + StringTable.CachedText183() + DateTime.Now.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100()) + StringTable.CachedText184() + general_row[StringTable.CachedText185()].ToString().Split(new Char[] { '-' })[0] + StringTable.CachedText186() + general_row[StringTable.CachedText185()].ToString().Split(new Char[] { '-' })[1] + StringTable.CachedText3() + items_text + StringTable.CachedText187();
+            string police_logo = StringTable.CachedText178() + logo_filename + StringTable.CachedText179() + (AuditData.ReportSubtitle != StringTable.CachedText4() ? StringTable.CachedText180() + AuditData.ReportSubtitle : StringTable.CachedText4()) + StringTable.CachedText181() + general_row[StringTable.CachedText182()].ToString() + StringTable.CachedText183() + DateTime.Now.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100()) + StringTable.CachedText184() + general_row[StringTable.CachedText185()].ToString().Split(new Char[] { '-' })[0] + StringTable.CachedText186() + general_row[StringTable.CachedText185()].ToString().Split(new Char[] { '-' })[1] + StringTable.CachedText3() + items_text + StringTable.CachedText187();
 
             // Document part one
             string document_part_one = string.Format(StringTable.CachedText188(), police_logo, document_style);
 
             // Barcode
-            string bc_style = StringTable.CachedText178() + logo_filename + StringTable.CachedText179() + (AuditData.E != StringTable.CachedText4() ? StringTable.CachedText180() + AuditData.E : StringTable.CachedText4()) + StringTable.CachedText189();
+            string bc_style = StringTable.CachedText178() + logo_filename + StringTable.CachedText179() + (AuditData.ReportSubtitle != StringTable.CachedText4() ? StringTable.CachedText180() + AuditData.ReportSubtitle : StringTable.CachedText4()) + StringTable.CachedText189();
 
             DateTime tryOutTime = new DateTime();
 
@@ -676,13 +676,13 @@ namespace App.Scoring
             DateTime.TryParse(general_row[StringTable.CachedText190()].ToString(), out tryOutTime);
 
             // A date that does not parse leaves DateTime.MinValue. Its short form is compared with
-            // G.a, and when they are equal it is replaced.
-            string barcode_sn = tryOutTime.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100()) == G.a ? StringTable.CachedText97() : tryOutTime.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100());
+            // MinDate.ShortText, and when they are equal it is replaced.
+            string barcode_sn = tryOutTime.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100()) == MinDate.ShortText ? StringTable.CachedText97() : tryOutTime.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100());
 
             // Other
             DateTime.TryParse(dispatcher_row[StringTable.CachedText191()].ToString(), out tryOutTime);
 
-            string other_sn = tryOutTime.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100()) == G.a ? StringTable.CachedText97() : tryOutTime.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100());
+            string other_sn = tryOutTime.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100()) == MinDate.ShortText ? StringTable.CachedText97() : tryOutTime.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100());
 
             string barcodes =
                 StringTable.CachedText192() +
@@ -722,7 +722,7 @@ namespace App.Scoring
             string document_part_two = string.Format(StringTable.CachedText188(), bc_style, barcodes);
 
             // Notes
-            string notes_head = StringTable.CachedText178() + logo_filename + StringTable.CachedText179() + (AuditData.E != StringTable.CachedText4() ? StringTable.CachedText180() + AuditData.E : StringTable.CachedText4()) + StringTable.CachedText211();
+            string notes_head = StringTable.CachedText178() + logo_filename + StringTable.CachedText179() + (AuditData.ReportSubtitle != StringTable.CachedText4() ? StringTable.CachedText180() + AuditData.ReportSubtitle : StringTable.CachedText4()) + StringTable.CachedText211();
 
             string notes = StringTable.CachedText4();
 
@@ -892,7 +892,7 @@ namespace App.Scoring
                 StringTable.CachedText266() +
                 logo_filename +
                 StringTable.CachedText179() +
-                (AuditData.E != StringTable.CachedText4() ? StringTable.CachedText180() + AuditData.E : StringTable.CachedText4()) +
+                (AuditData.ReportSubtitle != StringTable.CachedText4() ? StringTable.CachedText180() + AuditData.ReportSubtitle : StringTable.CachedText4()) +
                 StringTable.CachedText267();
 
             string transfers =
@@ -909,7 +909,7 @@ namespace App.Scoring
             string document_part_four = string.Format(StringTable.CachedText188(), transfers_head, transfers);
 
             // Document footnote
-            string car_link = StringTable.CachedText272() + AuditData.c + StringTable.CachedText273() + System.Windows.Forms.Application.ProductName + StringTable.CachedText50() + AuditData.vu + StringTable.CachedText51();
+            string car_link = StringTable.CachedText272() + AuditData.OrganizationName + StringTable.CachedText273() + System.Windows.Forms.Application.ProductName + StringTable.CachedText50() + AuditData.Version + StringTable.CachedText51();
 
             // Generate footer
             string footer_file = temp_dir_name + StringTable.CachedText52() + Path.GetFileName(AuditData.FilePath).Split(new Char[] { '.' })[0] + StringTable.CachedText53();
@@ -931,7 +931,7 @@ namespace App.Scoring
                 GlobalSettings =
                 {
                     ProduceOutline = true,
-                    DocumentTitle = AuditData.c + StringTable.CachedText276(),
+                    DocumentTitle = AuditData.OrganizationName + StringTable.CachedText276(),
                     PaperSize = (PechkinPaperSize)PaperKind.Letter,
                     OutputFormat = GlobalSettings.DocumentOutputFormat.PDF,
                     Margins = new MarginSettings { All = 1.5, Unit = Unit.Centimeters }
@@ -967,7 +967,7 @@ namespace App.Scoring
                 }
                 catch
                 {
-                    var res = AccessChecker.A(StringTable.CachedText57(), StringTable.CachedText58(), MessageBoxButtons.RetryCancel);
+                    var res = AccessChecker.Ask(StringTable.CachedText57(), StringTable.CachedText58(), MessageBoxButtons.RetryCancel);
                     if (res == StringTable.CachedText59()) { return; }
                 }
             }
