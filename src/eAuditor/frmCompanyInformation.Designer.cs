@@ -8,34 +8,34 @@ namespace eAuditor
         private Button btnClose;
         private Button btnSave;
         private Label lblHeading;
-        private TextBox txtSchoolName;
-        private TextBox txtSchoolPreparedFor;
-        private TextBox txtSchoolAddress;
-        private TextBox txtSchoolAddress2;
-        private Label lblSchoolAddress;
-        private Label lblSchoolAddress2;
-        private Label lblSchoolCity;
-        private Label lblSchoolPreparedFor;
-        private Label lblSchoolName;
-        private TextBox txtSchoolCity;
-        private Label lblSchoolState;
-        private TextBox txtSchoolState;
-        private Label lblSchoolzip;
-        private TextBox txtSchoolZip;
-        private Label lblSchoolPrincipal;
-        private TextBox txtSchoolPrincipal;
+        private TextBox txtBusinessName;
+        private TextBox txtAddress;
+        private TextBox txtCity;
+        private TextBox txtProvince;
+        private Label lblCity;
+        private Label lblProvince;
+        private Label lblPostalCode;
+        private Label lblAddress;
+        private Label lblBusinessName;
+        private TextBox txtPostalCode;
         private Label lblPhone;
         private TextBox txtPhone;
         private Label lblFax;
         private TextBox txtFax;
-        private Label lblSchoolAuditor;
-        private Label lblSchoolEmail;
-        private TextBox txtSchoolEmail;
-        private Label lblNotes;
-        private TextBox txtNotes;
+        private Label lblEmail;
+        private TextBox txtEmail;
+        private Label lblMaxEmployees;
+        private TextBox txtMaxEmployees;
+        private Label lblEmployerNumber;
+        private TextBox txtEmployerNumber;
+        private Label lblRequiredNote;
+        private Label lblCurrentEmployees;
+        private TextBox txtCurrentEmployees;
+        private Label lblNAICS;
+        private TextBox txtNAICS;
         private Label lblLine;
-        private Label lblSchoolDistrictName;
-        private TextBox txtSchoolDistrictName;
+        private Label lblDescription;
+        private TextBox txtDescription;
         private Label label1;
 
         private void InitializeComponent()
@@ -43,34 +43,34 @@ namespace eAuditor
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCompanyInformation));
             this.btnClose = new System.Windows.Forms.Button();
             this.btnSave = new System.Windows.Forms.Button();
-            this.txtNotes = new System.Windows.Forms.TextBox();
+            this.txtNAICS = new System.Windows.Forms.TextBox();
             this.lblHeading = new System.Windows.Forms.Label();
-            this.txtSchoolName = new System.Windows.Forms.TextBox();
-            this.txtSchoolPreparedFor = new System.Windows.Forms.TextBox();
-            this.txtSchoolAddress = new System.Windows.Forms.TextBox();
-            this.txtSchoolAddress2 = new System.Windows.Forms.TextBox();
-            this.lblSchoolCity = new System.Windows.Forms.Label();
-            this.lblSchoolPreparedFor = new System.Windows.Forms.Label();
-            this.lblSchoolAddress = new System.Windows.Forms.Label();
-            this.lblSchoolAddress2 = new System.Windows.Forms.Label();
-            this.txtSchoolCity = new System.Windows.Forms.TextBox();
-            this.lblSchoolState = new System.Windows.Forms.Label();
-            this.txtSchoolState = new System.Windows.Forms.TextBox();
-            this.lblSchoolzip = new System.Windows.Forms.Label();
-            this.txtSchoolZip = new System.Windows.Forms.TextBox();
-            this.lblSchoolPrincipal = new System.Windows.Forms.Label();
-            this.txtSchoolPrincipal = new System.Windows.Forms.TextBox();
+            this.txtBusinessName = new System.Windows.Forms.TextBox();
+            this.txtAddress = new System.Windows.Forms.TextBox();
+            this.txtCity = new System.Windows.Forms.TextBox();
+            this.txtProvince = new System.Windows.Forms.TextBox();
+            this.lblPostalCode = new System.Windows.Forms.Label();
+            this.lblAddress = new System.Windows.Forms.Label();
+            this.lblCity = new System.Windows.Forms.Label();
+            this.lblProvince = new System.Windows.Forms.Label();
+            this.txtPostalCode = new System.Windows.Forms.TextBox();
             this.lblPhone = new System.Windows.Forms.Label();
             this.txtPhone = new System.Windows.Forms.TextBox();
             this.lblFax = new System.Windows.Forms.Label();
             this.txtFax = new System.Windows.Forms.TextBox();
-            this.lblSchoolAuditor = new System.Windows.Forms.Label();
-            this.lblNotes = new System.Windows.Forms.Label();
-            this.lblSchoolEmail = new System.Windows.Forms.Label();
-            this.txtSchoolEmail = new System.Windows.Forms.TextBox();
-            this.lblSchoolName = new System.Windows.Forms.Label();
-            this.lblSchoolDistrictName = new System.Windows.Forms.Label();
-            this.txtSchoolDistrictName = new System.Windows.Forms.TextBox();
+            this.lblEmail = new System.Windows.Forms.Label();
+            this.txtEmail = new System.Windows.Forms.TextBox();
+            this.lblMaxEmployees = new System.Windows.Forms.Label();
+            this.txtMaxEmployees = new System.Windows.Forms.TextBox();
+            this.lblEmployerNumber = new System.Windows.Forms.Label();
+            this.txtEmployerNumber = new System.Windows.Forms.TextBox();
+            this.lblRequiredNote = new System.Windows.Forms.Label();
+            this.lblNAICS = new System.Windows.Forms.Label();
+            this.lblCurrentEmployees = new System.Windows.Forms.Label();
+            this.txtCurrentEmployees = new System.Windows.Forms.TextBox();
+            this.lblBusinessName = new System.Windows.Forms.Label();
+            this.lblDescription = new System.Windows.Forms.Label();
+            this.txtDescription = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.lblLine = new System.Windows.Forms.Label();
             this.SuspendLayout();
@@ -108,21 +108,21 @@ namespace eAuditor
             this.btnSave.UseVisualStyleBackColor = false;
             this.btnSave.Click += new System.EventHandler(Save);
             // 
-            // txtNotes
+            // txtNAICS
             // 
-            this.txtNotes.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
+            this.txtNAICS.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
             | AnchorStyles.Right)));
-            this.txtNotes.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-            this.txtNotes.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.txtNotes.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
-            this.txtNotes.Location = new System.Drawing.Point(196, 348);
-            this.txtNotes.MaxLength = 100;
-            this.txtNotes.Name = "txtNotes";
-            this.txtNotes.ReadOnly = true;
-            this.txtNotes.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.txtNotes.Size = new System.Drawing.Size(219, 22);
-            this.txtNotes.TabIndex = 25;
-            this.txtNotes.TextChanged += new System.EventHandler(SetControlReadOnlyOnChange);
+            this.txtNAICS.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
+            this.txtNAICS.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.txtNAICS.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
+            this.txtNAICS.Location = new System.Drawing.Point(196, 348);
+            this.txtNAICS.MaxLength = 100;
+            this.txtNAICS.Name = "txtNAICS";
+            this.txtNAICS.ReadOnly = true;
+            this.txtNAICS.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtNAICS.Size = new System.Drawing.Size(219, 22);
+            this.txtNAICS.TabIndex = 25;
+            this.txtNAICS.TextChanged += new System.EventHandler(EnableSaveOnChange);
             // 
             // lblHeading
             // 
@@ -140,214 +140,136 @@ namespace eAuditor
             this.lblHeading.Text = "Company Information";
             this.lblHeading.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // txtSchoolName
+            // txtBusinessName
             // 
-            this.txtSchoolName.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
+            this.txtBusinessName.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
             | AnchorStyles.Right)));
-            this.txtSchoolName.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-            this.txtSchoolName.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.txtSchoolName.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
-            this.txtSchoolName.Location = new System.Drawing.Point(196, 40);
-            this.txtSchoolName.Margin = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.txtSchoolName.MaxLength = 100;
-            this.txtSchoolName.Name = "txtSchoolName";
-            this.txtSchoolName.ReadOnly = true;
-            this.txtSchoolName.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.txtSchoolName.Size = new System.Drawing.Size(500, 22);
-            this.txtSchoolName.TabIndex = 2;
-            this.txtSchoolName.TextChanged += new System.EventHandler(SetControlReadOnlyOnChange);
+            this.txtBusinessName.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
+            this.txtBusinessName.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.txtBusinessName.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
+            this.txtBusinessName.Location = new System.Drawing.Point(196, 40);
+            this.txtBusinessName.Margin = new System.Windows.Forms.Padding(3, 0, 3, 3);
+            this.txtBusinessName.MaxLength = 100;
+            this.txtBusinessName.Name = "txtBusinessName";
+            this.txtBusinessName.ReadOnly = true;
+            this.txtBusinessName.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtBusinessName.Size = new System.Drawing.Size(500, 22);
+            this.txtBusinessName.TabIndex = 2;
+            this.txtBusinessName.TextChanged += new System.EventHandler(EnableSaveOnChange);
             // 
-            // txtSchoolPreparedFor
+            // txtAddress
             // 
-            this.txtSchoolPreparedFor.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
+            this.txtAddress.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
             | AnchorStyles.Right)));
-            this.txtSchoolPreparedFor.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-            this.txtSchoolPreparedFor.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.txtSchoolPreparedFor.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
-            this.txtSchoolPreparedFor.Location = new System.Drawing.Point(196, 68);
-            this.txtSchoolPreparedFor.MaxLength = 100;
-            this.txtSchoolPreparedFor.Name = "txtSchoolPreparedFor";
-            this.txtSchoolPreparedFor.ReadOnly = true;
-            this.txtSchoolPreparedFor.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.txtSchoolPreparedFor.Size = new System.Drawing.Size(500, 22);
-            this.txtSchoolPreparedFor.TabIndex = 4;
-            this.txtSchoolPreparedFor.TextChanged += new System.EventHandler(SetControlReadOnlyOnChange);
+            this.txtAddress.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
+            this.txtAddress.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.txtAddress.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
+            this.txtAddress.Location = new System.Drawing.Point(196, 68);
+            this.txtAddress.MaxLength = 100;
+            this.txtAddress.Name = "txtAddress";
+            this.txtAddress.ReadOnly = true;
+            this.txtAddress.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtAddress.Size = new System.Drawing.Size(500, 22);
+            this.txtAddress.TabIndex = 4;
+            this.txtAddress.TextChanged += new System.EventHandler(EnableSaveOnChange);
             // 
-            // txtSchoolAddress
+            // txtCity
             // 
-            this.txtSchoolAddress.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
+            this.txtCity.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
             | AnchorStyles.Right)));
-            this.txtSchoolAddress.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-            this.txtSchoolAddress.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.txtSchoolAddress.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
-            this.txtSchoolAddress.Location = new System.Drawing.Point(196, 96);
-            this.txtSchoolAddress.MaxLength = 100;
-            this.txtSchoolAddress.Name = "txtSchoolAddress";
-            this.txtSchoolAddress.ReadOnly = true;
-            this.txtSchoolAddress.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.txtSchoolAddress.Size = new System.Drawing.Size(500, 22);
-            this.txtSchoolAddress.TabIndex = 6;
-            this.txtSchoolAddress.TextChanged += new System.EventHandler(SetControlReadOnlyOnChange);
+            this.txtCity.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
+            this.txtCity.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.txtCity.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
+            this.txtCity.Location = new System.Drawing.Point(196, 96);
+            this.txtCity.MaxLength = 100;
+            this.txtCity.Name = "txtCity";
+            this.txtCity.ReadOnly = true;
+            this.txtCity.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtCity.Size = new System.Drawing.Size(500, 22);
+            this.txtCity.TabIndex = 6;
+            this.txtCity.TextChanged += new System.EventHandler(EnableSaveOnChange);
             // 
-            // txtSchoolAddress2
+            // txtProvince
             // 
-            this.txtSchoolAddress2.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
+            this.txtProvince.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
             | AnchorStyles.Right)));
-            this.txtSchoolAddress2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-            this.txtSchoolAddress2.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.txtSchoolAddress2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
-            this.txtSchoolAddress2.Location = new System.Drawing.Point(196, 124);
-            this.txtSchoolAddress2.MaxLength = 100;
-            this.txtSchoolAddress2.Name = "txtSchoolAddress2";
-            this.txtSchoolAddress2.ReadOnly = true;
-            this.txtSchoolAddress2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.txtSchoolAddress2.Size = new System.Drawing.Size(500, 22);
-            this.txtSchoolAddress2.TabIndex = 8;
-            this.txtSchoolAddress2.TextChanged += new System.EventHandler(SetControlReadOnlyOnChange);
+            this.txtProvince.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
+            this.txtProvince.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.txtProvince.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
+            this.txtProvince.Location = new System.Drawing.Point(196, 124);
+            this.txtProvince.MaxLength = 100;
+            this.txtProvince.Name = "txtProvince";
+            this.txtProvince.ReadOnly = true;
+            this.txtProvince.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtProvince.Size = new System.Drawing.Size(500, 22);
+            this.txtProvince.TabIndex = 8;
+            this.txtProvince.TextChanged += new System.EventHandler(EnableSaveOnChange);
             // 
-            // lblSchoolCity
+            // lblPostalCode
             // 
-            this.lblSchoolCity.AutoSize = true;
-            this.lblSchoolCity.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolCity.Location = new System.Drawing.Point(114, 155);
-            this.lblSchoolCity.Name = "lblSchoolCity";
-            this.lblSchoolCity.Size = new System.Drawing.Size(60, 14);
-            this.lblSchoolCity.TabIndex = 7;
-            this.lblSchoolCity.Text = "Postal Code:";
+            this.lblPostalCode.AutoSize = true;
+            this.lblPostalCode.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.lblPostalCode.Location = new System.Drawing.Point(114, 155);
+            this.lblPostalCode.Name = "lblPostalCode";
+            this.lblPostalCode.Size = new System.Drawing.Size(60, 14);
+            this.lblPostalCode.TabIndex = 7;
+            this.lblPostalCode.Text = "Postal Code:";
             // 
-            // lblSchoolPreparedFor
+            // lblAddress
             // 
-            this.lblSchoolPreparedFor.AutoSize = true;
-            this.lblSchoolPreparedFor.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolPreparedFor.Location = new System.Drawing.Point(135, 71);
-            this.lblSchoolPreparedFor.Name = "lblSchoolPreparedFor";
-            this.lblSchoolPreparedFor.Size = new System.Drawing.Size(31, 14);
-            this.lblSchoolPreparedFor.TabIndex = 5;
-            this.lblSchoolPreparedFor.Text = "Address:";
+            this.lblAddress.AutoSize = true;
+            this.lblAddress.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.lblAddress.Location = new System.Drawing.Point(135, 71);
+            this.lblAddress.Name = "lblAddress";
+            this.lblAddress.Size = new System.Drawing.Size(31, 14);
+            this.lblAddress.TabIndex = 5;
+            this.lblAddress.Text = "Address:";
             // 
-            // lblSchoolAddress
+            // lblCity
             // 
-            this.lblSchoolAddress.AutoSize = true;
-            this.lblSchoolAddress.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolAddress.Location = new System.Drawing.Point(161, 99);
-            this.lblSchoolAddress.Name = "lblSchoolAddress";
-            this.lblSchoolAddress.Size = new System.Drawing.Size(58, 14);
-            this.lblSchoolAddress.TabIndex = 3;
-            this.lblSchoolAddress.Text = "City:";
+            this.lblCity.AutoSize = true;
+            this.lblCity.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.lblCity.Location = new System.Drawing.Point(161, 99);
+            this.lblCity.Name = "lblCity";
+            this.lblCity.Size = new System.Drawing.Size(58, 14);
+            this.lblCity.TabIndex = 3;
+            this.lblCity.Text = "City:";
             // 
-            // lblSchoolAddress2
+            // lblProvince
             // 
-            this.lblSchoolAddress2.AutoSize = true;
-            this.lblSchoolAddress2.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolAddress2.Location = new System.Drawing.Point(132, 127);
-            this.lblSchoolAddress2.Name = "lblSchoolAddress2";
-            this.lblSchoolAddress2.Size = new System.Drawing.Size(103, 14);
-            this.lblSchoolAddress2.TabIndex = 1;
-            this.lblSchoolAddress2.Text = "Province:";
+            this.lblProvince.AutoSize = true;
+            this.lblProvince.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.lblProvince.Location = new System.Drawing.Point(132, 127);
+            this.lblProvince.Name = "lblProvince";
+            this.lblProvince.Size = new System.Drawing.Size(103, 14);
+            this.lblProvince.TabIndex = 1;
+            this.lblProvince.Text = "Province:";
             // 
-            // txtSchoolCity
+            // txtPostalCode
             // 
-            this.txtSchoolCity.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
+            this.txtPostalCode.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
             | AnchorStyles.Right)));
-            this.txtSchoolCity.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-            this.txtSchoolCity.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.txtSchoolCity.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
-            this.txtSchoolCity.Location = new System.Drawing.Point(196, 152);
-            this.txtSchoolCity.MaxLength = 100;
-            this.txtSchoolCity.Name = "txtSchoolCity";
-            this.txtSchoolCity.ReadOnly = true;
-            this.txtSchoolCity.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.txtSchoolCity.Size = new System.Drawing.Size(500, 22);
-            this.txtSchoolCity.TabIndex = 10;
-            this.txtSchoolCity.TextChanged += new System.EventHandler(SetControlReadOnlyOnChange);
-            // 
-            // lblSchoolState
-            // 
-            this.lblSchoolState.AutoSize = true;
-            this.lblSchoolState.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolState.Location = new System.Drawing.Point(146, 183);
-            this.lblSchoolState.Name = "lblSchoolState";
-            this.lblSchoolState.Size = new System.Drawing.Size(83, 14);
-            this.lblSchoolState.TabIndex = 9;
-            this.lblSchoolState.Text = "Phone:";
-            // 
-            // txtSchoolState
-            // 
-            this.txtSchoolState.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
-            | AnchorStyles.Right)));
-            this.txtSchoolState.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-            this.txtSchoolState.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.txtSchoolState.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
-            this.txtSchoolState.Location = new System.Drawing.Point(196, 180);
-            this.txtSchoolState.MaxLength = 100;
-            this.txtSchoolState.Name = "txtSchoolState";
-            this.txtSchoolState.ReadOnly = true;
-            this.txtSchoolState.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.txtSchoolState.Size = new System.Drawing.Size(500, 22);
-            this.txtSchoolState.TabIndex = 12;
-            this.txtSchoolState.TextChanged += new System.EventHandler(SetControlReadOnlyOnChange);
-            // 
-            // lblSchoolzip
-            // 
-            this.lblSchoolzip.AutoSize = true;
-            this.lblSchoolzip.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolzip.Location = new System.Drawing.Point(163, 211);
-            this.lblSchoolzip.Name = "lblSchoolzip";
-            this.lblSchoolzip.Size = new System.Drawing.Size(47, 14);
-            this.lblSchoolzip.TabIndex = 11;
-            this.lblSchoolzip.Text = "Fax:";
-            // 
-            // txtSchoolZip
-            // 
-            this.txtSchoolZip.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
-            | AnchorStyles.Right)));
-            this.txtSchoolZip.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-            this.txtSchoolZip.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.txtSchoolZip.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
-            this.txtSchoolZip.Location = new System.Drawing.Point(196, 208);
-            this.txtSchoolZip.MaxLength = 100;
-            this.txtSchoolZip.Name = "txtSchoolZip";
-            this.txtSchoolZip.ReadOnly = true;
-            this.txtSchoolZip.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.txtSchoolZip.Size = new System.Drawing.Size(500, 22);
-            this.txtSchoolZip.TabIndex = 14;
-            this.txtSchoolZip.TextChanged += new System.EventHandler(SetControlReadOnlyOnChange);
-            // 
-            // lblSchoolPrincipal
-            // 
-            this.lblSchoolPrincipal.AutoSize = true;
-            this.lblSchoolPrincipal.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolPrincipal.Location = new System.Drawing.Point(150, 239);
-            this.lblSchoolPrincipal.Name = "lblSchoolPrincipal";
-            this.lblSchoolPrincipal.Size = new System.Drawing.Size(28, 14);
-            this.lblSchoolPrincipal.TabIndex = 13;
-            this.lblSchoolPrincipal.Text = "Email:";
-            // 
-            // txtSchoolPrincipal
-            // 
-            this.txtSchoolPrincipal.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
-            | AnchorStyles.Right)));
-            this.txtSchoolPrincipal.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-            this.txtSchoolPrincipal.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.txtSchoolPrincipal.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
-            this.txtSchoolPrincipal.Location = new System.Drawing.Point(196, 236);
-            this.txtSchoolPrincipal.MaxLength = 100;
-            this.txtSchoolPrincipal.Name = "txtSchoolPrincipal";
-            this.txtSchoolPrincipal.ReadOnly = true;
-            this.txtSchoolPrincipal.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.txtSchoolPrincipal.Size = new System.Drawing.Size(500, 22);
-            this.txtSchoolPrincipal.TabIndex = 16;
-            this.txtSchoolPrincipal.TextChanged += new System.EventHandler(SetControlReadOnlyOnChange);
+            this.txtPostalCode.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
+            this.txtPostalCode.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.txtPostalCode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
+            this.txtPostalCode.Location = new System.Drawing.Point(196, 152);
+            this.txtPostalCode.MaxLength = 100;
+            this.txtPostalCode.Name = "txtPostalCode";
+            this.txtPostalCode.ReadOnly = true;
+            this.txtPostalCode.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtPostalCode.Size = new System.Drawing.Size(500, 22);
+            this.txtPostalCode.TabIndex = 10;
+            this.txtPostalCode.TextChanged += new System.EventHandler(EnableSaveOnChange);
             // 
             // lblPhone
             // 
             this.lblPhone.AutoSize = true;
             this.lblPhone.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblPhone.Location = new System.Drawing.Point(26, 295);
+            this.lblPhone.Location = new System.Drawing.Point(146, 183);
             this.lblPhone.Name = "lblPhone";
-            this.lblPhone.Size = new System.Drawing.Size(40, 14);
-            this.lblPhone.TabIndex = 15;
-            this.lblPhone.Text = "Maximum # of Employees:";
+            this.lblPhone.Size = new System.Drawing.Size(83, 14);
+            this.lblPhone.TabIndex = 9;
+            this.lblPhone.Text = "Phone:";
             // 
             // txtPhone
             // 
@@ -356,25 +278,24 @@ namespace eAuditor
             this.txtPhone.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             this.txtPhone.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.txtPhone.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
-            this.txtPhone.Location = new System.Drawing.Point(196, 292);
+            this.txtPhone.Location = new System.Drawing.Point(196, 180);
             this.txtPhone.MaxLength = 100;
             this.txtPhone.Name = "txtPhone";
             this.txtPhone.ReadOnly = true;
             this.txtPhone.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtPhone.Size = new System.Drawing.Size(500, 22);
-            this.txtPhone.TabIndex = 20;
-            this.txtPhone.TextChanged += new System.EventHandler(SetControlReadOnlyOnChange);
-            this.txtPhone.Leave += new System.EventHandler(ValidateZipLeave);
+            this.txtPhone.TabIndex = 12;
+            this.txtPhone.TextChanged += new System.EventHandler(EnableSaveOnChange);
             // 
             // lblFax
             // 
             this.lblFax.AutoSize = true;
             this.lblFax.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblFax.Location = new System.Drawing.Point(35, 323);
+            this.lblFax.Location = new System.Drawing.Point(163, 211);
             this.lblFax.Name = "lblFax";
-            this.lblFax.Size = new System.Drawing.Size(167, 14);
-            this.lblFax.TabIndex = 19;
-            this.lblFax.Text = "WorkSafeNB Employer #:";
+            this.lblFax.Size = new System.Drawing.Size(47, 14);
+            this.lblFax.TabIndex = 11;
+            this.lblFax.Text = "Fax:";
             // 
             // txtFax
             // 
@@ -383,97 +304,176 @@ namespace eAuditor
             this.txtFax.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             this.txtFax.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.txtFax.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
-            this.txtFax.Location = new System.Drawing.Point(196, 320);
+            this.txtFax.Location = new System.Drawing.Point(196, 208);
             this.txtFax.MaxLength = 100;
             this.txtFax.Name = "txtFax";
             this.txtFax.ReadOnly = true;
             this.txtFax.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.txtFax.Size = new System.Drawing.Size(219, 22);
-            this.txtFax.TabIndex = 22;
-            this.txtFax.TextChanged += new System.EventHandler(SetControlReadOnlyOnChange);
+            this.txtFax.Size = new System.Drawing.Size(500, 22);
+            this.txtFax.TabIndex = 14;
+            this.txtFax.TextChanged += new System.EventHandler(EnableSaveOnChange);
             // 
-            // lblSchoolAuditor
+            // lblEmail
             // 
-            this.lblSchoolAuditor.AutoSize = true;
-            this.lblSchoolAuditor.Font = new System.Drawing.Font("Barlow", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolAuditor.Location = new System.Drawing.Point(12, 514);
-            this.lblSchoolAuditor.Name = "lblSchoolAuditor";
-            this.lblSchoolAuditor.Size = new System.Drawing.Size(272, 12);
-            this.lblSchoolAuditor.TabIndex = 21;
-            this.lblSchoolAuditor.Text = "Captions in red show information still needed.";
-            this.lblSchoolAuditor.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lblEmail.AutoSize = true;
+            this.lblEmail.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.lblEmail.Location = new System.Drawing.Point(150, 239);
+            this.lblEmail.Name = "lblEmail";
+            this.lblEmail.Size = new System.Drawing.Size(28, 14);
+            this.lblEmail.TabIndex = 13;
+            this.lblEmail.Text = "Email:";
             // 
-            // lblNotes
+            // txtEmail
             // 
-            this.lblNotes.AutoSize = true;
-            this.lblNotes.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblNotes.Location = new System.Drawing.Point(112, 351);
-            this.lblNotes.Name = "lblNotes";
-            this.lblNotes.Size = new System.Drawing.Size(100, 14);
-            this.lblNotes.TabIndex = 24;
-            this.lblNotes.Text = "NAICS Code:";
-            // 
-            // lblSchoolEmail
-            // 
-            this.lblSchoolEmail.AutoSize = true;
-            this.lblSchoolEmail.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolEmail.Location = new System.Drawing.Point(39, 267);
-            this.lblSchoolEmail.Name = "lblSchoolEmail";
-            this.lblSchoolEmail.Size = new System.Drawing.Size(140, 14);
-            this.lblSchoolEmail.TabIndex = 26;
-            this.lblSchoolEmail.Text = "Current # of Employees:";
-            // 
-            // txtSchoolEmail
-            // 
-            this.txtSchoolEmail.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
+            this.txtEmail.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
             | AnchorStyles.Right)));
-            this.txtSchoolEmail.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-            this.txtSchoolEmail.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.txtSchoolEmail.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
-            this.txtSchoolEmail.Location = new System.Drawing.Point(196, 264);
-            this.txtSchoolEmail.MaxLength = 100;
-            this.txtSchoolEmail.Name = "txtSchoolEmail";
-            this.txtSchoolEmail.ReadOnly = true;
-            this.txtSchoolEmail.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.txtSchoolEmail.Size = new System.Drawing.Size(500, 22);
-            this.txtSchoolEmail.TabIndex = 18;
-            this.txtSchoolEmail.TextChanged += new System.EventHandler(SetControlReadOnlyOnChange);
-            this.txtSchoolEmail.Leave += new System.EventHandler(ValidateZipLeave);
+            this.txtEmail.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
+            this.txtEmail.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.txtEmail.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
+            this.txtEmail.Location = new System.Drawing.Point(196, 236);
+            this.txtEmail.MaxLength = 100;
+            this.txtEmail.Name = "txtEmail";
+            this.txtEmail.ReadOnly = true;
+            this.txtEmail.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtEmail.Size = new System.Drawing.Size(500, 22);
+            this.txtEmail.TabIndex = 16;
+            this.txtEmail.TextChanged += new System.EventHandler(EnableSaveOnChange);
             // 
-            // lblSchoolName
+            // lblMaxEmployees
             // 
-            this.lblSchoolName.AutoSize = true;
-            this.lblSchoolName.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolName.Location = new System.Drawing.Point(87, 43);
-            this.lblSchoolName.Name = "lblSchoolName";
-            this.lblSchoolName.Size = new System.Drawing.Size(157, 14);
-            this.lblSchoolName.TabIndex = 17;
-            this.lblSchoolName.Text = "Company Name:";
+            this.lblMaxEmployees.AutoSize = true;
+            this.lblMaxEmployees.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.lblMaxEmployees.Location = new System.Drawing.Point(26, 295);
+            this.lblMaxEmployees.Name = "lblMaxEmployees";
+            this.lblMaxEmployees.Size = new System.Drawing.Size(40, 14);
+            this.lblMaxEmployees.TabIndex = 15;
+            this.lblMaxEmployees.Text = "Maximum # of Employees:";
             // 
-            // lblSchoolDistrictName
+            // txtMaxEmployees
             // 
-            this.lblSchoolDistrictName.AutoSize = true;
-            this.lblSchoolDistrictName.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.lblSchoolDistrictName.Location = new System.Drawing.Point(54, 379);
-            this.lblSchoolDistrictName.Name = "lblSchoolDistrictName";
-            this.lblSchoolDistrictName.Size = new System.Drawing.Size(136, 14);
-            this.lblSchoolDistrictName.TabIndex = 29;
-            this.lblSchoolDistrictName.Text = "Company Description:";
+            this.txtMaxEmployees.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
+            | AnchorStyles.Right)));
+            this.txtMaxEmployees.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
+            this.txtMaxEmployees.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.txtMaxEmployees.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
+            this.txtMaxEmployees.Location = new System.Drawing.Point(196, 292);
+            this.txtMaxEmployees.MaxLength = 100;
+            this.txtMaxEmployees.Name = "txtMaxEmployees";
+            this.txtMaxEmployees.ReadOnly = true;
+            this.txtMaxEmployees.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtMaxEmployees.Size = new System.Drawing.Size(500, 22);
+            this.txtMaxEmployees.TabIndex = 20;
+            this.txtMaxEmployees.TextChanged += new System.EventHandler(EnableSaveOnChange);
+            this.txtMaxEmployees.Leave += new System.EventHandler(ValidateWholeNumberLeave);
             // 
-            // txtSchoolDistrictName
+            // lblEmployerNumber
             // 
-            this.txtSchoolDistrictName.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-            this.txtSchoolDistrictName.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.txtSchoolDistrictName.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.txtSchoolDistrictName.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
-            this.txtSchoolDistrictName.Location = new System.Drawing.Point(196, 376);
-            this.txtSchoolDistrictName.Multiline = true;
-            this.txtSchoolDistrictName.Name = "txtSchoolDistrictName";
-            this.txtSchoolDistrictName.ReadOnly = true;
-            this.txtSchoolDistrictName.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.txtSchoolDistrictName.Size = new System.Drawing.Size(500, 100);
-            this.txtSchoolDistrictName.TabIndex = 27;
-            this.txtSchoolDistrictName.TextChanged += new System.EventHandler(SetControlReadOnlyOnChange);
+            this.lblEmployerNumber.AutoSize = true;
+            this.lblEmployerNumber.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.lblEmployerNumber.Location = new System.Drawing.Point(35, 323);
+            this.lblEmployerNumber.Name = "lblEmployerNumber";
+            this.lblEmployerNumber.Size = new System.Drawing.Size(167, 14);
+            this.lblEmployerNumber.TabIndex = 19;
+            this.lblEmployerNumber.Text = "WorkSafeNB Employer #:";
+            // 
+            // txtEmployerNumber
+            // 
+            this.txtEmployerNumber.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
+            | AnchorStyles.Right)));
+            this.txtEmployerNumber.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
+            this.txtEmployerNumber.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.txtEmployerNumber.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
+            this.txtEmployerNumber.Location = new System.Drawing.Point(196, 320);
+            this.txtEmployerNumber.MaxLength = 100;
+            this.txtEmployerNumber.Name = "txtEmployerNumber";
+            this.txtEmployerNumber.ReadOnly = true;
+            this.txtEmployerNumber.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtEmployerNumber.Size = new System.Drawing.Size(219, 22);
+            this.txtEmployerNumber.TabIndex = 22;
+            this.txtEmployerNumber.TextChanged += new System.EventHandler(EnableSaveOnChange);
+            // 
+            // lblRequiredNote
+            // 
+            this.lblRequiredNote.AutoSize = true;
+            this.lblRequiredNote.Font = new System.Drawing.Font("Barlow", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.lblRequiredNote.Location = new System.Drawing.Point(12, 514);
+            this.lblRequiredNote.Name = "lblRequiredNote";
+            this.lblRequiredNote.Size = new System.Drawing.Size(272, 12);
+            this.lblRequiredNote.TabIndex = 21;
+            this.lblRequiredNote.Text = "Captions in red show information still needed.";
+            this.lblRequiredNote.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            // 
+            // lblNAICS
+            // 
+            this.lblNAICS.AutoSize = true;
+            this.lblNAICS.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.lblNAICS.Location = new System.Drawing.Point(112, 351);
+            this.lblNAICS.Name = "lblNAICS";
+            this.lblNAICS.Size = new System.Drawing.Size(100, 14);
+            this.lblNAICS.TabIndex = 24;
+            this.lblNAICS.Text = "NAICS Code:";
+            // 
+            // lblCurrentEmployees
+            // 
+            this.lblCurrentEmployees.AutoSize = true;
+            this.lblCurrentEmployees.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.lblCurrentEmployees.Location = new System.Drawing.Point(39, 267);
+            this.lblCurrentEmployees.Name = "lblCurrentEmployees";
+            this.lblCurrentEmployees.Size = new System.Drawing.Size(140, 14);
+            this.lblCurrentEmployees.TabIndex = 26;
+            this.lblCurrentEmployees.Text = "Current # of Employees:";
+            // 
+            // txtCurrentEmployees
+            // 
+            this.txtCurrentEmployees.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
+            | AnchorStyles.Right)));
+            this.txtCurrentEmployees.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
+            this.txtCurrentEmployees.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.txtCurrentEmployees.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
+            this.txtCurrentEmployees.Location = new System.Drawing.Point(196, 264);
+            this.txtCurrentEmployees.MaxLength = 100;
+            this.txtCurrentEmployees.Name = "txtCurrentEmployees";
+            this.txtCurrentEmployees.ReadOnly = true;
+            this.txtCurrentEmployees.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtCurrentEmployees.Size = new System.Drawing.Size(500, 22);
+            this.txtCurrentEmployees.TabIndex = 18;
+            this.txtCurrentEmployees.TextChanged += new System.EventHandler(EnableSaveOnChange);
+            this.txtCurrentEmployees.Leave += new System.EventHandler(ValidateWholeNumberLeave);
+            // 
+            // lblBusinessName
+            // 
+            this.lblBusinessName.AutoSize = true;
+            this.lblBusinessName.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.lblBusinessName.Location = new System.Drawing.Point(87, 43);
+            this.lblBusinessName.Name = "lblBusinessName";
+            this.lblBusinessName.Size = new System.Drawing.Size(157, 14);
+            this.lblBusinessName.TabIndex = 17;
+            this.lblBusinessName.Text = "Company Name:";
+            // 
+            // lblDescription
+            // 
+            this.lblDescription.AutoSize = true;
+            this.lblDescription.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.lblDescription.Location = new System.Drawing.Point(54, 379);
+            this.lblDescription.Name = "lblDescription";
+            this.lblDescription.Size = new System.Drawing.Size(136, 14);
+            this.lblDescription.TabIndex = 29;
+            this.lblDescription.Text = "Company Description:";
+            // 
+            // txtDescription
+            // 
+            this.txtDescription.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
+            this.txtDescription.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.txtDescription.Font = new System.Drawing.Font("Barlow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.txtDescription.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(79)))));
+            this.txtDescription.Location = new System.Drawing.Point(196, 376);
+            this.txtDescription.Multiline = true;
+            this.txtDescription.Name = "txtDescription";
+            this.txtDescription.ReadOnly = true;
+            this.txtDescription.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtDescription.Size = new System.Drawing.Size(500, 100);
+            this.txtDescription.TabIndex = 27;
+            this.txtDescription.TextChanged += new System.EventHandler(EnableSaveOnChange);
             // 
             // label1
             // 
@@ -504,33 +504,33 @@ namespace eAuditor
             this.ClientSize = new System.Drawing.Size(708, 544);
             this.Controls.Add(this.lblLine);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.lblSchoolDistrictName);
-            this.Controls.Add(this.txtSchoolEmail);
-            this.Controls.Add(this.lblSchoolName);
-            this.Controls.Add(this.lblSchoolEmail);
-            this.Controls.Add(this.txtSchoolDistrictName);
-            this.Controls.Add(this.txtNotes);
-            this.Controls.Add(this.lblNotes);
+            this.Controls.Add(this.lblDescription);
+            this.Controls.Add(this.txtCurrentEmployees);
+            this.Controls.Add(this.lblBusinessName);
+            this.Controls.Add(this.lblCurrentEmployees);
+            this.Controls.Add(this.txtDescription);
+            this.Controls.Add(this.txtNAICS);
+            this.Controls.Add(this.lblNAICS);
+            this.Controls.Add(this.txtEmployerNumber);
+            this.Controls.Add(this.lblRequiredNote);
+            this.Controls.Add(this.txtMaxEmployees);
+            this.Controls.Add(this.lblEmployerNumber);
+            this.Controls.Add(this.txtEmail);
+            this.Controls.Add(this.lblMaxEmployees);
             this.Controls.Add(this.txtFax);
-            this.Controls.Add(this.lblSchoolAuditor);
+            this.Controls.Add(this.lblEmail);
             this.Controls.Add(this.txtPhone);
             this.Controls.Add(this.lblFax);
-            this.Controls.Add(this.txtSchoolPrincipal);
+            this.Controls.Add(this.txtPostalCode);
             this.Controls.Add(this.lblPhone);
-            this.Controls.Add(this.txtSchoolZip);
-            this.Controls.Add(this.lblSchoolPrincipal);
-            this.Controls.Add(this.txtSchoolState);
-            this.Controls.Add(this.lblSchoolzip);
-            this.Controls.Add(this.txtSchoolCity);
-            this.Controls.Add(this.lblSchoolState);
-            this.Controls.Add(this.txtSchoolName);
-            this.Controls.Add(this.txtSchoolPreparedFor);
-            this.Controls.Add(this.txtSchoolAddress);
-            this.Controls.Add(this.txtSchoolAddress2);
-            this.Controls.Add(this.lblSchoolCity);
-            this.Controls.Add(this.lblSchoolPreparedFor);
-            this.Controls.Add(this.lblSchoolAddress);
-            this.Controls.Add(this.lblSchoolAddress2);
+            this.Controls.Add(this.txtBusinessName);
+            this.Controls.Add(this.txtAddress);
+            this.Controls.Add(this.txtCity);
+            this.Controls.Add(this.txtProvince);
+            this.Controls.Add(this.lblPostalCode);
+            this.Controls.Add(this.lblAddress);
+            this.Controls.Add(this.lblCity);
+            this.Controls.Add(this.lblProvince);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.lblHeading);

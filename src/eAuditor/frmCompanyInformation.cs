@@ -36,25 +36,25 @@ namespace eAuditor
         {
             // Select()[0] needs at least one row in each table; an empty table throws here. Only
             // the first row is read and written.
-            DataRow schoolDistrictTemporaryRow = AuditData.Data.Tables[StringTable.CachedText71()].Select()[0];
-            DataRow schoolInformationTemporaryRow = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
+            DataRow profileRow = AuditData.Data.Tables[StringTable.CachedText71()].Select()[0];
+            DataRow companyRow = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
 
             // Values are trimmed before storing, so text with only spaces is stored as the trimmed
             // result.
-            schoolInformationTemporaryRow[FieldNames.CompanyBusinessName] = txtSchoolName.Text.Trim();
-            schoolInformationTemporaryRow[FieldNames.CompanyAddress] = txtSchoolPreparedFor.Text.Trim();
-            schoolInformationTemporaryRow[FieldNames.CompanyCity] = txtSchoolAddress.Text.Trim();
-            schoolInformationTemporaryRow[FieldNames.CompanyProvince] = txtSchoolAddress2.Text.Trim();
-            schoolInformationTemporaryRow[FieldNames.CompanyPostalCode] = txtSchoolCity.Text.Trim();
-            schoolInformationTemporaryRow[FieldNames.CompanyPhone] = txtSchoolState.Text.Trim();
-            schoolInformationTemporaryRow[FieldNames.CompanyFax] = txtSchoolZip.Text.Trim();
-            schoolInformationTemporaryRow[FieldNames.CompanyEmail] = txtSchoolPrincipal.Text.Trim();
-            schoolInformationTemporaryRow[FieldNames.CompanyMaxEmployees] = txtPhone.Text.Trim();
-            schoolInformationTemporaryRow[FieldNames.CompanyWorkSafeNBEmployerNumber] = txtFax.Text.Trim();
-            schoolInformationTemporaryRow[FieldNames.CompanyNAICS] = txtNotes.Text.Trim();
-            schoolInformationTemporaryRow[FieldNames.CompanyCurrentEmployees] = txtSchoolEmail.Text.Trim();
+            companyRow[FieldNames.CompanyBusinessName] = txtBusinessName.Text.Trim();
+            companyRow[FieldNames.CompanyAddress] = txtAddress.Text.Trim();
+            companyRow[FieldNames.CompanyCity] = txtCity.Text.Trim();
+            companyRow[FieldNames.CompanyProvince] = txtProvince.Text.Trim();
+            companyRow[FieldNames.CompanyPostalCode] = txtPostalCode.Text.Trim();
+            companyRow[FieldNames.CompanyPhone] = txtPhone.Text.Trim();
+            companyRow[FieldNames.CompanyFax] = txtFax.Text.Trim();
+            companyRow[FieldNames.CompanyEmail] = txtEmail.Text.Trim();
+            companyRow[FieldNames.CompanyMaxEmployees] = txtMaxEmployees.Text.Trim();
+            companyRow[FieldNames.CompanyWorkSafeNBEmployerNumber] = txtEmployerNumber.Text.Trim();
+            companyRow[FieldNames.CompanyNAICS] = txtNAICS.Text.Trim();
+            companyRow[FieldNames.CompanyCurrentEmployees] = txtCurrentEmployees.Text.Trim();
 
-            schoolDistrictTemporaryRow[StringTable.CachedText206()] = txtSchoolDistrictName.Text.Trim();
+            profileRow[StringTable.CachedText206()] = txtDescription.Text.Trim();
 
             // The rows are updated in memory first and then persisted in one SaveData call,
             // before the dialog closes.
@@ -76,51 +76,51 @@ namespace eAuditor
         void LoadForm(object sender, EventArgs e)
         {
             // Same first-row rule as Save: an empty table throws before the form is shown.
-            DataRow schoolDistrictTemporaryRow = AuditData.Data.Tables[StringTable.CachedText71()].Select()[0];
-            DataRow schoolInformationTemporaryRow = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
+            DataRow profileRow = AuditData.Data.Tables[StringTable.CachedText71()].Select()[0];
+            DataRow companyRow = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
 
             // Filling Text raises TextChanged. At this point the fields are still ReadOnly from
-            // the designer, so SetControlReadOnlyOnChange returns early and Save is not turned on
+            // the designer, so EnableSaveOnChange returns early and Save is not turned on
             // by loading. Unlocking the fields before this block would enable Save with no user
             // change.
-            txtSchoolName.Text = schoolInformationTemporaryRow[FieldNames.CompanyBusinessName].ToString();
-            txtSchoolPreparedFor.Text = schoolInformationTemporaryRow[FieldNames.CompanyAddress].ToString();
-            txtSchoolAddress.Text = schoolInformationTemporaryRow[FieldNames.CompanyCity].ToString();
-            txtSchoolAddress2.Text = schoolInformationTemporaryRow[FieldNames.CompanyProvince].ToString();
-            txtSchoolCity.Text = schoolInformationTemporaryRow[FieldNames.CompanyPostalCode].ToString();
-            txtSchoolState.Text = schoolInformationTemporaryRow[FieldNames.CompanyPhone].ToString();
-            txtSchoolZip.Text = schoolInformationTemporaryRow[FieldNames.CompanyFax].ToString();
-            txtSchoolPrincipal.Text = schoolInformationTemporaryRow[FieldNames.CompanyEmail].ToString();
-            txtPhone.Text = schoolInformationTemporaryRow[FieldNames.CompanyMaxEmployees].ToString();
-            txtFax.Text = schoolInformationTemporaryRow[FieldNames.CompanyWorkSafeNBEmployerNumber].ToString();
-            txtNotes.Text = schoolInformationTemporaryRow[FieldNames.CompanyNAICS].ToString();
-            txtSchoolEmail.Text = schoolInformationTemporaryRow[FieldNames.CompanyCurrentEmployees].ToString();
+            txtBusinessName.Text = companyRow[FieldNames.CompanyBusinessName].ToString();
+            txtAddress.Text = companyRow[FieldNames.CompanyAddress].ToString();
+            txtCity.Text = companyRow[FieldNames.CompanyCity].ToString();
+            txtProvince.Text = companyRow[FieldNames.CompanyProvince].ToString();
+            txtPostalCode.Text = companyRow[FieldNames.CompanyPostalCode].ToString();
+            txtPhone.Text = companyRow[FieldNames.CompanyPhone].ToString();
+            txtFax.Text = companyRow[FieldNames.CompanyFax].ToString();
+            txtEmail.Text = companyRow[FieldNames.CompanyEmail].ToString();
+            txtMaxEmployees.Text = companyRow[FieldNames.CompanyMaxEmployees].ToString();
+            txtEmployerNumber.Text = companyRow[FieldNames.CompanyWorkSafeNBEmployerNumber].ToString();
+            txtNAICS.Text = companyRow[FieldNames.CompanyNAICS].ToString();
+            txtCurrentEmployees.Text = companyRow[FieldNames.CompanyCurrentEmployees].ToString();
 
-            txtSchoolDistrictName.Text = schoolDistrictTemporaryRow[StringTable.CachedText206()].ToString();
+            txtDescription.Text = profileRow[StringTable.CachedText206()].ToString();
             
             // Save starts disabled on every load and becomes enabled only through a later edit to
             // an unlocked field.
             ControlHelper.DisableControl(btnSave);
             if (AuditData.IsEditable)
             {
-                ControlHelper.EnableControl(txtSchoolName);
-                ControlHelper.EnableControl(txtSchoolPreparedFor);
-                ControlHelper.EnableControl(txtSchoolAddress);
-                ControlHelper.EnableControl(txtSchoolAddress2);
-                ControlHelper.EnableControl(txtSchoolCity);
-                ControlHelper.EnableControl(txtSchoolState);
-                ControlHelper.EnableControl(txtSchoolZip);
-                ControlHelper.EnableControl(txtSchoolPrincipal);
+                ControlHelper.EnableControl(txtBusinessName);
+                ControlHelper.EnableControl(txtAddress);
+                ControlHelper.EnableControl(txtCity);
+                ControlHelper.EnableControl(txtProvince);
+                ControlHelper.EnableControl(txtPostalCode);
                 ControlHelper.EnableControl(txtPhone);
                 ControlHelper.EnableControl(txtFax);
-                ControlHelper.EnableControl(txtNotes);
-                ControlHelper.EnableControl(txtSchoolEmail);
-                ControlHelper.EnableControl(txtSchoolDistrictName);
+                ControlHelper.EnableControl(txtEmail);
+                ControlHelper.EnableControl(txtMaxEmployees);
+                ControlHelper.EnableControl(txtEmployerNumber);
+                ControlHelper.EnableControl(txtNAICS);
+                ControlHelper.EnableControl(txtCurrentEmployees);
+                ControlHelper.EnableControl(txtDescription);
             }
             SetControlForeColors();
         }
 
-        private void SetControlReadOnlyOnChange(object sender, EventArgs e)
+        private void EnableSaveOnChange(object sender, EventArgs e)
         {
             // Read-only boxes never count as edits, so programmatic loads into locked fields leave
             // Save disabled.
@@ -159,7 +159,7 @@ namespace eAuditor
             }
         }
 
-        void ValidateZipLeave(object sender, EventArgs e)
+        void ValidateWholeNumberLeave(object sender, EventArgs e)
         {
             int tmpvalue = 0;
             TextBox cntr = (TextBox) sender;
@@ -168,12 +168,12 @@ namespace eAuditor
             {
                 return;
             }
-            // The whole trimmed text must parse as an Int32: txtPhone and txtSchoolEmail hold the
-            // maximum and current employee counts, so "about 20" fails.
+            // The whole trimmed text must parse as an Int32: the two boxes hold the maximum and
+            // current employee counts, so "about 20" fails.
             if (!int.TryParse(cntr.Text.Trim(), out tmpvalue))
             {
                 string name = StringTable.CachedText4();
-                if (cntr == txtPhone)
+                if (cntr == txtMaxEmployees)
                 {
                     name = ApplicationConstants.MaxEmployees;
                 }

@@ -52,15 +52,15 @@ namespace SafetyAudit.Tests
             frmCompanyInformation form = Shown(new frmCompanyInformation());
             foreach (TextBox box in form.Controls.OfType<TextBox>())
                 Assert.Equal(box.Top + 3, form.Controls[box.Name.Replace("txt", "lbl")].Top);
-            TextBox current = Box<TextBox>(form, "txtSchoolEmail");
+            TextBox current = Box<TextBox>(form, "txtCurrentEmployees");
             Assert.Equal("24", current.Text);
             current.Text = "many";
-            TestAudit.Call(form, "ValidateZipLeave", current, EventArgs.Empty);
+            TestAudit.Call(form, "ValidateWholeNumberLeave", current, EventArgs.Empty);
             Assert.Equal(new[] { "Please enter a whole number for: Current # of Employees" }, TestAudit.Messages);
-            Assert.Equal(Palette.EmptyFieldColor, Box<Label>(form, "lblSchoolEmail").ForeColor);
+            Assert.Equal(Palette.EmptyFieldColor, Box<Label>(form, "lblCurrentEmployees").ForeColor);
             current.Text = "40";
-            Box<TextBox>(form, "txtNotes").Text = "236118";
-            Box<TextBox>(form, "txtSchoolDistrictName").Text = "Framing and roofing.";
+            Box<TextBox>(form, "txtNAICS").Text = "236118";
+            Box<TextBox>(form, "txtDescription").Text = "Framing and roofing.";
             TestAudit.Call(form, "Save", null, EventArgs.Empty);
             Assert.True(form.IsDisposed);
             DataSet saved = TestAudit.Saved();
