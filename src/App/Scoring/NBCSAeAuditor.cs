@@ -109,15 +109,15 @@ namespace App.Scoring
 
                     // The length prefix is read back with BitConverter, so it is in the byte order
                     // of the machine that wrote it.
-                    byte[] ivLength = new byte[BitConverter.ToInt32(readArray, 0)];
-                    if (memoryStream.Read(ivLength, 0, ivLength.Length) != ivLength.Length)
+                    byte[] iv = new byte[BitConverter.ToInt32(readArray, 0)];
+                    if (memoryStream.Read(iv, 0, iv.Length) != iv.Length)
                     {
                         throw new SystemException();
                     }
 
                     // The IV comes from the payload, not from key derivation; only the password
                     // and the fixed salt have to match Encrypt.
-                    keyProvider.IV = ivLength;
+                    keyProvider.IV = iv;
                     ICryptoTransform decryptor = keyProvider.CreateDecryptor(keyProvider.Key, keyProvider.IV);
 
                     using (CryptoStream cryptoStream = new CryptoStream(memoryStream, decryptor, CryptoStreamMode.Read))
