@@ -31,7 +31,7 @@ namespace App.Scoring
             // loaded item is rescored.
             foreach (DataRow dr in AuditData.Data.Tables[StringTable.CachedText20()].Rows)
             {
-                String strMeasurementType = dr[StringTable.CachedText94()].ToString();
+                String strMethods = dr[StringTable.CachedText94()].ToString();
                 Int32 intVision_Point_NA = 0;
                 Int32 intBeforeVision_Point_NA = 0;
                 Int32 intVision_Point_Corrected = 0;
@@ -78,7 +78,7 @@ namespace App.Scoring
                 Int32 intPoint = 0;
                 // For this measurement type, the score is the sum of the raw values whose
                 // exclusion flag is not set, not the item's maximum points.
-                if (strMeasurementType.Contains(StringTable.CachedText280()))
+                if (strMethods.Contains(StringTable.CachedText280()))
                 {
                     if (dr[StringTable.CachedText281()].ToString() != StringTable.CachedText39())
                     {
@@ -96,7 +96,7 @@ namespace App.Scoring
                 else
                 {
                     //必要な判定数は種別の文字数から求める
-                    Int32 intRequired = strMeasurementType.PadLeft(3, ' ').Replace(StringTable.CachedText145(), StringTable.CachedText4()).Length;
+                    Int32 intRequired = strMethods.PadLeft(3, ' ').Replace(StringTable.CachedText145(), StringTable.CachedText4()).Length;
                     // A type made only of markers would need zero checks, so at least one check is
                     // always required.
                     if (intRequired == 0) intRequired = 1;
