@@ -32,24 +32,24 @@ namespace App.Scoring
             foreach (DataRow dr in AuditData.Data.Tables[StringTable.CachedText20()].Rows)
             {
                 String strMethods = dr[StringTable.CachedText94()].ToString();
-                Int32 intVision_Point_NA = 0;
-                Int32 intBeforeVision_Point_NA = 0;
-                Int32 intVision_Point_Corrected = 0;
-                Int32 intBeforeVision_Point_Corrected = 0;
+                Int32 intDocumentationResult = 0;
+                Int32 intBeforeDocumentationResult = 0;
+                Int32 intObservationResult = 0;
+                Int32 intBeforeObservationResult = 0;
                 Int32 intHearing_Point = 0;
                 Int32 intBeforeHearing_Point = 0;
                 // Values that fail to parse stay at 0. A matching flag column below then forces
                 // the value to 1.
-                Int32.TryParse(dr[StringTable.CachedText98()].ToString(), out intVision_Point_NA);
-                Int32.TryParse(dr[StringTable.CachedText104()].ToString(), out intVision_Point_Corrected);
+                Int32.TryParse(dr[StringTable.CachedText98()].ToString(), out intDocumentationResult);
+                Int32.TryParse(dr[StringTable.CachedText104()].ToString(), out intObservationResult);
                 Int32.TryParse(dr[StringTable.CachedText106()].ToString(), out intHearing_Point);
                 if (dr[StringTable.CachedText277()].ToString() == StringTable.CachedText39())
                 {
-                    intVision_Point_NA = 1;
+                    intDocumentationResult = 1;
                 }
                 if (dr[StringTable.CachedText278()].ToString() == StringTable.CachedText39())
                 {
-                    intVision_Point_Corrected = 1;
+                    intObservationResult = 1;
                 }
                 if (dr[StringTable.CachedText279()].ToString() == StringTable.CachedText39())
                 {
@@ -58,18 +58,18 @@ namespace App.Scoring
 
                 // The raw values, which may be above 1, are kept here. They are what gets written
                 // back and summed in the first branch.
-                intBeforeVision_Point_NA = intVision_Point_NA;
-                intBeforeVision_Point_Corrected = intVision_Point_Corrected;
+                intBeforeDocumentationResult = intDocumentationResult;
+                intBeforeObservationResult = intObservationResult;
                 intBeforeHearing_Point = intHearing_Point;
                 // For counting satisfied checks, any value above 1 counts as not satisfied, so
                 // each check adds 0 or 1 to the count.
-                if (intVision_Point_NA > 1)
+                if (intDocumentationResult > 1)
                 {
-                    intVision_Point_NA = 0;
+                    intDocumentationResult = 0;
                 }
-                if (intVision_Point_Corrected > 1)
+                if (intObservationResult > 1)
                 {
-                    intVision_Point_Corrected = 0;
+                    intObservationResult = 0;
                 }
                 if (intHearing_Point > 1)
                 {
@@ -82,11 +82,11 @@ namespace App.Scoring
                 {
                     if (dr[StringTable.CachedText281()].ToString() != StringTable.CachedText39())
                     {
-                        intPoint += intBeforeVision_Point_NA;
+                        intPoint += intBeforeDocumentationResult;
                     }
                     if (dr[StringTable.CachedText282()].ToString() != StringTable.CachedText39())
                     {
-                        intPoint += intBeforeVision_Point_Corrected;
+                        intPoint += intBeforeObservationResult;
                     }
                     if (dr[StringTable.CachedText283()].ToString() != StringTable.CachedText39())
                     {
@@ -102,7 +102,7 @@ namespace App.Scoring
                     if (intRequired == 0) intRequired = 1;
                     // Every required check is met, so the item earns its full maximum points.
                     // Otherwise intPoint stays 0.
-                    if (intVision_Point_NA + intVision_Point_Corrected + intHearing_Point >= intRequired)
+                    if (intDocumentationResult + intObservationResult + intHearing_Point >= intRequired)
                     {
                         Int32.TryParse(dr[StringTable.CachedText112()].ToString(), out intPoint);
                     }
@@ -110,8 +110,8 @@ namespace App.Scoring
 
                 // The raw values are written back. The values clamped to 0 for counting are never
                 // stored.
-                dr[StringTable.CachedText98()] = intBeforeVision_Point_NA;
-                dr[StringTable.CachedText104()] = intBeforeVision_Point_Corrected;
+                dr[StringTable.CachedText98()] = intBeforeDocumentationResult;
+                dr[StringTable.CachedText104()] = intBeforeObservationResult;
                 dr[StringTable.CachedText106()] = intBeforeHearing_Point;
                 dr[StringTable.CachedText103()] = intPoint;
             }
