@@ -42,13 +42,13 @@ namespace eAuditor
             chkAttach.Checked = dataRow[attachColumn].ToString() == StringTable.CachedText26();
             txtList.ReadOnly = !AuditData.IsEditable;
             chkAttach.Enabled = AuditData.IsEditable;
-            ControlHelper.DisableControl((Control)btnSave);
+            ControlHelper.DisableControl(btnSave);
         }
 
         private void Field_Changed(object sender, EventArgs e)
         {
             if (AuditData.IsEditable)
-                ControlHelper.EnableControl((Control)btnSave);
+                ControlHelper.EnableControl(btnSave);
         }
 
         private void SaveButton_Click(object sender, EventArgs e)
@@ -65,7 +65,7 @@ namespace eAuditor
             dataRow[listColumn] = list;
             dataRow[attachColumn] = chkAttach.Checked ? StringTable.CachedText26() : StringTable.CachedText39();
             AuditData.SaveData();
-            ControlHelper.DisableControl((Control)btnSave);
+            ControlHelper.DisableControl(btnSave);
             this.Close();
         }
 
@@ -133,11 +133,11 @@ namespace eAuditor
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.FromArgb(250, 250, 250);
             this.ClientSize = new Size(600, 380);
-            this.Controls.Add((Control)this.lblTitle);
-            this.Controls.Add((Control)this.txtList);
-            this.Controls.Add((Control)this.chkAttach);
-            this.Controls.Add((Control)this.btnSave);
-            this.Controls.Add((Control)this.btnClose);
+            this.Controls.Add(this.lblTitle);
+            this.Controls.Add(this.txtList);
+            this.Controls.Add(this.chkAttach);
+            this.Controls.Add(this.btnSave);
+            this.Controls.Add(this.btnClose);
             this.Font = new Font(StringTable.CachedText306(), 12f, FontStyle.Bold, GraphicsUnit.Pixel);
             this.ForeColor = Color.FromArgb(77, 77, 79);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;

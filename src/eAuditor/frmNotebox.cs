@@ -99,9 +99,9 @@ namespace eAuditor
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.FromArgb(250, 250, 250);
             this.ClientSize = new Size(600, 392);
-            this.Controls.Add((Control)this.txtNote);
-            this.Controls.Add((Control)this.btnSave);
-            this.Controls.Add((Control)this.btnClose);
+            this.Controls.Add(this.txtNote);
+            this.Controls.Add(this.btnSave);
+            this.Controls.Add(this.btnClose);
             this.Font = new Font(StringTable.CachedText306(), 12f, FontStyle.Bold, GraphicsUnit.Pixel);
             this.ForeColor = Color.FromArgb(77, 77, 79);
             this.Icon = (Icon)resources.GetObject(StringTable.CachedText321());
