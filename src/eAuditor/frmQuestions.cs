@@ -36,17 +36,17 @@ namespace eAuditor
 
 		private string currentPoints = StringTable.CachedText4();
 
-		private ArrayList yesLimits = new ArrayList();
+		private ArrayList documentationLimits = new ArrayList();
 
-		private ArrayList yesUnits = new ArrayList();
+		private ArrayList documentationUnits = new ArrayList();
 
-		private ArrayList noLimits = new ArrayList();
+		private ArrayList observationLimits = new ArrayList();
 
-		private ArrayList noUnits = new ArrayList();
+		private ArrayList observationUnits = new ArrayList();
 
-		private ArrayList naLimits = new ArrayList();
+		private ArrayList interviewLimits = new ArrayList();
 
-		private ArrayList naUnits = new ArrayList();
+		private ArrayList interviewUnits = new ArrayList();
 
 		private ArrayList questionScores = new ArrayList();
 
@@ -54,11 +54,11 @@ namespace eAuditor
 
 		private ArrayList questionTypes = new ArrayList();
 
-		private ArrayList yesChecks = new ArrayList();
+		private ArrayList documentationChecks = new ArrayList();
 
-		private ArrayList noChecks = new ArrayList();
+		private ArrayList observationChecks = new ArrayList();
 
-		private ArrayList naChecks = new ArrayList();
+		private ArrayList interviewChecks = new ArrayList();
 
 		private IContainer components = null;
 
@@ -407,30 +407,30 @@ namespace eAuditor
 			}
 			// The answer lists are rebuilt from the controls on every call; saveChanges relies on
 			// them having one entry per question in allQuestionRows order.
-			yesChecks = new ArrayList();
-			naChecks = new ArrayList();
-			noChecks = new ArrayList();
-			yesUnits = new ArrayList();
-			naUnits = new ArrayList();
-			noUnits = new ArrayList();
+			documentationChecks = new ArrayList();
+			interviewChecks = new ArrayList();
+			observationChecks = new ArrayList();
+			documentationUnits = new ArrayList();
+			interviewUnits = new ArrayList();
+			observationUnits = new ArrayList();
 			questionScores = new ArrayList();
 			for (int i = 0; i < allQuestionRows.Count; i++)
 			{
-				yesChecks.Add(0);
-				naChecks.Add(0);
-				noChecks.Add(0);
-				yesUnits.Add(0);
-				naUnits.Add(0);
-				noUnits.Add(0);
+				documentationChecks.Add(0);
+				interviewChecks.Add(0);
+				observationChecks.Add(0);
+				documentationUnits.Add(0);
+				interviewUnits.Add(0);
+				observationUnits.Add(0);
 			}
 			for (int j = 0; j < allQuestionRows.Count; j++)
 			{
-				yesUnits[j] = 0;
-				yesChecks[j] = 0;
-				noUnits[j] = 0;
-				noChecks[j] = 0;
-				naUnits[j] = 0;
-				naChecks[j] = 0;
+				documentationUnits[j] = 0;
+				documentationChecks[j] = 0;
+				observationUnits[j] = 0;
+				observationChecks[j] = 0;
+				interviewUnits[j] = 0;
+				interviewChecks[j] = 0;
 				DataRow dataRow = (DataRow)allQuestionRows[j];
 				// Controls are found by name with a 1-based suffix, so the names given in
 				// questionInfo must match these prefixes exactly or the cast or lookup fails.
@@ -450,48 +450,48 @@ namespace eAuditor
 				// otherwise from the text box count.
 				if (dataRow[StringTable.CachedText277()].ToString() == StringTable.CachedText39())
 				{
-					yesChecks[j] = 1;
+					documentationChecks[j] = 1;
 				}
 				else if (dataRow[StringTable.CachedText281()].ToString() == StringTable.CachedText39())
 				{
 					if (checkBox.CheckState == CheckState.Checked)
 					{
-						yesChecks[j] = 1;
+						documentationChecks[j] = 1;
 					}
 				}
 				else
 				{
-					yesUnits[j] = tryParseToInt(maskedTextBox.Text);
+					documentationUnits[j] = tryParseToInt(maskedTextBox.Text);
 				}
 				if (dataRow[StringTable.CachedText278()].ToString() == StringTable.CachedText39())
 				{
-					noChecks[j] = 1;
+					observationChecks[j] = 1;
 				}
 				else if (dataRow[StringTable.CachedText282()].ToString() == StringTable.CachedText39())
 				{
 					if (checkBox2.CheckState == CheckState.Checked)
 					{
-						noChecks[j] = 1;
+						observationChecks[j] = 1;
 					}
 				}
 				else
 				{
-					noUnits[j] = tryParseToInt(maskedTextBox2.Text);
+					observationUnits[j] = tryParseToInt(maskedTextBox2.Text);
 				}
 				if (dataRow[StringTable.CachedText279()].ToString() == StringTable.CachedText39())
 				{
-					naChecks[j] = 1;
+					interviewChecks[j] = 1;
 				}
 				else if (dataRow[StringTable.CachedText283()].ToString() == StringTable.CachedText39())
 				{
 					if (checkBox3.CheckState == CheckState.Checked)
 					{
-						naChecks[j] = 1;
+						interviewChecks[j] = 1;
 					}
 				}
 				else
 				{
-					naUnits[j] = tryParseToInt(maskedTextBox3.Text);
+					interviewUnits[j] = tryParseToInt(maskedTextBox3.Text);
 				}
 				int num = 0;
 				int num2 = 3;
@@ -508,28 +508,28 @@ namespace eAuditor
 				// With enough ticks the question earns its full points value; otherwise the score
 				// is the sum of the entered unit counts. For example, 2 ticks against a threshold
 				// of 3 falls through to the unit counts.
-				if ((int)yesChecks[j] + (int)noChecks[j] + (int)naChecks[j] >= num2)
+				if ((int)documentationChecks[j] + (int)observationChecks[j] + (int)interviewChecks[j] >= num2)
 				{
 					num = tryParseToInt(dataRow[StringTable.CachedText112()].ToString());
 				}
 				else
 				{
-					num = (int)yesUnits[j] + (int)noUnits[j] + (int)naUnits[j];
+					num = (int)documentationUnits[j] + (int)observationUnits[j] + (int)interviewUnits[j];
 				}
 				// Indeterminate boxes are recorded as 2 only after the score has been taken, so a
 				// half state never counts toward the tick threshold but is still saved as its own
 				// state.
 				if (checkBox.CheckState == CheckState.Indeterminate)
 				{
-					yesChecks[j] = 2;
+					documentationChecks[j] = 2;
 				}
 				if (checkBox2.CheckState == CheckState.Indeterminate)
 				{
-					noChecks[j] = 2;
+					observationChecks[j] = 2;
 				}
 				if (checkBox3.CheckState == CheckState.Indeterminate)
 				{
-					naChecks[j] = 2;
+					interviewChecks[j] = 2;
 				}
 				questionScores.Add(num);
 				string text = StringTable.CachedText4();
@@ -694,7 +694,7 @@ namespace eAuditor
 						flag2 = false;
 					}
 				}
-				// The not-applicable column never accepts a click on its box, only a count.
+				// The interview column never accepts a click on its box, only a count.
 				checkBox3.Visible = false;
 				checkBox3.AutoCheck = false;
 				pictureBox3.Visible = flag;
@@ -727,27 +727,27 @@ namespace eAuditor
 				// for indeterminate.
 				if (tryParseToInt(dataRow[StringTable.CachedText281()].ToString()) > 0)
 				{
-					dataRow[StringTable.CachedText98()] = yesUnits[i].ToString();
+					dataRow[StringTable.CachedText98()] = documentationUnits[i].ToString();
 				}
 				else
 				{
-					dataRow[StringTable.CachedText98()] = yesChecks[i].ToString();
+					dataRow[StringTable.CachedText98()] = documentationChecks[i].ToString();
 				}
 				if (tryParseToInt(dataRow[StringTable.CachedText282()].ToString()) > 0)
 				{
-					dataRow[StringTable.CachedText104()] = noUnits[i].ToString();
+					dataRow[StringTable.CachedText104()] = observationUnits[i].ToString();
 				}
 				else
 				{
-					dataRow[StringTable.CachedText104()] = noChecks[i].ToString();
+					dataRow[StringTable.CachedText104()] = observationChecks[i].ToString();
 				}
 				if (tryParseToInt(dataRow[StringTable.CachedText283()].ToString()) > 0)
 				{
-					dataRow[StringTable.CachedText106()] = naUnits[i].ToString();
+					dataRow[StringTable.CachedText106()] = interviewUnits[i].ToString();
 				}
 				else
 				{
-					dataRow[StringTable.CachedText106()] = naChecks[i].ToString();
+					dataRow[StringTable.CachedText106()] = interviewChecks[i].ToString();
 				}
 			}
 		}
@@ -755,12 +755,12 @@ namespace eAuditor
 		private void questionInfo()
 		{
 			SuspendLayout();
-			yesLimits.Clear();
-			yesUnits.Clear();
-			noLimits.Clear();
-			noUnits.Clear();
-			naLimits.Clear();
-			naUnits.Clear();
+			documentationLimits.Clear();
+			documentationUnits.Clear();
+			observationLimits.Clear();
+			observationUnits.Clear();
+			interviewLimits.Clear();
+			interviewUnits.Clear();
 			questionTotalPoints.Clear();
 			questionTypes.Clear();
 			// Dynamic question panels from 2 up of the previous group are removed and disposed;
@@ -1042,16 +1042,16 @@ namespace eAuditor
 				{
 					panel.Controls[StringTable.CachedText482() + text2].Font = new Font(panel.Controls[StringTable.CachedText482() + text2].Font, FontStyle.Regular);
 				}
-				yesLimits.Add(dataRow[StringTable.CachedText281()].ToString());
-				yesUnits.Add(dataRow[StringTable.CachedText98()].ToString());
+				documentationLimits.Add(dataRow[StringTable.CachedText281()].ToString());
+				documentationUnits.Add(dataRow[StringTable.CachedText98()].ToString());
 				((MaskedTextBox)panel.Controls[StringTable.CachedText610() + text2].Controls[StringTable.CachedText612() + text2]).Text = dataRow[StringTable.CachedText98()].ToString();
 				((CheckBox)panel.Controls[StringTable.CachedText610() + text2].Controls[StringTable.CachedText611() + text2]).CheckState = ((dataRow[StringTable.CachedText98()].ToString() == StringTable.CachedText289()) ? CheckState.Indeterminate : ((dataRow[StringTable.CachedText98()].ToString() == StringTable.CachedText26()) ? CheckState.Checked : CheckState.Unchecked));
-				noLimits.Add(dataRow[StringTable.CachedText282()].ToString());
-				noUnits.Add(dataRow[StringTable.CachedText104()].ToString());
+				observationLimits.Add(dataRow[StringTable.CachedText282()].ToString());
+				observationUnits.Add(dataRow[StringTable.CachedText104()].ToString());
 				((MaskedTextBox)panel.Controls[StringTable.CachedText613() + text2].Controls[StringTable.CachedText615() + text2]).Text = dataRow[StringTable.CachedText104()].ToString();
 				((CheckBox)panel.Controls[StringTable.CachedText613() + text2].Controls[StringTable.CachedText614() + text2]).CheckState = ((dataRow[StringTable.CachedText104()].ToString() == StringTable.CachedText289()) ? CheckState.Indeterminate : ((dataRow[StringTable.CachedText104()].ToString() == StringTable.CachedText26()) ? CheckState.Checked : CheckState.Unchecked));
-				naLimits.Add(dataRow[StringTable.CachedText283()].ToString());
-				naUnits.Add(dataRow[StringTable.CachedText106()].ToString());
+				interviewLimits.Add(dataRow[StringTable.CachedText283()].ToString());
+				interviewUnits.Add(dataRow[StringTable.CachedText106()].ToString());
 				((MaskedTextBox)panel.Controls[StringTable.CachedText616() + text2].Controls[StringTable.CachedText618() + text2]).Text = dataRow[StringTable.CachedText106()].ToString();
 				((CheckBox)panel.Controls[StringTable.CachedText616() + text2].Controls[StringTable.CachedText617() + text2]).CheckState = ((dataRow[StringTable.CachedText106()].ToString() == StringTable.CachedText289()) ? CheckState.Indeterminate : ((dataRow[StringTable.CachedText106()].ToString() == StringTable.CachedText26()) ? CheckState.Checked : CheckState.Unchecked));
 				if (num == 0)
@@ -1336,7 +1336,7 @@ namespace eAuditor
 			int result = 0;
 			// The question number is taken from the control name suffix; the limit list is
 			// 0-based.
-			string text = yesLimits[int.Parse(maskedTextBox.Name.Replace(StringTable.CachedText612(), StringTable.CachedText4())) - 1].ToString();
+			string text = documentationLimits[int.Parse(maskedTextBox.Name.Replace(StringTable.CachedText612(), StringTable.CachedText4())) - 1].ToString();
 			if (!int.TryParse(maskedTextBox.Text, out result) || maskedTextBox.Text.Trim() == StringTable.CachedText4() || result < 0)
 			{
 				result = 0;
@@ -1366,7 +1366,7 @@ namespace eAuditor
 				return;
 			}
 			int result = 0;
-			string text = noLimits[int.Parse(maskedTextBox.Name.Replace(StringTable.CachedText615(), StringTable.CachedText4())) - 1].ToString();
+			string text = observationLimits[int.Parse(maskedTextBox.Name.Replace(StringTable.CachedText615(), StringTable.CachedText4())) - 1].ToString();
 			if (!int.TryParse(maskedTextBox.Text, out result) || maskedTextBox.Text.Trim() == StringTable.CachedText4() || result < 0)
 			{
 				result = 0;
@@ -1394,7 +1394,7 @@ namespace eAuditor
 				return;
 			}
 			int result = 0;
-			string text = naLimits[int.Parse(maskedTextBox.Name.Replace(StringTable.CachedText618(), StringTable.CachedText4())) - 1].ToString();
+			string text = interviewLimits[int.Parse(maskedTextBox.Name.Replace(StringTable.CachedText618(), StringTable.CachedText4())) - 1].ToString();
 			if (!int.TryParse(maskedTextBox.Text, out result) || maskedTextBox.Text.Trim() == StringTable.CachedText4() || result < 0)
 			{
 				result = 0;
@@ -1630,7 +1630,7 @@ namespace eAuditor
 
 		private void chk_Click(object sender, EventArgs e)
 		{
-			// Clicks on the not-applicable box are ignored.
+			// Clicks on the interview box are ignored.
 			if (((CheckBox)sender).Name.StartsWith(StringTable.CachedText617()))
 			{
 				return;
