@@ -12,7 +12,7 @@ namespace eAuditor
 
 	public class frmQuestions : Form
 	{
-		private int rowCount;
+		private int currentGroup;
 
 		private DataRow auditRow;
 
@@ -235,11 +235,11 @@ namespace eAuditor
 		{
 			// lastIndex is -1 at first load, so nothing is saved before a group has been shown.
 			saveGroupResult(lastIndex);
-			if (rowCount == lastIndex)
+			if (currentGroup == lastIndex)
 			{
 				return;
 			}
-			lastIndex = rowCount;
+			lastIndex = currentGroup;
 			isReady = false;
 			retrieveTemplate();
 			refreshQuestions();
@@ -271,7 +271,7 @@ namespace eAuditor
 			updateTemplate();
 			// The last group is groupCount - 1, as in showGroup; in a one-group audit it is also the
 			// first, so no navigation button shows.
-			if (rowCount == 0)
+			if (currentGroup == 0)
 			{
 				ControlHelper.SetVisible(btnFirst, false);
 				ControlHelper.SetVisible(btnPrevious, false);
@@ -283,12 +283,12 @@ namespace eAuditor
 				ControlHelper.SetVisible(btnFirst, true);
 				ControlHelper.SetVisible(btnPrevious, true);
 			}
-			if (rowCount == groupCount - 1)
+			if (currentGroup == groupCount - 1)
 			{
 				ControlHelper.SetVisible(btnLast, false);
 				ControlHelper.SetVisible(btnNext, false);
-				ControlHelper.SetVisible(btnFirst, rowCount != 0);
-				ControlHelper.SetVisible(btnPrevious, rowCount != 0);
+				ControlHelper.SetVisible(btnFirst, currentGroup != 0);
+				ControlHelper.SetVisible(btnPrevious, currentGroup != 0);
 			}
 			else
 			{
@@ -772,7 +772,7 @@ namespace eAuditor
 					pnlQuestions.Controls.Remove(oldPanel);
 				}
 			}
-			lblPosition.Text = StringTable.CachedText473() + (rowCount + 1);
+			lblPosition.Text = StringTable.CachedText473() + (currentGroup + 1);
 			for (int j = 0; j < allQuestionRows.Count; j++)
 			{
 				DataRow dataRow = (DataRow)allQuestionRows[j];
@@ -1072,8 +1072,8 @@ namespace eAuditor
 
 		private void retrieveTemplate()
 		{
-			string text = tmplGroups[0][rowCount].ToString();
-			string text2 = tmplGroups[1][rowCount].ToString();
+			string text = tmplGroups[0][currentGroup].ToString();
+			string text2 = tmplGroups[1][currentGroup].ToString();
 			allQuestionRows = new ArrayList();
 			lblTitle.Text = StringTable.CachedText473() + text + StringTable.CachedText83() + text2;
 			DataRow[] array = AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText85() + text + StringTable.CachedText54());
@@ -1160,7 +1160,7 @@ namespace eAuditor
 
 		private void btnFirst_Click(object sender, EventArgs e)
 		{
-			if (rowCount == 0)
+			if (currentGroup == 0)
 			{
 				return;
 			}
@@ -1170,17 +1170,17 @@ namespace eAuditor
 			updateEquations();
 			saveChanges();
 			displayScoring();
-			// rowCount moves before saveGroupResult, but the result is still stored under
+			// currentGroup moves before saveGroupResult, but the result is still stored under
 			// lastIndex, the group whose score was just displayed.
-			rowCount = 0;
+			currentGroup = 0;
 			saveGroupResult(lastIndex);
 			// When the target equals the group already shown, the method returns without hiding
 			// the wait cursor or restoring the navigation buttons.
-			if (rowCount == lastIndex)
+			if (currentGroup == lastIndex)
 			{
 				return;
 			}
-			lastIndex = rowCount;
+			lastIndex = currentGroup;
 			isReady = false;
 			retrieveTemplate();
 			displayScoring();
@@ -1192,7 +1192,7 @@ namespace eAuditor
 
 		private void btnPrevious_Click(object sender, EventArgs e)
 		{
-			if (rowCount == 0)
+			if (currentGroup == 0)
 			{
 				return;
 			}
@@ -1202,13 +1202,13 @@ namespace eAuditor
 			updateEquations();
 			saveChanges();
 			displayScoring();
-			rowCount--;
+			currentGroup--;
 			saveGroupResult(lastIndex);
-			if (rowCount == lastIndex)
+			if (currentGroup == lastIndex)
 			{
 				return;
 			}
-			lastIndex = rowCount;
+			lastIndex = currentGroup;
 			isReady = false;
 			retrieveTemplate();
 			displayScoring();
@@ -1229,7 +1229,7 @@ namespace eAuditor
 		private void btnNext_Click(object sender, EventArgs e)
 		{
 			// Next stops at the last group, groupCount - 1.
-			if (rowCount == groupCount - 1)
+			if (currentGroup == groupCount - 1)
 			{
 				return;
 			}
@@ -1240,13 +1240,13 @@ namespace eAuditor
 			updateEquations();
 			saveChanges();
 			displayScoring();
-			rowCount++;
+			currentGroup++;
 			saveGroupResult(lastIndex);
-			if (rowCount == lastIndex)
+			if (currentGroup == lastIndex)
 			{
 				return;
 			}
-			lastIndex = rowCount;
+			lastIndex = currentGroup;
 			isReady = false;
 			retrieveTemplate();
 			displayScoring();
@@ -1261,7 +1261,7 @@ namespace eAuditor
 		{
 			// The last group index is taken from the template list, which loadGroups fills with
 			// one entry per group row.
-			if (rowCount == tmplGroups[0].Count - 1)
+			if (currentGroup == tmplGroups[0].Count - 1)
 			{
 				return;
 			}
@@ -1271,13 +1271,13 @@ namespace eAuditor
 			updateEquations();
 			saveChanges();
 			displayScoring();
-			rowCount = tmplGroups[0].Count - 1;
+			currentGroup = tmplGroups[0].Count - 1;
 			saveGroupResult(lastIndex);
-			if (rowCount == lastIndex)
+			if (currentGroup == lastIndex)
 			{
 				return;
 			}
-			lastIndex = rowCount;
+			lastIndex = currentGroup;
 			isReady = false;
 			retrieveTemplate();
 			displayScoring();
@@ -1291,13 +1291,13 @@ namespace eAuditor
 		{
 			if (isReady)
 			{
-				saveGroupResult(rowCount);
+				saveGroupResult(currentGroup);
 			}
 			questionInfo();
 			updateEquations();
 			resizeHeaders();
 			updateTemplate();
-			if (rowCount == 0)
+			if (currentGroup == 0)
 			{
 				ControlHelper.SetVisible(btnFirst, false);
 				ControlHelper.SetVisible(btnPrevious, false);
@@ -1309,7 +1309,7 @@ namespace eAuditor
 				ControlHelper.SetVisible(btnFirst, true);
 				ControlHelper.SetVisible(btnPrevious, true);
 			}
-			if (rowCount == groupCount - 1)
+			if (currentGroup == groupCount - 1)
 			{
 				ControlHelper.SetVisible(btnLast, false);
 				ControlHelper.SetVisible(btnNext, false);
@@ -1419,7 +1419,7 @@ namespace eAuditor
 			AppSession.Reset();
 			// The notes dialog reports changes through AppSession, which is reset before and after
 			// so an earlier note cannot be picked up.
-			new frmNotebox(StringTable.CachedText473() + (rowCount + 1) + StringTable.CachedText636(), auditRow[StringTable.CachedText87()].ToString().Trim(), AuditData.IsEditable).ShowDialog();
+			new frmNotebox(StringTable.CachedText473() + (currentGroup + 1) + StringTable.CachedText636(), auditRow[StringTable.CachedText87()].ToString().Trim(), AuditData.IsEditable).ShowDialog();
 			if (AppSession.NoteChanged())
 			{
 				auditRow[StringTable.CachedText87()] = AppSession.NoteText();
@@ -1439,7 +1439,7 @@ namespace eAuditor
 		private void btnComments_Click(object sender, EventArgs e)
 		{
 			AppSession.Reset();
-			new frmNotebox(StringTable.CachedText473() + (rowCount + 1) + StringTable.CachedText637(), auditRow[StringTable.CachedText633()].ToString().Trim(), AuditData.IsEditable).ShowDialog();
+			new frmNotebox(StringTable.CachedText473() + (currentGroup + 1) + StringTable.CachedText637(), auditRow[StringTable.CachedText633()].ToString().Trim(), AuditData.IsEditable).ShowDialog();
 			if (AppSession.NoteChanged())
 			{
 				auditRow[StringTable.CachedText633()] = AppSession.NoteText();
@@ -1459,7 +1459,7 @@ namespace eAuditor
 		private void btnGroupNotes_Click(object sender, EventArgs e)
 		{
 			AppSession.Reset();
-			new frmNotebox(StringTable.CachedText473() + (rowCount + 1) + StringTable.CachedText638(), templateRow[StringTable.CachedText89()].ToString().Trim(), AuditData.IsEditable).ShowDialog();
+			new frmNotebox(StringTable.CachedText473() + (currentGroup + 1) + StringTable.CachedText638(), templateRow[StringTable.CachedText89()].ToString().Trim(), AuditData.IsEditable).ShowDialog();
 			if (AppSession.NoteChanged())
 			{
 				// Group notes are trimmed before storing; audit notes and comments are stored as
@@ -1521,7 +1521,7 @@ namespace eAuditor
 
 		private void frmQuestions_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			saveGroupResult(rowCount);
+			saveGroupResult(currentGroup);
 			AuditData.Detach();
 		}
 
@@ -1604,7 +1604,7 @@ namespace eAuditor
 				{
 					text5 = StringTable.CachedText640();
 				}
-				new frmNotebox(StringTable.CachedText473() + (rowCount + 1) + StringTable.CachedText641() + label2.Name.Replace(StringTable.CachedText482(), StringTable.CachedText4()) + text5, label2.Text.Trim(), false).ShowDialog();
+				new frmNotebox(StringTable.CachedText473() + (currentGroup + 1) + StringTable.CachedText641() + label2.Name.Replace(StringTable.CachedText482(), StringTable.CachedText4()) + text5, label2.Text.Trim(), false).ShowDialog();
 			}
 		}
 
@@ -1670,7 +1670,7 @@ namespace eAuditor
 			// current 1-based group.
 			Visible = false;
 			Enabled = false;
-			new frmDeficiencies(rowCount + 1).ShowDialog();
+			new frmDeficiencies(currentGroup + 1).ShowDialog();
 			Enabled = true;
 			Visible = true;
 			pnlQuestions.Focus();
