@@ -32,7 +32,7 @@ namespace eAuditor
 
 		private string totalPoints = StringTable.CachedText4();
 
-		private string allowableScore = StringTable.CachedText4();
+		private string passMark = StringTable.CachedText4();
 
 		private string currentPoints = StringTable.CachedText4();
 
@@ -357,13 +357,13 @@ namespace eAuditor
 				}
 				num3 += tryParseToInt(allQuestionRow[StringTable.CachedText112()].ToString());
 			}
-			// The pass mark scales allowableScore by the share of points that apply: applicable
+			// The scaled pass mark is passMark times the share of points that apply: applicable
 			// points divided by all points, rounded up. For example, 40 of 50 points applicable
 			// with an allowable score of 35 gives ceil(0.8 * 35) = 28. When every question is
 			// inapplicable num3 is 0 and this division does not throw in floating point; num2 is
 			// then 0 and the result is not used. Multiplying before dividing keeps an exact pass
 			// mark exact.
-			string text = ((int)Math.Ceiling((double)num2 * tryParseToFloat(allowableScore) / num3)).ToString();
+			string text = ((int)Math.Ceiling((double)num2 * tryParseToFloat(passMark) / num3)).ToString();
 			// A group with no applicable points always passes.
 			if (num2 > 0)
 			{
@@ -1118,7 +1118,7 @@ namespace eAuditor
 			}
 			totalPoints = auditRow[StringTable.CachedText90()].ToString().Trim();
 			lblTotalScore.Text = totalPoints;
-			allowableScore = auditRow[StringTable.CachedText91()].ToString().Trim();
+			passMark = auditRow[StringTable.CachedText91()].ToString().Trim();
 			array = AuditData.Data.Tables[StringTable.CachedText20()].Select(StringTable.CachedText21() + AuditData.AuditId + StringTable.CachedText92() + text + StringTable.CachedText54());
 			if (array.Length < 1)
 			{
