@@ -1072,11 +1072,11 @@ namespace eAuditor
 
 		private void retrieveTemplate()
 		{
-			string text = tmplGroups[0][currentGroup].ToString();
-			string text2 = tmplGroups[1][currentGroup].ToString();
+			string elementNumber = tmplGroups[0][currentGroup].ToString();
+			string elementTitle = tmplGroups[1][currentGroup].ToString();
 			allQuestionRows = new ArrayList();
-			lblTitle.Text = StringTable.CachedText473() + text + StringTable.CachedText83() + text2;
-			DataRow[] array = AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText85() + text + StringTable.CachedText54());
+			lblTitle.Text = StringTable.CachedText473() + elementNumber + StringTable.CachedText83() + elementTitle;
+			DataRow[] array = AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText85() + elementNumber + StringTable.CachedText54());
 			// Exactly one matching audit row and one template row are required; any other count
 			// ends the application through the error reporter.
 			if (array.Length != 1)
@@ -1085,7 +1085,7 @@ namespace eAuditor
 				return;
 			}
 			auditRow = array[0];
-			array = AuditData.Data.Tables[StringTable.CachedText285()].Select(StringTable.CachedText148() + text + StringTable.CachedText54());
+			array = AuditData.Data.Tables[StringTable.CachedText285()].Select(StringTable.CachedText148() + elementNumber + StringTable.CachedText54());
 			if (array.Length != 1)
 			{
 				ErrorReporter.ShowErrorAndExit(StringTable.CachedText632());
@@ -1119,7 +1119,7 @@ namespace eAuditor
 			totalPoints = auditRow[StringTable.CachedText90()].ToString().Trim();
 			lblTotalScore.Text = totalPoints;
 			passMark = auditRow[StringTable.CachedText91()].ToString().Trim();
-			array = AuditData.Data.Tables[StringTable.CachedText20()].Select(StringTable.CachedText21() + AuditData.AuditId + StringTable.CachedText92() + text + StringTable.CachedText54());
+			array = AuditData.Data.Tables[StringTable.CachedText20()].Select(StringTable.CachedText21() + AuditData.AuditId + StringTable.CachedText92() + elementNumber + StringTable.CachedText54());
 			if (array.Length < 1)
 			{
 				ErrorReporter.ShowErrorAndExit(StringTable.CachedText634());
