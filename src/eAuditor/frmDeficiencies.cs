@@ -249,8 +249,8 @@ namespace eAuditor
 						}
 					}
 					string suggestedAction = StringTable.CachedText4();
-					string riskRelief = StringTable.CachedText4();
-					string reliefDate = StringTable.CachedText4();
+					string responsible = StringTable.CachedText4();
+					string targetDate = StringTable.CachedText4();
 					// The action row is matched on section, separator, subsection and kind joined
 					// into one string, and the first match wins. With no match the three fields
 					// stay empty.
@@ -259,8 +259,8 @@ namespace eAuditor
 						if (actionRow[StringTable.CachedText40()].ToString() + StringTable.CachedText24() + actionRow[StringTable.CachedText41()].ToString() + actionRow[StringTable.CachedText150()].ToString() == dataRow[StringTable.CachedText23()].ToString() + StringTable.CachedText24() + dataRow[StringTable.CachedText25()].ToString() + kind)
 						{
 							suggestedAction = actionRow[StringTable.CachedText152()].ToString();
-							riskRelief = actionRow[StringTable.CachedText155()].ToString();
-							reliefDate = actionRow[StringTable.CachedText156()].ToString();
+							responsible = actionRow[StringTable.CachedText155()].ToString();
+							targetDate = actionRow[StringTable.CachedText156()].ToString();
 							break;
 						}
 					}
@@ -288,8 +288,8 @@ namespace eAuditor
 						txtFinding1.ContextMenuStrip = cmsCutPaste;
 						txtSuggested1.Text = suggestedAction;
 						txtSuggested1.ContextMenuStrip = cmsCutPaste;
-						txtRiskRelim1.Text = riskRelief;
-						mskDateRelim.Text = reliefDate;
+						txtRiskRelim1.Text = responsible;
+						mskDateRelim.Text = targetDate;
 						TextBoxBehavior.HookEvents(txtRiskRelim1);
 						TextBoxBehavior.HookEvents(mskDateRelim);
 						if (!AuditData.IsEditable)
@@ -418,7 +418,7 @@ namespace eAuditor
 						riskBox.BorderStyle = txtRiskRelim1.BorderStyle;
 						riskBox.Name = StringTable.CachedText491() + (panelIndex + 1);
 						riskBox.Font = txtRiskRelim1.Font;
-						riskBox.Text = riskRelief;
+						riskBox.Text = responsible;
 						riskBox.TextChanged += Field_TextChanged;
 						riskBox.MaxLength = txtRiskRelim1.MaxLength;
 						riskBox.ForeColor = txtRiskRelim1.ForeColor;
@@ -444,7 +444,7 @@ namespace eAuditor
 						dateBox.Mask = mskDateRelim.Mask;
 						dateBox.Culture = CultureInfo.InvariantCulture;
 						// The text comes after the mask and culture: under Mono setting either clears it.
-						dateBox.Text = reliefDate;
+						dateBox.Text = targetDate;
 						dateBox.PromptChar = mskDateRelim.PromptChar;
 						dateBox.InsertKeyMode = mskDateRelim.InsertKeyMode;
 						dateBox.TextChanged += Field_TextChanged;
