@@ -52,7 +52,7 @@ namespace eAuditor
 			}
 		}
 
-		private void txtAuditorName_TextChanged(object sender, EventArgs e)
+		private void Field_TextChanged(object sender, EventArgs e)
 		{
 			if (sender is TextBox)
 			{
@@ -251,7 +251,7 @@ namespace eAuditor
 			txtAuditorName.ScrollBars = ScrollBars.Vertical;
 			txtAuditorName.Size = new Size(500, 22);
 			txtAuditorName.TabIndex = 2;
-			txtAuditorName.TextChanged += txtAuditorName_TextChanged;
+			txtAuditorName.TextChanged += Field_TextChanged;
 			txtAuditorDetail.Anchor = (AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right;
 			txtAuditorDetail.BackColor = Color.FromArgb(240, 240, 240);
 			txtAuditorDetail.Font = new Font(StringTable.CachedText306(), 12f, FontStyle.Regular, GraphicsUnit.Pixel);
@@ -263,7 +263,7 @@ namespace eAuditor
 			txtAuditorDetail.ScrollBars = ScrollBars.Vertical;
 			txtAuditorDetail.Size = new Size(500, 22);
 			txtAuditorDetail.TabIndex = 4;
-			txtAuditorDetail.TextChanged += txtAuditorName_TextChanged;
+			txtAuditorDetail.TextChanged += Field_TextChanged;
 			txtAuditorReference.Anchor = (AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right;
 			txtAuditorReference.BackColor = Color.FromArgb(240, 240, 240);
 			txtAuditorReference.Font = new Font(StringTable.CachedText306(), 12f, FontStyle.Regular, GraphicsUnit.Pixel);
@@ -275,7 +275,7 @@ namespace eAuditor
 			txtAuditorReference.ScrollBars = ScrollBars.Vertical;
 			txtAuditorReference.Size = new Size(229, 22);
 			txtAuditorReference.TabIndex = 6;
-			txtAuditorReference.TextChanged += txtAuditorName_TextChanged;
+			txtAuditorReference.TextChanged += Field_TextChanged;
 			lblAuditorDetail.AutoSize = true;
 			lblAuditorDetail.Font = new Font(StringTable.CachedText306(), 12f, FontStyle.Regular, GraphicsUnit.Pixel);
 			lblAuditorDetail.Location = new Point(85, 72);
