@@ -27,7 +27,7 @@ namespace eAuditor
         }
         #region バリューフォーカス
 
-        private void opButton_Press_Enter(object sender, EventArgs e)
+        private void CloseButton_Click(object sender, EventArgs e)
         {
             //編集中なら破棄を確認する
             if (cmbUpDate.Enabled && !AccessChecker.Confirm(StringTable.CachedText300())) return;
@@ -58,10 +58,10 @@ namespace eAuditor
             this.Close();
         }
 
-        private void ControlArea_KeyPress(object sender, KeyPressEventArgs e)
+        private void Form_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Escape behaves like the close button, including the discard confirmation.
-            if (e.KeyChar == (short)Keys.Escape) opButton_Press_Enter(sender, e);
+            if (e.KeyChar == (short)Keys.Escape) CloseButton_Click(sender, e);
         }
 
         #endregion
@@ -88,7 +88,7 @@ namespace eAuditor
             opSetLabelColor();
         }
 
-        private void opDateCodeCk(object sender, EventArgs e)
+        private void DateBox_Leave(object sender, EventArgs e)
         {
             // Runs on leaving either date box. An unparsable date is replaced by the stored value,
             // or cleared when the stored value contains the placeholder text.
@@ -197,7 +197,7 @@ namespace eAuditor
             this.cmbClose.TabIndex = 10;
             this.cmbClose.Text = StringTable.CachedText59();
             this.cmbClose.UseVisualStyleBackColor = false;
-            this.cmbClose.Click += new System.EventHandler(this.opButton_Press_Enter);
+            this.cmbClose.Click += new System.EventHandler(this.CloseButton_Click);
             // 
             // cmbUpDate
             // 
@@ -258,7 +258,7 @@ namespace eAuditor
             this.x110.TabIndex = 2;
             this.x110.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.x110.TextChanged += new System.EventHandler(this.opTextChanged);
-            this.x110.Leave += new System.EventHandler(this.opDateCodeCk);
+            this.x110.Leave += new System.EventHandler(this.DateBox_Leave);
             // 
             // x112
             // 
@@ -274,7 +274,7 @@ namespace eAuditor
             this.x112.TabIndex = 5;
             this.x112.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.x112.TextChanged += new System.EventHandler(this.opTextChanged);
-            this.x112.Leave += new System.EventHandler(this.opDateCodeCk);
+            this.x112.Leave += new System.EventHandler(this.DateBox_Leave);
             // 
             // c112
             // 
@@ -357,7 +357,7 @@ namespace eAuditor
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = StringTable.CachedText308();
             this.Load += new System.EventHandler(this.opLoad);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ControlArea_KeyPress);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Form_KeyPress);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
