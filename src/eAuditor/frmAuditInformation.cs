@@ -92,23 +92,23 @@ namespace eAuditor
         {
             // Runs on leaving either date box. An unparsable date is replaced by the stored value,
             // or cleared when the stored value contains the placeholder text.
-            MaskedTextBox mtbWk = (MaskedTextBox)sender;
-            DateTime dtmWk;
-            dtmWk = default(DateTime);
+            MaskedTextBox dateBox = (MaskedTextBox)sender;
+            DateTime parsedDate;
+            parsedDate = default(DateTime);
 
             //日付として不正なら保存済みの値に戻す
-            if (DateTime.TryParse(mtbWk.Text, out dtmWk) == false)
+            if (DateTime.TryParse(dateBox.Text, out parsedDate) == false)
             {
 
-                DataRow opDateCodeCkSyncResult = AuditData.Data.Tables[StringTable.CachedText71()].Select()[0];
-                DataRow opDateCodeCkSyncResult1 = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
+                DataRow auditRow = AuditData.Data.Tables[StringTable.CachedText71()].Select()[0];
+                DataRow informationRow = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
                 // The second date box reverts from the other table's row.
-                if ((object)mtbWk == (object)x112)
+                if ((object)dateBox == (object)x112)
                 {
-                    mtbWk.Text = (opDateCodeCkSyncResult1[StringTable.CachedText191()].ToString().Trim().Contains(StringTable.CachedText301()) ? StringTable.CachedText4() : opDateCodeCkSyncResult1[StringTable.CachedText191()].ToString());
+                    dateBox.Text = (informationRow[StringTable.CachedText191()].ToString().Trim().Contains(StringTable.CachedText301()) ? StringTable.CachedText4() : informationRow[StringTable.CachedText191()].ToString());
                     return;
                 }
-                mtbWk.Text = opDateCodeCkSyncResult[StringTable.CachedText190()].ToString().Trim().Contains(StringTable.CachedText301()) ? StringTable.CachedText4() : opDateCodeCkSyncResult[StringTable.CachedText190()].ToString();
+                dateBox.Text = auditRow[StringTable.CachedText190()].ToString().Trim().Contains(StringTable.CachedText301()) ? StringTable.CachedText4() : auditRow[StringTable.CachedText190()].ToString();
             }
         }
 
