@@ -103,7 +103,7 @@ namespace eAuditor
                 DataRow auditRow = AuditData.Data.Tables[StringTable.CachedText71()].Select()[0];
                 DataRow informationRow = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
                 // The second date box reverts from the other table's row.
-                if ((object)dateBox == (object)x112)
+                if (dateBox == x112)
                 {
                     dateBox.Text = (informationRow[StringTable.CachedText191()].ToString().Trim().Contains(StringTable.CachedText301()) ? StringTable.CachedText4() : informationRow[StringTable.CachedText191()].ToString());
                     return;
