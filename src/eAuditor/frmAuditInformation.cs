@@ -40,7 +40,7 @@ namespace eAuditor
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void opButton_UpDate_Click(object sender, EventArgs e)
+        private void SaveButton_Click(object sender, EventArgs e)
         {
             //Table変数
             DataRow dr1 = AuditData.Data.Tables[StringTable.CachedText71()].Select()[0];
@@ -214,7 +214,7 @@ namespace eAuditor
             this.cmbUpDate.TabIndex = 9;
             this.cmbUpDate.Text = StringTable.CachedText305();
             this.cmbUpDate.UseVisualStyleBackColor = false;
-            this.cmbUpDate.Click += new System.EventHandler(this.opButton_UpDate_Click);
+            this.cmbUpDate.Click += new System.EventHandler(this.SaveButton_Click);
             // 
             // c110
             // 

@@ -35,7 +35,7 @@ namespace SafetyAudit.Tests
             Assert.Equal(Palette.EmptyFieldColor, Box<Label>(form, "c113").ForeColor);
             Box<MaskedTextBox>(form, "x112").Text = "2026/12/04";
             Box<TextBox>(form, "x113").Text = "Main yard";
-            TestAudit.Call(form, "opButton_UpDate_Click", null, EventArgs.Empty);
+            TestAudit.Call(form, "SaveButton_Click", null, EventArgs.Empty);
             Assert.True(form.IsDisposed);
             DataSet saved = TestAudit.Saved();
             Assert.Equal("2026/12/04", TestAudit.Cell(saved, "Information", "AuditEndDate"));
