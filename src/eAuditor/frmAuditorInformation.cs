@@ -108,9 +108,8 @@ namespace eAuditor
 
 		private void UpdateLabelColors()
 		{
-			foreach (object obj in Controls)
+			foreach (Control control in Controls)
 			{
-				Control control = (Control)obj;
 				if (control.Visible)
 				{
 					if (control is TextBox)
