@@ -155,18 +155,18 @@ namespace eAuditor
             Control control = (Control)sender;
             // The box is found from the sender's name, so a click on the label and on its box
             // reach the same PictureBox; renaming a label or box breaks this lookup.
-            PictureBox pictureBox = (PictureBox)(object)Controls[StringTable.CachedText325() + control.Name.Replace(StringTable.CachedText303(), StringTable.CachedText4()).Replace(StringTable.CachedText325(), StringTable.CachedText4())];
+            PictureBox pictureBox = (PictureBox)Controls[StringTable.CachedText325() + control.Name.Replace(StringTable.CachedText303(), StringTable.CachedText4()).Replace(StringTable.CachedText325(), StringTable.CachedText4())];
             // Clicking only ever sets the marker or clears it; a loaded value matching
             // CachedText289 is replaced by the cleared state on the first click.
             if (pictureBox.Tag.ToString() == StringTable.CachedText4())
             {
-                pictureBox.Tag = (object)StringTable.CachedText26();
+                pictureBox.Tag = StringTable.CachedText26();
                 pictureBox.Image = (Image)IconSet.CheckMark();
             }
             else
             {
-                pictureBox.Tag = (object)StringTable.CachedText4();
-                pictureBox.Image = (Image)null;
+                pictureBox.Tag = StringTable.CachedText4();
+                pictureBox.Image = null;
             }
             ControlHelper.EnableControl((Control)btnSave);
         }
