@@ -36,13 +36,13 @@ namespace App.Scoring
                 Int32 intBeforeDocumentationResult = 0;
                 Int32 intObservationResult = 0;
                 Int32 intBeforeObservationResult = 0;
-                Int32 intHearing_Point = 0;
-                Int32 intBeforeHearing_Point = 0;
+                Int32 intInterviewResult = 0;
+                Int32 intBeforeInterviewResult = 0;
                 // Values that fail to parse stay at 0. A matching flag column below then forces
                 // the value to 1.
                 Int32.TryParse(dr[StringTable.CachedText98()].ToString(), out intDocumentationResult);
                 Int32.TryParse(dr[StringTable.CachedText104()].ToString(), out intObservationResult);
-                Int32.TryParse(dr[StringTable.CachedText106()].ToString(), out intHearing_Point);
+                Int32.TryParse(dr[StringTable.CachedText106()].ToString(), out intInterviewResult);
                 if (dr[StringTable.CachedText277()].ToString() == StringTable.CachedText39())
                 {
                     intDocumentationResult = 1;
@@ -53,14 +53,14 @@ namespace App.Scoring
                 }
                 if (dr[StringTable.CachedText279()].ToString() == StringTable.CachedText39())
                 {
-                    intHearing_Point = 1;
+                    intInterviewResult = 1;
                 }
 
                 // The raw values, which may be above 1, are kept here. They are what gets written
                 // back and summed in the first branch.
                 intBeforeDocumentationResult = intDocumentationResult;
                 intBeforeObservationResult = intObservationResult;
-                intBeforeHearing_Point = intHearing_Point;
+                intBeforeInterviewResult = intInterviewResult;
                 // For counting satisfied checks, any value above 1 counts as not satisfied, so
                 // each check adds 0 or 1 to the count.
                 if (intDocumentationResult > 1)
@@ -71,9 +71,9 @@ namespace App.Scoring
                 {
                     intObservationResult = 0;
                 }
-                if (intHearing_Point > 1)
+                if (intInterviewResult > 1)
                 {
-                    intHearing_Point = 0;
+                    intInterviewResult = 0;
                 }
                 Int32 intPoint = 0;
                 // For this measurement type, the score is the sum of the raw values whose
@@ -90,7 +90,7 @@ namespace App.Scoring
                     }
                     if (dr[StringTable.CachedText283()].ToString() != StringTable.CachedText39())
                     {
-                        intPoint += intBeforeHearing_Point;
+                        intPoint += intBeforeInterviewResult;
                     }
                 }
                 else
@@ -102,7 +102,7 @@ namespace App.Scoring
                     if (intRequired == 0) intRequired = 1;
                     // Every required check is met, so the item earns its full maximum points.
                     // Otherwise intPoint stays 0.
-                    if (intDocumentationResult + intObservationResult + intHearing_Point >= intRequired)
+                    if (intDocumentationResult + intObservationResult + intInterviewResult >= intRequired)
                     {
                         Int32.TryParse(dr[StringTable.CachedText112()].ToString(), out intPoint);
                     }
@@ -112,7 +112,7 @@ namespace App.Scoring
                 // stored.
                 dr[StringTable.CachedText98()] = intBeforeDocumentationResult;
                 dr[StringTable.CachedText104()] = intBeforeObservationResult;
-                dr[StringTable.CachedText106()] = intBeforeHearing_Point;
+                dr[StringTable.CachedText106()] = intBeforeInterviewResult;
                 dr[StringTable.CachedText103()] = intPoint;
             }
         }
