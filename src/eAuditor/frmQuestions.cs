@@ -212,7 +212,7 @@ namespace eAuditor
 			// whether or not it appears.
 			pnlQuestion1.Size = new Size(Size.Width - SystemInformation.VerticalScrollBarWidth, pnlQuestion1.Size.Height);
 			pnlHeaders.Size = new Size(Size.Width - SystemInformation.VerticalScrollBarWidth, pnlHeaders.Size.Height);
-			imgNA1.BackColor = Palette.NotApplicableBack;
+			imgNA1.BackColor = Palette.InterviewBack;
 			// isReady stays false during loading so handlers do not save half-filled data.
 			isReady = false;
 			loadGroups();
@@ -684,7 +684,7 @@ namespace eAuditor
 				}
 				else
 				{
-					panel4.BackColor = Palette.NotApplicableBack;
+					panel4.BackColor = Palette.InterviewBack;
 					if (tryParseToInt(dataRow[StringTable.CachedText283()].ToString()) > 0)
 					{
 						flag = false;

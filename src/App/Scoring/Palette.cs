@@ -28,7 +28,7 @@ namespace App.Scoring
 
 		public static Color HiddenRow { get { return Color.FromArgb(200, 200, 200); } }
 
-		public static Color NotApplicableBack { get { return Color.FromArgb(225, 225, 225); } }
+		public static Color InterviewBack { get { return Color.FromArgb(225, 225, 225); } }
 
 		public static Color ScoreText { get { return Color.FromArgb(77, 77, 79); } }
 
