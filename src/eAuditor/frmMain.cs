@@ -227,7 +227,7 @@ namespace eAuditor {
         private void RefreshStatus() {
             bool companyComplete = true;
             bool auditorComplete = true;
-            bool headerComplete = true;
+            bool hazardAssessmentComplete = true;
             bool ppeComplete = false;
             bool firstListComplete = false;
             bool secondListComplete = false;
@@ -271,7 +271,7 @@ namespace eAuditor {
             // Columns are grouped by name prefix, and the first matching prefix wins, so the order
             // of these branches matters if one prefix begins another. The three checklist groups
             // start false and become complete on a single qualifying column. The information
-            // groups and the header group start true and fail on a single offending column.
+            // groups and the hazard assessment group start true and fail on a single offending column.
             for (int i = 0; i < global::App.Scoring.AuditData.Data.Tables[StringTable.CachedText14()].Columns.Count; i++) {
                 string columnName = global::App.Scoring.AuditData.Data.Tables[StringTable.CachedText14()].Columns[i].ColumnName;
                 string value = headerRow[i].ToString().Trim();
@@ -321,7 +321,7 @@ namespace eAuditor {
                 }
                 else if (columnName.StartsWith(StringTable.CachedText778())) {
                     if (value != StringTable.CachedText26()) {
-                        headerComplete = false;
+                        hazardAssessmentComplete = false;
                     }
                 }
             }
@@ -374,7 +374,7 @@ namespace eAuditor {
             else {
                 btnSecondList.BackColor = global::App.Scoring.Palette.Complete;
             }
-            if (!headerComplete) {
+            if (!hazardAssessmentComplete) {
                 allComplete = false;
                 btnAuditHeader.BackColor = global::App.Scoring.Palette.Alert;
             }
