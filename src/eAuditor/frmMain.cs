@@ -236,9 +236,9 @@ namespace eAuditor {
             // reflects the latest edits made in a child form.
             global::App.Scoring.ScoreCalculator.Recalculate();
             // Both tables must hold at least one row, otherwise indexing [0] throws. EnsureTables
-            // guarantees exactly one header row, and OpenAuditFile guarantees exactly one audit
+            // guarantees exactly one information row, and OpenAuditFile guarantees exactly one audit
             // row.
-            DataRow headerRow = global::App.Scoring.AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
+            DataRow informationRow = global::App.Scoring.AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
             DataRow auditRow = global::App.Scoring.AuditData.Data.Tables[StringTable.CachedText71()].Select()[0];
             string expiryText = StringTable.CachedText771();
             // Files without the issue-date column skip the whole expiry display. lblExpiry then
@@ -274,7 +274,7 @@ namespace eAuditor {
             // groups and the hazard assessment group start true and fail on a single offending column.
             for (int i = 0; i < global::App.Scoring.AuditData.Data.Tables[StringTable.CachedText14()].Columns.Count; i++) {
                 string columnName = global::App.Scoring.AuditData.Data.Tables[StringTable.CachedText14()].Columns[i].ColumnName;
-                string value = headerRow[i].ToString().Trim();
+                string value = informationRow[i].ToString().Trim();
                 if (columnName.StartsWith(StringTable.CachedText775())) {
                     if (value == StringTable.CachedText4()) {
                         auditorComplete = false;
@@ -327,7 +327,7 @@ namespace eAuditor {
             }
             // The two date-like cells must be exactly 10 characters after trimming. A value of any
             // other length, including a blank cell, marks Audit Information incomplete.
-            if (auditRow[StringTable.CachedText190()].ToString().Trim().Length != 10 || headerRow[StringTable.CachedText191()].ToString().Trim().Length != 10 || auditRow[StringTable.CachedText194()].ToString().Trim() == StringTable.CachedText4()) {
+            if (auditRow[StringTable.CachedText190()].ToString().Trim().Length != 10 || informationRow[StringTable.CachedText191()].ToString().Trim().Length != 10 || auditRow[StringTable.CachedText194()].ToString().Trim() == StringTable.CachedText4()) {
                 allComplete = false;
                 btnAuditInformation.BackColor = global::App.Scoring.Palette.Alert;
             }
@@ -335,7 +335,7 @@ namespace eAuditor {
                 btnAuditInformation.BackColor = global::App.Scoring.Palette.Complete;
             }
             // This audit-row cell also counts toward the company section, in addition to the
-            // header-row columns checked above.
+            // information-row columns checked above.
             if (auditRow[StringTable.CachedText206()].ToString().Trim() == StringTable.CachedText4()) {
                 companyComplete = false;
             }
