@@ -485,21 +485,21 @@ namespace eAuditor {
             if (!global::App.Scoring.AuditData.Data.Tables.Contains(StringTable.CachedText14())) {
                 global::App.Scoring.AuditData.Data.Tables.Add(StringTable.CachedText14());
             }
-            DataTable headerTable = global::App.Scoring.AuditData.Data.Tables[StringTable.CachedText14()];
+            DataTable informationTable = global::App.Scoring.AuditData.Data.Tables[StringTable.CachedText14()];
             // Columns that are missing are added so older files gain every field the dashboard and
             // forms read. Existing columns and their data are left as they are.
-            this.EnsureColumns(headerTable, new string[]{StringTable.CachedText417(), StringTable.CachedText418(), StringTable.CachedText419(), StringTable.CachedText420(), StringTable.CachedText421(), StringTable.CachedText422(), StringTable.CachedText423(), StringTable.CachedText424(), StringTable.CachedText15(), StringTable.CachedText172(), StringTable.CachedText425(), StringTable.CachedText426(), StringTable.CachedText164(), StringTable.CachedText337(), StringTable.CachedText338(), StringTable.CachedText339(), StringTable.CachedText191(), StringTable.CachedText212(), StringTable.CachedText214(), StringTable.CachedText216(), StringTable.CachedText218(), StringTable.CachedText220(), StringTable.CachedText222(), StringTable.CachedText224(), StringTable.CachedText226(), StringTable.CachedText228(), StringTable.CachedText230(), StringTable.CachedText232(), StringTable.CachedText234(), StringTable.CachedText236(), StringTable.CachedText238(), StringTable.CachedText240(), StringTable.CachedText243(), StringTable.CachedText253(), StringTable.CachedText251(), StringTable.CachedText259(), StringTable.CachedText257(), StringTable.CachedText323(), StringTable.CachedText324()});
-            // The header table is kept at exactly one row. A new row is seeded with the
+            this.EnsureColumns(informationTable, new string[]{StringTable.CachedText417(), StringTable.CachedText418(), StringTable.CachedText419(), StringTable.CachedText420(), StringTable.CachedText421(), StringTable.CachedText422(), StringTable.CachedText423(), StringTable.CachedText424(), StringTable.CachedText15(), StringTable.CachedText172(), StringTable.CachedText425(), StringTable.CachedText426(), StringTable.CachedText164(), StringTable.CachedText337(), StringTable.CachedText338(), StringTable.CachedText339(), StringTable.CachedText191(), StringTable.CachedText212(), StringTable.CachedText214(), StringTable.CachedText216(), StringTable.CachedText218(), StringTable.CachedText220(), StringTable.CachedText222(), StringTable.CachedText224(), StringTable.CachedText226(), StringTable.CachedText228(), StringTable.CachedText230(), StringTable.CachedText232(), StringTable.CachedText234(), StringTable.CachedText236(), StringTable.CachedText238(), StringTable.CachedText240(), StringTable.CachedText243(), StringTable.CachedText253(), StringTable.CachedText251(), StringTable.CachedText259(), StringTable.CachedText257(), StringTable.CachedText323(), StringTable.CachedText324()});
+            // The information table is kept at exactly one row. A new row is seeded with the
             // CachedText4 value in every column so RefreshStatus reads a value rather than DBNull.
             // More than one row ends the program.
-            if (headerTable.Rows.Count == 0) {
-                DataRow newRow = headerTable.NewRow();
-                for (int i = 0; i < headerTable.Columns.Count; i++) {
+            if (informationTable.Rows.Count == 0) {
+                DataRow newRow = informationTable.NewRow();
+                for (int i = 0; i < informationTable.Columns.Count; i++) {
                     newRow[i] = StringTable.CachedText4();
                 }
-                headerTable.Rows.Add(newRow);
+                informationTable.Rows.Add(newRow);
                 return;
-            } else if (headerTable.Rows.Count > 1) {
+            } else if (informationTable.Rows.Count > 1) {
                 global::App.Scoring.ErrorReporter.ShowErrorAndExit(StringTable.CachedText788());
                 return;
             }
