@@ -457,11 +457,11 @@ namespace eAuditor {
             if (!global::App.Scoring.AuditData.Data.Tables.Contains(StringTable.CachedText285())) {
                 global::App.Scoring.AuditData.Data.Tables.Add(StringTable.CachedText285());
             }
-            DataTable summaryTable = global::App.Scoring.AuditData.Data.Tables[StringTable.CachedText285()];
-            this.EnsureColumns(summaryTable, new string[]{StringTable.CachedText40(), StringTable.CachedText89()});
-            // The summary table is filled only the first time, so rows that are already saved are
+            DataTable elementCommentsTable = global::App.Scoring.AuditData.Data.Tables[StringTable.CachedText285()];
+            this.EnsureColumns(elementCommentsTable, new string[]{StringTable.CachedText40(), StringTable.CachedText89()});
+            // The element comments table is filled only the first time, so rows that are already saved are
             // never regenerated or duplicated.
-            if (summaryTable.Rows.Count == 0) {
+            if (elementCommentsTable.Rows.Count == 0) {
                 // The same filter is run twice. The first pass builds the lookup, and the second
                 // pass supplies only the row count.
                 DataRow[] sourceRows = global::App.Scoring.AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + global::App.Scoring.AuditData.CompanyId + StringTable.CachedText74() + global::App.Scoring.AuditData.AuditId + StringTable.CachedText54());
@@ -472,14 +472,14 @@ namespace eAuditor {
                     valuesByNumber[sourceRow[StringTable.CachedText76()].ToString()] = sourceRow[StringTable.CachedText89()].ToString();
                 }
                 DataRow[] rows = global::App.Scoring.AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + global::App.Scoring.AuditData.CompanyId + StringTable.CachedText74() + global::App.Scoring.AuditData.AuditId + StringTable.CachedText54());
-                // Summary rows are numbered 1..N from the count of source rows, not from their own
+                // Comment rows are numbered 1..N from the count of source rows, not from their own
                 // numbers. A number with no source row leaves the value null in the Hashtable, so
                 // the cell stays empty.
                 for (int i = 0; i < rows.Length; i++) {
-                    DataRow newRow = summaryTable.NewRow();
+                    DataRow newRow = elementCommentsTable.NewRow();
                     newRow[0] = (i + 1).ToString();
                     newRow[1] = valuesByNumber[(i + 1).ToString()];
-                    summaryTable.Rows.Add(newRow);
+                    elementCommentsTable.Rows.Add(newRow);
                 }
             }
             if (!global::App.Scoring.AuditData.Data.Tables.Contains(StringTable.CachedText14())) {
