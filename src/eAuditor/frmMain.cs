@@ -381,7 +381,7 @@ namespace eAuditor {
             else {
                 btnAuditHeader.BackColor = global::App.Scoring.Palette.Complete;
             }
-            if (auditRow[StringTable.CachedText209()].ToString().Trim().Trim() == StringTable.CachedText4()) {
+            if (auditRow[StringTable.CachedText209()].ToString().Trim() == StringTable.CachedText4()) {
                 allComplete = false;
                 btnNotes.BackColor = global::App.Scoring.Palette.Alert;
             }
