@@ -12,7 +12,7 @@ namespace App.Scoring
 {
     class ReportExporter
     {
-        public static void ExportSummary(string police_markup_file_name)
+        public static void ExportSummary(string pdf_file_name)
         {
 
             #region | Summary |
@@ -189,7 +189,7 @@ namespace App.Scoring
             {
                 try
                 {
-                    System.IO.File.WriteAllBytes(police_markup_file_name, result);
+                    System.IO.File.WriteAllBytes(pdf_file_name, result);
                     written = true;
                 }
                 catch
@@ -204,7 +204,7 @@ namespace App.Scoring
             // Show pdf document
             ProcessStartInfo pi = new ProcessStartInfo();
 
-            pi.FileName = police_markup_file_name;
+            pi.FileName = pdf_file_name;
             pi.Arguments = StringTable.CachedText4();
 
             // The saved PDF opens with the shell's default handler.
@@ -214,7 +214,7 @@ namespace App.Scoring
 
         }
 
-        public static void ExportDetailed(string police_inventory_file_name)
+        public static void ExportDetailed(string pdf_file_name)
         {
 
             #region "Variable Declaration"
@@ -962,7 +962,7 @@ namespace App.Scoring
             {
                 try
                 {
-                    System.IO.File.WriteAllBytes(police_inventory_file_name, result);
+                    System.IO.File.WriteAllBytes(pdf_file_name, result);
                     written = true;
                 }
                 catch
@@ -975,7 +975,7 @@ namespace App.Scoring
             // Show pdf document
             ProcessStartInfo pi = new ProcessStartInfo();
 
-            pi.FileName = police_inventory_file_name;
+            pi.FileName = pdf_file_name;
             pi.Arguments = StringTable.CachedText4();
 
             OpenDocument(pi);
