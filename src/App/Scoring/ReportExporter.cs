@@ -255,7 +255,7 @@ namespace App.Scoring
             string document_style = StringTable.CachedText70();
 
             DataRow general_row = AuditData.Data.Tables[StringTable.CachedText71()].Select()[0];
-            DataRow dispatcher_row = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
+            DataRow information_row = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
 
             ArrayList[] vehicles_list = new ArrayList[3];
 
@@ -620,7 +620,7 @@ namespace App.Scoring
                 StringTable.CachedText162() +
                 hide_no_personnel +
                 StringTable.CachedText163() +
-                dispatcher_row[StringTable.CachedText164()].ToString() +
+                information_row[StringTable.CachedText164()].ToString() +
                 StringTable.CachedText165() +
                 DateTime.Now.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100()) + StringTable.CachedText166();
 
@@ -634,7 +634,7 @@ namespace App.Scoring
 
             // If the value does not parse, font_number stays 0 and the first size is used.
             // Negative values match no branch and leave font_size empty.
-            int.TryParse(dispatcher_row[StringTable.CachedText172()].ToString(), out font_number);
+            int.TryParse(information_row[StringTable.CachedText172()].ToString(), out font_number);
 
             string font_size = StringTable.CachedText4();
 
@@ -680,7 +680,7 @@ namespace App.Scoring
             string barcode_sn = tryOutTime.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100()) == MinDate.ShortText ? StringTable.CachedText97() : tryOutTime.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100());
 
             // Other
-            DateTime.TryParse(dispatcher_row[StringTable.CachedText191()].ToString(), out tryOutTime);
+            DateTime.TryParse(information_row[StringTable.CachedText191()].ToString(), out tryOutTime);
 
             string other_sn = tryOutTime.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100()) == MinDate.ShortText ? StringTable.CachedText97() : tryOutTime.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100());
 
@@ -692,7 +692,7 @@ namespace App.Scoring
                 StringTable.CachedText195() +
                 DateTime.Now.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100()) +
                 StringTable.CachedText196() +
-                dispatcher_row[StringTable.CachedText15()].ToString() +
+                information_row[StringTable.CachedText15()].ToString() +
                 StringTable.CachedText197() +
                 barcode_sn +
                 StringTable.CachedText198() +
@@ -702,7 +702,7 @@ namespace App.Scoring
                 StringTable.CachedText3() +
                 (general_row[StringTable.CachedText200()].ToString().Trim() != StringTable.CachedText39() ? general_row[StringTable.CachedText200()].ToString() : DateTime.Now.Year.ToString()) +
                 StringTable.CachedText201() +
-                dispatcher_row[StringTable.CachedText164()].ToString() +
+                information_row[StringTable.CachedText164()].ToString() +
                 StringTable.CachedText202() +
                 font_size +
                 StringTable.CachedText203() +
@@ -726,84 +726,84 @@ namespace App.Scoring
 
             string notes = StringTable.CachedText4();
 
-            if (dispatcher_row[StringTable.CachedText212()].ToString() == StringTable.CachedText26())
+            if (information_row[StringTable.CachedText212()].ToString() == StringTable.CachedText26())
             {
                 notes = notes + (notes == StringTable.CachedText4() ? StringTable.CachedText4() : StringTable.CachedText126()) + StringTable.CachedText213();
             }
 
-            if (dispatcher_row[StringTable.CachedText214()].ToString() == StringTable.CachedText26())
+            if (information_row[StringTable.CachedText214()].ToString() == StringTable.CachedText26())
             {
                 notes = notes + (notes == StringTable.CachedText4() ? StringTable.CachedText4() : StringTable.CachedText126()) + StringTable.CachedText215();
             }
 
-            if (dispatcher_row[StringTable.CachedText216()].ToString() == StringTable.CachedText26())
+            if (information_row[StringTable.CachedText216()].ToString() == StringTable.CachedText26())
             {
                 notes = notes + (notes == StringTable.CachedText4() ? StringTable.CachedText4() : StringTable.CachedText126()) + StringTable.CachedText217();
             }
 
-            if (dispatcher_row[StringTable.CachedText218()].ToString() == StringTable.CachedText26())
+            if (information_row[StringTable.CachedText218()].ToString() == StringTable.CachedText26())
             {
                 notes = notes + (notes == StringTable.CachedText4() ? StringTable.CachedText4() : StringTable.CachedText126()) + StringTable.CachedText219();
             }
 
-            if (dispatcher_row[StringTable.CachedText220()].ToString() == StringTable.CachedText26())
+            if (information_row[StringTable.CachedText220()].ToString() == StringTable.CachedText26())
             {
                 notes = notes + (notes == StringTable.CachedText4() ? StringTable.CachedText4() : StringTable.CachedText126()) + StringTable.CachedText221();
             }
 
-            if (dispatcher_row[StringTable.CachedText222()].ToString() == StringTable.CachedText26())
+            if (information_row[StringTable.CachedText222()].ToString() == StringTable.CachedText26())
             {
                 notes = notes + (notes == StringTable.CachedText4() ? StringTable.CachedText4() : StringTable.CachedText126()) + StringTable.CachedText223();
             }
 
-            if (dispatcher_row[StringTable.CachedText224()].ToString() == StringTable.CachedText26())
+            if (information_row[StringTable.CachedText224()].ToString() == StringTable.CachedText26())
             {
                 notes = notes + (notes == StringTable.CachedText4() ? StringTable.CachedText4() : StringTable.CachedText126()) + StringTable.CachedText225();
             }
 
-            if (dispatcher_row[StringTable.CachedText226()].ToString() == StringTable.CachedText26())
+            if (information_row[StringTable.CachedText226()].ToString() == StringTable.CachedText26())
             {
                 notes = notes + (notes == StringTable.CachedText4() ? StringTable.CachedText4() : StringTable.CachedText126()) + StringTable.CachedText227();
             }
 
-            if (dispatcher_row[StringTable.CachedText228()].ToString() == StringTable.CachedText26())
+            if (information_row[StringTable.CachedText228()].ToString() == StringTable.CachedText26())
             {
                 notes = notes + (notes == StringTable.CachedText4() ? StringTable.CachedText4() : StringTable.CachedText126()) + StringTable.CachedText229();
             }
 
-            if (dispatcher_row[StringTable.CachedText230()].ToString() == StringTable.CachedText26())
+            if (information_row[StringTable.CachedText230()].ToString() == StringTable.CachedText26())
             {
                 notes = notes + (notes == StringTable.CachedText4() ? StringTable.CachedText4() : StringTable.CachedText126()) + StringTable.CachedText231();
             }
 
-            if (dispatcher_row[StringTable.CachedText232()].ToString() == StringTable.CachedText26())
+            if (information_row[StringTable.CachedText232()].ToString() == StringTable.CachedText26())
             {
                 notes = notes + (notes == StringTable.CachedText4() ? StringTable.CachedText4() : StringTable.CachedText126()) + StringTable.CachedText233();
             }
 
-            if (dispatcher_row[StringTable.CachedText234()].ToString() == StringTable.CachedText26())
+            if (information_row[StringTable.CachedText234()].ToString() == StringTable.CachedText26())
             {
                 notes = notes + (notes == StringTable.CachedText4() ? StringTable.CachedText4() : StringTable.CachedText126()) + StringTable.CachedText235();
             }
 
-            if (dispatcher_row[StringTable.CachedText236()].ToString() == StringTable.CachedText26())
+            if (information_row[StringTable.CachedText236()].ToString() == StringTable.CachedText26())
             {
                 notes = notes + (notes == StringTable.CachedText4() ? StringTable.CachedText4() : StringTable.CachedText126()) + StringTable.CachedText237();
             }
 
-            if (dispatcher_row[StringTable.CachedText238()].ToString() == StringTable.CachedText26())
+            if (information_row[StringTable.CachedText238()].ToString() == StringTable.CachedText26())
             {
                 notes = notes + (notes == StringTable.CachedText4() ? StringTable.CachedText4() : StringTable.CachedText126()) + StringTable.CachedText239();
             }
 
-            if (dispatcher_row[StringTable.CachedText240()].ToString().Trim() != StringTable.CachedText4())
+            if (information_row[StringTable.CachedText240()].ToString().Trim() != StringTable.CachedText4())
             {
                 // The free-text note is joined with a different separator from the checkbox notes.
-                notes = notes + (notes == StringTable.CachedText4() ? StringTable.CachedText4() : StringTable.CachedText180()) + StringTable.CachedText241() + dispatcher_row[StringTable.CachedText240()].ToString().Replace(LineBreaks.NewLine, StringTable.CachedText126()) + StringTable.CachedText242();
+                notes = notes + (notes == StringTable.CachedText4() ? StringTable.CachedText4() : StringTable.CachedText180()) + StringTable.CachedText241() + information_row[StringTable.CachedText240()].ToString().Replace(LineBreaks.NewLine, StringTable.CachedText126()) + StringTable.CachedText242();
             }
 
             // This flag replaces every note gathered above with a single text.
-            if (dispatcher_row[StringTable.CachedText243()].ToString() == StringTable.CachedText26())
+            if (information_row[StringTable.CachedText243()].ToString() == StringTable.CachedText26())
             {
                 notes = StringTable.CachedText244();
             }
@@ -822,13 +822,13 @@ namespace App.Scoring
 
             string first_list = row_open;
 
-            if (dispatcher_row[StringTable.CachedText251()].ToString() == StringTable.CachedText26())
+            if (information_row[StringTable.CachedText251()].ToString() == StringTable.CachedText26())
             {
                 first_list = first_list + label_cell + StringTable.CachedText252() + cell_close;
             }
             else
             {
-                string[] entries = dispatcher_row[StringTable.CachedText253()].ToString().Split(new string[] { LineBreaks.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                string[] entries = information_row[StringTable.CachedText253()].ToString().Split(new string[] { LineBreaks.NewLine }, StringSplitOptions.RemoveEmptyEntries);
 
                 if (entries.Length == 0)
                 {
@@ -855,13 +855,13 @@ namespace App.Scoring
 
             string second_list = row_open;
 
-            if (dispatcher_row[StringTable.CachedText257()].ToString() == StringTable.CachedText26())
+            if (information_row[StringTable.CachedText257()].ToString() == StringTable.CachedText26())
             {
                 second_list = second_list + label_cell + StringTable.CachedText258() + cell_close;
             }
             else
             {
-                string[] entries = dispatcher_row[StringTable.CachedText259()].ToString().Split(new string[] { LineBreaks.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                string[] entries = information_row[StringTable.CachedText259()].ToString().Split(new string[] { LineBreaks.NewLine }, StringSplitOptions.RemoveEmptyEntries);
 
                 if (entries.Length == 0)
                 {
