@@ -257,17 +257,17 @@ namespace App.Scoring
             DataRow general_row = AuditData.Data.Tables[StringTable.CachedText71()].Select()[0];
             DataRow information_row = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0];
 
-            ArrayList[] vehicles_list = new ArrayList[3];
+            ArrayList[] elements_list = new ArrayList[3];
 
-            vehicles_list[0] = new ArrayList(); // Vehicles
-            vehicles_list[1] = new ArrayList(); // Vehicle class
-            vehicles_list[2] = new ArrayList(); // Vehicle list number
+            elements_list[0] = new ArrayList(); // Element numbers
+            elements_list[1] = new ArrayList(); // Element titles
+            elements_list[2] = new ArrayList(); // Element results
 
-            foreach (DataRow vehicle in AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText75()))
+            foreach (DataRow element in AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText75()))
             {
-                vehicles_list[0].Add(vehicle[StringTable.CachedText76()]);
-                vehicles_list[1].Add(vehicle[StringTable.CachedText77()]);
-                vehicles_list[2].Add(vehicle[StringTable.CachedText78()]);
+                elements_list[0].Add(element[StringTable.CachedText76()]);
+                elements_list[1].Add(element[StringTable.CachedText77()]);
+                elements_list[2].Add(element[StringTable.CachedText78()]);
             }
 
             ArrayList optionals = new ArrayList();
@@ -279,80 +279,80 @@ namespace App.Scoring
 
             string hide_no_personnel = StringTable.CachedText79();
 
-            // Never hide if it is a single vehicle
+            // Never hide if the audit failed
             if (general_row[StringTable.CachedText78()].ToString() == StringTable.CachedText39())
             { hide_no_personnel = StringTable.CachedText80(); }
 
             #region "For loop"
 
-            for (int i = 0; i < vehicles_list[0].Count; ++i)
+            for (int i = 0; i < elements_list[0].Count; ++i)
             {
                 document_style += StringTable.CachedText81();
 
                 // Returned results
-                int vehicle_mins = 0;
-                int vehicle_shots = 0;
+                int element_earned = 0;
+                int element_possible = 0;
 
-                string vehicle_number = vehicles_list[0][i].ToString();
-                string vehicle_class = vehicles_list[1][i].ToString();
+                string element_number = elements_list[0][i].ToString();
+                string element_title = elements_list[1][i].ToString();
 
-                document_style += StringTable.CachedText82() + vehicle_number + StringTable.CachedText83() + vehicle_class + StringTable.CachedText84();
+                document_style += StringTable.CachedText82() + element_number + StringTable.CachedText83() + element_title + StringTable.CachedText84();
 
                 optionals = new ArrayList();
 
-                DataRow[] vehicle_info = AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText85() + vehicle_number + StringTable.CachedText54());
+                DataRow[] selected_rows = AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText85() + element_number + StringTable.CachedText54());
 
                 // The number must match exactly one row of this audit. A missing or repeated
                 // number stops the report through ErrorReporter and returns without writing a
                 // file.
-                if (vehicle_info.Length != 1)
+                if (selected_rows.Length != 1)
                 {
                     ErrorReporter.ShowErrorAndExit(StringTable.CachedText86());
                     return;
                 }
 
-                DataRow this_vehicle = vehicle_info[0];
+                DataRow element_row = selected_rows[0];
 
-                // Vehicle info
-                string owner = this_vehicle[StringTable.CachedText87()].ToString();
-                string owner_agency = this_vehicle[StringTable.CachedText88()].ToString();
-                string id = this_vehicle[StringTable.CachedText89()].ToString();
+                // Element info
+                string owner = element_row[StringTable.CachedText87()].ToString();
+                string owner_agency = element_row[StringTable.CachedText88()].ToString();
+                string id = element_row[StringTable.CachedText89()].ToString();
 
-                string minutes = this_vehicle[StringTable.CachedText90()].ToString().Trim();
-                string body_shots = this_vehicle[StringTable.CachedText91()].ToString().Trim();
+                string minutes = element_row[StringTable.CachedText90()].ToString().Trim();
+                string body_shots = element_row[StringTable.CachedText91()].ToString().Trim();
 
                 // The listed minutes and shots must be integer strings, or int.Parse throws. These
                 // sums are kept apart from the computed totals.
                 listed_mins += int.Parse(minutes);
                 listed_body_shots += int.Parse(body_shots);
 
-                vehicle_info = AuditData.Data.Tables[StringTable.CachedText20()].Select(StringTable.CachedText21() + AuditData.AuditId + StringTable.CachedText92() + vehicle_number + StringTable.CachedText54());
+                selected_rows = AuditData.Data.Tables[StringTable.CachedText20()].Select(StringTable.CachedText21() + AuditData.AuditId + StringTable.CachedText92() + element_number + StringTable.CachedText54());
 
                 // The unit needs at least one row in the per-row table before its entries can be
                 // ordered and scored.
-                if (vehicle_info.Length < 1)
+                if (selected_rows.Length < 1)
                 {
                     ErrorReporter.ShowErrorAndExit(StringTable.CachedText93());
                     return;
                 }
 
                 // Insure we work with rows that are already sorted
-                DataRow[] unordered_vehicle = new DataRow[vehicle_info.Length];
+                DataRow[] ordered_questions = new DataRow[selected_rows.Length];
 
-                foreach (DataRow personnelUnit in vehicle_info)
+                foreach (DataRow personnelUnit in selected_rows)
                 {
                     // Each row's list number is used as a 1-based slot, so the rows come out in
                     // list order whatever order Select returned them in. A number of 0 or above
                     // the row count throws, and a repeated number leaves a null slot behind.
-                    unordered_vehicle[int.Parse(personnelUnit[StringTable.CachedText25()].ToString()) - 1] = personnelUnit;
+                    ordered_questions[int.Parse(personnelUnit[StringTable.CachedText25()].ToString()) - 1] = personnelUnit;
                 }
 
-                foreach (DataRow personnelUnit in unordered_vehicle)
+                foreach (DataRow personnelUnit in ordered_questions)
                 {
                     optionals.Add(personnelUnit);
                 }
 
-                #region | Vehicle code |
+                #region | Methods |
 
                 bool no_vc = false;
 
@@ -360,7 +360,7 @@ namespace App.Scoring
                 {
                     DataRow personnel = (DataRow)optionals[p];
 
-                    string vehicle_code = personnel[StringTable.CachedText94()].ToString().Trim();
+                    string methods = personnel[StringTable.CachedText94()].ToString().Trim();
 
                     // If enabled
                     if (personnel[StringTable.CachedText95()].ToString() == StringTable.CachedText39())
@@ -372,12 +372,12 @@ namespace App.Scoring
                         string shade2 = StringTable.CachedText97();
                         string shade3 = StringTable.CachedText97();
 
-                        #region "Vehicle code 1"
+                        #region "Documentation"
 
                         // The first three characters of the code each control one icon column, so
                         // a code shorter than three characters throws IndexOutOfRange. A column
                         // marked 'X' keeps the default shade and is never checked.
-                        if (vehicle_code[0] != 'X')
+                        if (methods[0] != 'X')
                         {
                             shade1 = blue_image;
                             string length = personnel[StringTable.CachedText98()].ToString();
@@ -408,9 +408,9 @@ namespace App.Scoring
 
                         #endregion
 
-                        #region "Vehicle code 2"
+                        #region "Observation"
 
-                        if (vehicle_code[1] != 'X')
+                        if (methods[1] != 'X')
                         {
                             shade2 = blue_image;
                             string length = personnel[StringTable.CachedText104()].ToString();
@@ -437,9 +437,9 @@ namespace App.Scoring
 
                         #endregion
 
-                        #region "Vehicle code 3"
+                        #region "Interview"
 
-                        if (vehicle_code[2] != 'X')
+                        if (methods[2] != 'X')
                         {
                             shade3 = blue_image;
                             string length = personnel[StringTable.CachedText106()].ToString();
@@ -486,8 +486,8 @@ namespace App.Scoring
 
                         // Minutes and shots must parse as integers, or int.Parse throws and no
                         // report is produced. Only enabled rows add to the unit totals.
-                        vehicle_mins += int.Parse(personnel[StringTable.CachedText103()].ToString());
-                        vehicle_shots += int.Parse(personnel[StringTable.CachedText112()].ToString());
+                        element_earned += int.Parse(personnel[StringTable.CachedText103()].ToString());
+                        element_possible += int.Parse(personnel[StringTable.CachedText112()].ToString());
 
                         string unit_number = personnel[StringTable.CachedText113()].ToString().Trim();
 
@@ -527,19 +527,19 @@ namespace App.Scoring
 
                 #endregion
 
-                total_mins += vehicle_mins;
-                total_shots += vehicle_shots;
+                total_mins += element_earned;
+                total_shots += element_possible;
 
                 // Items
-                bool meets_ratio = (vehicle_shots == 0) || (((float)vehicle_mins / (float)vehicle_shots) >= 0.5);
+                bool meets_ratio = (element_possible == 0) || (((float)element_earned / (float)element_possible) >= 0.5);
 
                 if (no_vc)
                 { meets_ratio = false; }
 
                 document_style += StringTable.CachedText133();
-                document_style += StringTable.CachedText134() + vehicle_mins + StringTable.CachedText100() + vehicle_shots + StringTable.CachedText122();
+                document_style += StringTable.CachedText134() + element_earned + StringTable.CachedText100() + element_possible + StringTable.CachedText122();
 
-                document_style += StringTable.CachedText135() + vehicle_number + StringTable.CachedText136() + (meets_ratio ? StringTable.CachedText138() : StringTable.CachedText137()) + StringTable.CachedText139();
+                document_style += StringTable.CachedText135() + element_number + StringTable.CachedText136() + (meets_ratio ? StringTable.CachedText138() : StringTable.CachedText137()) + StringTable.CachedText139();
 
                 if (owner.Trim() != StringTable.CachedText4())
                 {
