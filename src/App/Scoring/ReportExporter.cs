@@ -662,29 +662,29 @@ namespace App.Scoring
             // ---------------------------------------
             // Document header
 
-            string police_logo = StringTable.CachedText178() + logo_filename + StringTable.CachedText179() + (AuditData.ReportSubtitle != StringTable.CachedText4() ? StringTable.CachedText180() + AuditData.ReportSubtitle : StringTable.CachedText4()) + StringTable.CachedText181() + general_row[StringTable.CachedText182()].ToString() + StringTable.CachedText183() + DateTime.Now.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100()) + StringTable.CachedText184() + general_row[StringTable.CachedText185()].ToString().Split(new Char[] { '-' })[0] + StringTable.CachedText186() + general_row[StringTable.CachedText185()].ToString().Split(new Char[] { '-' })[1] + StringTable.CachedText3() + items_text + StringTable.CachedText187();
+            string elements_head = StringTable.CachedText178() + logo_filename + StringTable.CachedText179() + (AuditData.ReportSubtitle != StringTable.CachedText4() ? StringTable.CachedText180() + AuditData.ReportSubtitle : StringTable.CachedText4()) + StringTable.CachedText181() + general_row[StringTable.CachedText182()].ToString() + StringTable.CachedText183() + DateTime.Now.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100()) + StringTable.CachedText184() + general_row[StringTable.CachedText185()].ToString().Split(new Char[] { '-' })[0] + StringTable.CachedText186() + general_row[StringTable.CachedText185()].ToString().Split(new Char[] { '-' })[1] + StringTable.CachedText3() + items_text + StringTable.CachedText187();
 
             // Document part one
-            string document_part_one = string.Format(StringTable.CachedText188(), police_logo, document_style);
+            string document_part_one = string.Format(StringTable.CachedText188(), elements_head, document_style);
 
-            // Barcode
-            string bc_style = StringTable.CachedText178() + logo_filename + StringTable.CachedText179() + (AuditData.ReportSubtitle != StringTable.CachedText4() ? StringTable.CachedText180() + AuditData.ReportSubtitle : StringTable.CachedText4()) + StringTable.CachedText189();
+            // Summary
+            string summary_head = StringTable.CachedText178() + logo_filename + StringTable.CachedText179() + (AuditData.ReportSubtitle != StringTable.CachedText4() ? StringTable.CachedText180() + AuditData.ReportSubtitle : StringTable.CachedText4()) + StringTable.CachedText189();
 
-            DateTime tryOutTime = new DateTime();
+            DateTime parsed_date = new DateTime();
 
-            // Arrests
-            DateTime.TryParse(general_row[StringTable.CachedText190()].ToString(), out tryOutTime);
+            // Audit start date
+            DateTime.TryParse(general_row[StringTable.CachedText190()].ToString(), out parsed_date);
 
             // A date that does not parse leaves DateTime.MinValue. Its short form is compared with
             // MinDate.ShortText, and when they are equal it is replaced.
-            string barcode_sn = tryOutTime.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100()) == MinDate.ShortText ? StringTable.CachedText97() : tryOutTime.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100());
+            string start_date = parsed_date.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100()) == MinDate.ShortText ? StringTable.CachedText97() : parsed_date.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100());
 
-            // Other
-            DateTime.TryParse(information_row[StringTable.CachedText191()].ToString(), out tryOutTime);
+            // Audit end date
+            DateTime.TryParse(information_row[StringTable.CachedText191()].ToString(), out parsed_date);
 
-            string other_sn = tryOutTime.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100()) == MinDate.ShortText ? StringTable.CachedText97() : tryOutTime.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100());
+            string end_date = parsed_date.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100()) == MinDate.ShortText ? StringTable.CachedText97() : parsed_date.ToShortDateString().Replace(StringTable.CachedText97(), StringTable.CachedText100());
 
-            string barcodes =
+            string summary_body =
                 StringTable.CachedText192() +
                 general_row[StringTable.CachedText182()].ToString() +
                 StringTable.CachedText193() +
@@ -694,9 +694,9 @@ namespace App.Scoring
                 StringTable.CachedText196() +
                 information_row[StringTable.CachedText15()].ToString() +
                 StringTable.CachedText197() +
-                barcode_sn +
+                start_date +
                 StringTable.CachedText198() +
-                other_sn +
+                end_date +
                 StringTable.CachedText199() +
                 items_text +
                 StringTable.CachedText3() +
@@ -719,7 +719,7 @@ namespace App.Scoring
                 (general_row[StringTable.CachedText209()].ToString().Trim() == StringTable.CachedText4() ? StringTable.CachedText207() : general_row[StringTable.CachedText209()].ToString().Trim().Replace(LineBreaks.NewLine, StringTable.CachedText126())) +
                 StringTable.CachedText210();
 
-            string document_part_two = string.Format(StringTable.CachedText188(), bc_style, barcodes);
+            string document_part_two = string.Format(StringTable.CachedText188(), summary_head, summary_body);
 
             // Notes
             string notes_head = StringTable.CachedText178() + logo_filename + StringTable.CachedText179() + (AuditData.ReportSubtitle != StringTable.CachedText4() ? StringTable.CachedText180() + AuditData.ReportSubtitle : StringTable.CachedText4()) + StringTable.CachedText211();
@@ -899,9 +899,9 @@ namespace App.Scoring
                 StringTable.CachedText268() +
                 general_row[StringTable.CachedText182()].ToString() +
                 StringTable.CachedText269() +
-                barcode_sn +
+                start_date +
                 StringTable.CachedText198() +
-                other_sn +
+                end_date +
                 StringTable.CachedText270() +
                 draws_html +
                 StringTable.CachedText271();
@@ -909,11 +909,11 @@ namespace App.Scoring
             string document_part_four = string.Format(StringTable.CachedText188(), transfers_head, transfers);
 
             // Document footnote
-            string car_link = StringTable.CachedText272() + AuditData.OrganizationName + StringTable.CachedText273() + System.Windows.Forms.Application.ProductName + StringTable.CachedText50() + AuditData.Version + StringTable.CachedText51();
+            string footer_html = StringTable.CachedText272() + AuditData.OrganizationName + StringTable.CachedText273() + System.Windows.Forms.Application.ProductName + StringTable.CachedText50() + AuditData.Version + StringTable.CachedText51();
 
             // Generate footer
             string footer_file = temp_dir_name + StringTable.CachedText52() + Path.GetFileName(AuditData.FilePath).Split(new Char[] { '.' })[0] + StringTable.CachedText53();
-            System.IO.File.WriteAllText(footer_file, car_link);
+            System.IO.File.WriteAllText(footer_file, footer_html);
 
             // Add all documents together
             string document_part_one_header = StringTable.CachedText274();
