@@ -314,9 +314,9 @@ namespace App.Scoring
                 DataRow element_row = selected_rows[0];
 
                 // Element info
-                string owner = element_row[StringTable.CachedText87()].ToString();
-                string owner_agency = element_row[StringTable.CachedText88()].ToString();
-                string id = element_row[StringTable.CachedText89()].ToString();
+                string element_notes = element_row[StringTable.CachedText87()].ToString();
+                string mandatory_findings = element_row[StringTable.CachedText88()].ToString();
+                string element_comments = element_row[StringTable.CachedText89()].ToString();
 
                 string minutes = element_row[StringTable.CachedText90()].ToString().Trim();
                 string body_shots = element_row[StringTable.CachedText91()].ToString().Trim();
@@ -339,17 +339,17 @@ namespace App.Scoring
                 // Insure we work with rows that are already sorted
                 DataRow[] ordered_questions = new DataRow[selected_rows.Length];
 
-                foreach (DataRow personnelUnit in selected_rows)
+                foreach (DataRow question_row in selected_rows)
                 {
                     // Each row's list number is used as a 1-based slot, so the rows come out in
                     // list order whatever order Select returned them in. A number of 0 or above
                     // the row count throws, and a repeated number leaves a null slot behind.
-                    ordered_questions[int.Parse(personnelUnit[StringTable.CachedText25()].ToString()) - 1] = personnelUnit;
+                    ordered_questions[int.Parse(question_row[StringTable.CachedText25()].ToString()) - 1] = question_row;
                 }
 
-                foreach (DataRow personnelUnit in ordered_questions)
+                foreach (DataRow question_row in ordered_questions)
                 {
-                    optionals.Add(personnelUnit);
+                    optionals.Add(question_row);
                 }
 
                 #region | Methods |
@@ -541,19 +541,19 @@ namespace App.Scoring
 
                 document_style += StringTable.CachedText135() + element_number + StringTable.CachedText136() + (meets_ratio ? StringTable.CachedText138() : StringTable.CachedText137()) + StringTable.CachedText139();
 
-                if (owner.Trim() != StringTable.CachedText4())
+                if (element_notes.Trim() != StringTable.CachedText4())
                 {
-                    document_style += StringTable.CachedText140() + owner.Trim().Replace(LineBreaks.NewLine, StringTable.CachedText126()) + StringTable.CachedText122();
+                    document_style += StringTable.CachedText140() + element_notes.Trim().Replace(LineBreaks.NewLine, StringTable.CachedText126()) + StringTable.CachedText122();
                 }
 
-                if (owner_agency.Trim() != StringTable.CachedText4())
+                if (mandatory_findings.Trim() != StringTable.CachedText4())
                 {
-                    document_style += StringTable.CachedText141() + owner_agency.Trim().Replace(LineBreaks.NewLine, StringTable.CachedText126()) + StringTable.CachedText122();
+                    document_style += StringTable.CachedText141() + mandatory_findings.Trim().Replace(LineBreaks.NewLine, StringTable.CachedText126()) + StringTable.CachedText122();
                 }
 
-                if (id.Trim() != StringTable.CachedText4())
+                if (element_comments.Trim() != StringTable.CachedText4())
                 {
-                    document_style += StringTable.CachedText142() + id.Trim().Replace(LineBreaks.NewLine, StringTable.CachedText126()) + StringTable.CachedText122();
+                    document_style += StringTable.CachedText142() + element_comments.Trim().Replace(LineBreaks.NewLine, StringTable.CachedText126()) + StringTable.CachedText122();
                 }
 
                 // Any unit that fails its ratio turns off the hiding of the no-personnel section.
