@@ -272,10 +272,10 @@ namespace App.Scoring
 
             ArrayList optionals = new ArrayList();
 
-            int total_mins = 0;
-            int total_shots = 0;
-            int listed_mins = 0;
-            int listed_body_shots = 0;
+            int total_earned = 0;
+            int total_possible = 0;
+            int listed_total_points = 0;
+            int listed_pass_marks = 0;
 
             string hide_no_personnel = StringTable.CachedText79();
 
@@ -318,13 +318,13 @@ namespace App.Scoring
                 string mandatory_findings = element_row[StringTable.CachedText88()].ToString();
                 string element_comments = element_row[StringTable.CachedText89()].ToString();
 
-                string minutes = element_row[StringTable.CachedText90()].ToString().Trim();
-                string body_shots = element_row[StringTable.CachedText91()].ToString().Trim();
+                string total_points = element_row[StringTable.CachedText90()].ToString().Trim();
+                string pass_mark = element_row[StringTable.CachedText91()].ToString().Trim();
 
-                // The listed minutes and shots must be integer strings, or int.Parse throws. These
+                // The listed total points and pass marks must be integer strings, or int.Parse throws. These
                 // sums are kept apart from the computed totals.
-                listed_mins += int.Parse(minutes);
-                listed_body_shots += int.Parse(body_shots);
+                listed_total_points += int.Parse(total_points);
+                listed_pass_marks += int.Parse(pass_mark);
 
                 selected_rows = AuditData.Data.Tables[StringTable.CachedText20()].Select(StringTable.CachedText21() + AuditData.AuditId + StringTable.CachedText92() + element_number + StringTable.CachedText54());
 
@@ -384,7 +384,7 @@ namespace App.Scoring
 
                             // The flag for this column picks red, which adds the column's title to
                             // the subtitle and switches the row class, or the back icon. When
-                            // neither applies, a row whose flag at 102 is set and whose minutes
+                            // neither applies, a row whose flag at 102 is set and whose score values
                             // are 0 forces the whole unit to fail its ratio.
                             if (length == StringTable.CachedText39())
                             {
@@ -527,8 +527,8 @@ namespace App.Scoring
 
                 #endregion
 
-                total_mins += element_earned;
-                total_shots += element_possible;
+                total_earned += element_earned;
+                total_possible += element_possible;
 
                 // Items
                 bool meets_ratio = (element_possible == 0) || (((float)element_earned / (float)element_possible) >= 0.5);
@@ -571,11 +571,11 @@ namespace App.Scoring
 
             #endregion
 
-            // The overall score is the floor of total minutes over total shots times 100. For
-            // example, 7 minutes over 9 shots gives 77.7, which floors to "77". With no shots it
+            // The overall score is the floor of points earned over points possible times 100. For
+            // example, 7 earned of 9 possible gives 77.7, which floors to "77". With none possible it
             // is "100", as ScoreCalculator gives. Convert.ToInt16 throws when the result is above
             // 32767.
-            string percent_logic = (total_shots > 0 ? Convert.ToInt16(Math.Floor((double)total_mins * 100 / (double)total_shots)) : 100).ToString();
+            string percent_logic = (total_possible > 0 ? Convert.ToInt16(Math.Floor((double)total_earned * 100 / (double)total_possible)) : 100).ToString();
 
             // Get draws
             DataRow[] draws = AuditData.Data.Tables[StringTable.CachedText72()].Select(StringTable.CachedText73() + AuditData.CompanyId + StringTable.CachedText74() + AuditData.AuditId + StringTable.CachedText75());
@@ -614,9 +614,9 @@ namespace App.Scoring
                 StringTable.CachedText159() +
                 percent_logic +
                 StringTable.CachedText160() +
-                total_mins.ToString() +
+                total_earned.ToString() +
                 StringTable.CachedText161() +
-                total_shots +
+                total_possible +
                 StringTable.CachedText162() +
                 hide_no_personnel +
                 StringTable.CachedText163() +
