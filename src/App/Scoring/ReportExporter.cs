@@ -277,11 +277,11 @@ namespace App.Scoring
             int listed_total_points = 0;
             int listed_pass_marks = 0;
 
-            string hide_no_personnel = StringTable.CachedText79();
+            string warning_display = StringTable.CachedText79();
 
             // Never hide if the audit failed
             if (general_row[StringTable.CachedText78()].ToString() == StringTable.CachedText39())
-            { hide_no_personnel = StringTable.CachedText80(); }
+            { warning_display = StringTable.CachedText80(); }
 
             #region "For loop"
 
@@ -556,11 +556,11 @@ namespace App.Scoring
                     document_style += StringTable.CachedText142() + element_comments.Trim().Replace(LineBreaks.NewLine, StringTable.CachedText126()) + StringTable.CachedText122();
                 }
 
-                // Any unit that fails its ratio turns off the hiding of the no-personnel section.
-                // A single-unit audit does the same earlier on.
+                // Any unit that fails its ratio turns off the hiding of the warning.
+                // A failed audit does the same earlier on.
                 if (!meets_ratio)
                 {
-                    hide_no_personnel = StringTable.CachedText80();
+                    warning_display = StringTable.CachedText80();
                 }
             }
 
@@ -618,7 +618,7 @@ namespace App.Scoring
                 StringTable.CachedText161() +
                 total_possible +
                 StringTable.CachedText162() +
-                hide_no_personnel +
+                warning_display +
                 StringTable.CachedText163() +
                 information_row[StringTable.CachedText164()].ToString() +
                 StringTable.CachedText165() +
