@@ -354,7 +354,7 @@ namespace App.Scoring
 
                 #region | Methods |
 
-                bool no_vc = false;
+                bool mandatory_zero = false;
 
                 for (int p = 0; p < optionals.Count; ++p)
                 {
@@ -402,7 +402,7 @@ namespace App.Scoring
                             }
                             else if (personnel[StringTable.CachedText102()].ToString().Trim() != StringTable.CachedText39() && int.Parse(personnel[StringTable.CachedText103()].ToString()) == 0)
                             {
-                                no_vc = true;
+                                mandatory_zero = true;
                             }
                         }
 
@@ -431,7 +431,7 @@ namespace App.Scoring
                             }
                             else if (personnel[StringTable.CachedText102()].ToString().Trim() != StringTable.CachedText39() && int.Parse(personnel[StringTable.CachedText103()].ToString()) == 0)
                             {
-                                no_vc = true;
+                                mandatory_zero = true;
                             }
                         }
 
@@ -462,7 +462,7 @@ namespace App.Scoring
                             }
                             else if (personnel[StringTable.CachedText102()].ToString().Trim() != StringTable.CachedText39() && int.Parse(personnel[StringTable.CachedText103()].ToString()) == 0)
                             {
-                                no_vc = true;
+                                mandatory_zero = true;
                             }
                         }
 
@@ -533,7 +533,7 @@ namespace App.Scoring
                 // Items
                 bool meets_ratio = (element_possible == 0) || (((float)element_earned / (float)element_possible) >= 0.5);
 
-                if (no_vc)
+                if (mandatory_zero)
                 { meets_ratio = false; }
 
                 document_style += StringTable.CachedText133();
