@@ -36,18 +36,18 @@ namespace App.Scoring
 
             Hashtable draws_list = new Hashtable();
 
-            string user_id = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0][StringTable.CachedText15()].ToString();
-            int ua_number = -1;
+            string employees_text = AuditData.Data.Tables[StringTable.CachedText14()].Select()[0][StringTable.CachedText15()].ToString();
+            int employee_count = -1;
 
-            string info_loc = StringTable.CachedText4();
-            string full = StringTable.CachedText4();
+            string management_interviews_note = StringTable.CachedText4();
+            string worker_interviews_note = StringTable.CachedText4();
 
             // A user id that does not parse, or is negative, leaves both header texts empty and
             // reports the problem through AccessChecker. The report is still produced.
-            if (int.TryParse(user_id, out ua_number) && ua_number >= 0)
+            if (int.TryParse(employees_text, out employee_count) && employee_count >= 0)
             {
-                info_loc = AuditData.FormatCode(ua_number, false) + StringTable.CachedText16() + user_id + StringTable.CachedText17();
-                full = AuditData.FormatCode(ua_number, true) + StringTable.CachedText18() + user_id + StringTable.CachedText17();
+                management_interviews_note = AuditData.FormatCode(employee_count, false) + StringTable.CachedText16() + employees_text + StringTable.CachedText17();
+                worker_interviews_note = AuditData.FormatCode(employee_count, true) + StringTable.CachedText18() + employees_text + StringTable.CachedText17();
             }
             else
             {
@@ -76,8 +76,8 @@ namespace App.Scoring
 
             string document_part_one_header = StringTable.CachedText28() + logo_filename + StringTable.CachedText29();
 
-            string header_one = StringTable.CachedText30() + AuditData.CompanyName + StringTable.CachedText31() + info_loc + StringTable.CachedText32();
-            string header_two = StringTable.CachedText33() + AuditData.CompanyName + StringTable.CachedText34() + full + StringTable.CachedText32();
+            string header_one = StringTable.CachedText30() + AuditData.CompanyName + StringTable.CachedText31() + management_interviews_note + StringTable.CachedText32();
+            string header_two = StringTable.CachedText33() + AuditData.CompanyName + StringTable.CachedText34() + worker_interviews_note + StringTable.CachedText32();
 
             string item_style = StringTable.CachedText35();
             string draws_style = StringTable.CachedText36();
