@@ -38,7 +38,7 @@ namespace eAuditor
         private Label lblEquipHeader2;
         private Panel pnlGrid;
         private Panel pnlLabel;
-        private Panel pnlStudent;
+        private Panel pnlRow;
         private Panel pnlFound;
         private Button btnMinus2;
         private Button btnPlus2;
@@ -48,7 +48,7 @@ namespace eAuditor
         private Button btnPlus1;
         private Label lblRebar5;
         private Label lblEquipName;
-        private Label lblStudentName;
+        private Label lblQuestionNo;
         private PictureBox pctStateConfirm;
         private Label pctLogo;
 
@@ -104,7 +104,7 @@ namespace eAuditor
         {
             // When columns are swapped, the headers, count panels and total labels trade positions
             // together so each column stays under its own header. Cloned rows copy the template
-            // positions after this swap, so it must run before PopulateStudents.
+            // positions after this swap, so it must run before PopulateRows.
             if (global::App.Scoring.AuditData.SwapColumns)
             {
                 Point point = this.lbleconsign.Location;
@@ -136,7 +136,7 @@ namespace eAuditor
             this.strSortOrder = StringTable.CachedText541();
             this.lblSortOrderType_click(this.strSortOrder);
             this.populateCurrentValuesList();
-            this.PopulateStudents();
+            this.PopulateRows();
             this.updateTotals();
             this.pnlGrid.Focus();
         }
@@ -154,7 +154,7 @@ namespace eAuditor
                 this.ar_interviews.Add((object)dataRow);
         }
 
-        private void PopulateStudents()
+        private void PopulateRows()
         {
             // Scrolling is turned off while rows are added and turned back on afterwards, so the
             // added positions are not offset by a scroll position.
@@ -185,8 +185,8 @@ namespace eAuditor
                     // names lined up with ar_interviews.
                     if (ar_interview[StringTable.CachedText38()].ToString() == StringTable.CachedText39() || flag)
                     {
-                        this.pnlStudent.BackColor = global::App.Scoring.Palette.HiddenRow;
-                        this.lblStudentName.Visible = false;
+                        this.pnlRow.BackColor = global::App.Scoring.Palette.HiddenRow;
+                        this.lblQuestionNo.Visible = false;
                         this.lblEquipName.Visible = false;
                         this.pnlQty.Visible = false;
                         this.pnlFound.Visible = false;
@@ -195,16 +195,16 @@ namespace eAuditor
                     else
                     {
                         if (index % 2 == 0)
-                            this.pnlStudent.BackColor = global::App.Scoring.Palette.RowBackColor;
+                            this.pnlRow.BackColor = global::App.Scoring.Palette.RowBackColor;
                         else
-                            this.pnlStudent.BackColor = global::App.Scoring.Palette.AlternateRowBackColor;
-                        this.lblStudentName.Visible = true;
+                            this.pnlRow.BackColor = global::App.Scoring.Palette.AlternateRowBackColor;
+                        this.lblQuestionNo.Visible = true;
                         this.lblEquipName.Visible = true;
                         this.pnlQty.Visible = true;
                         this.pnlFound.Visible = true;
                         this.pctStateConfirm.Visible = true;
                     }
-                    this.lblStudentName.Text = ar_interview[StringTable.CachedText40()].ToString() + StringTable.CachedText24() + ar_interview[StringTable.CachedText41()].ToString();
+                    this.lblQuestionNo.Text = ar_interview[StringTable.CachedText40()].ToString() + StringTable.CachedText24() + ar_interview[StringTable.CachedText41()].ToString();
                     this.lblEquipName.Text = ar_interview[StringTable.CachedText45()].ToString();
                     this.lblEquipName.Tag = (object)ar_interview[StringTable.CachedText48()].ToString();
                     this.lblRebar5.Text = ar_interview[StringTable.CachedText546()].ToString();
@@ -227,7 +227,7 @@ namespace eAuditor
                     // Rows overlap by one pixel so neighbouring borders merge. For example, row 3
                     // after one separator sits at top + 74*3 + 1*5 when the row is 75 high and the
                     // strip is 5 high.
-                    Point point1 = new Point(-1, this.pnlStudent.Location.Y + (this.pnlStudent.Size.Height - 1) * index + num1 * this.pnlLabel.Size.Height);
+                    Point point1 = new Point(-1, this.pnlRow.Location.Y + (this.pnlRow.Size.Height - 1) * index + num1 * this.pnlLabel.Size.Height);
                     panel1.Location = point1;
                     panel1.Size = this.pnlLabel.Size;
                     panel1.BorderStyle = this.pnlLabel.BorderStyle;
@@ -237,24 +237,24 @@ namespace eAuditor
                     panel2.Name = StringTable.CachedText480() + (index + 1).ToString();
                     // When a separator goes in above this row, the row itself moves down by one
                     // strip height.
-                    Point point2 = new Point(-1, this.pnlStudent.Location.Y + (this.pnlStudent.Size.Height - 1) * index + num1 * this.pnlLabel.Size.Height + (num4 != 0 ? panel1.Size.Height : 0));
+                    Point point2 = new Point(-1, this.pnlRow.Location.Y + (this.pnlRow.Size.Height - 1) * index + num1 * this.pnlLabel.Size.Height + (num4 != 0 ? panel1.Size.Height : 0));
                     panel2.Location = point2;
-                    panel2.Size = this.pnlStudent.Size;
-                    panel2.BorderStyle = this.pnlStudent.BorderStyle;
-                    panel2.Anchor = this.pnlStudent.Anchor;
+                    panel2.Size = this.pnlRow.Size;
+                    panel2.BorderStyle = this.pnlRow.BorderStyle;
+                    panel2.Anchor = this.pnlRow.Anchor;
                     if (index % 2 == 0)
                         panel2.BackColor = global::App.Scoring.Palette.RowBackColor;
                     else
                         panel2.BackColor = global::App.Scoring.Palette.AlternateRowBackColor;
                     Label label1 = new Label();
-                    label1.Anchor = this.lblStudentName.Anchor;
-                    label1.Location = this.lblStudentName.Location;
-                    label1.Size = this.lblStudentName.Size;
-                    label1.BorderStyle = this.lblStudentName.BorderStyle;
+                    label1.Anchor = this.lblQuestionNo.Anchor;
+                    label1.Location = this.lblQuestionNo.Location;
+                    label1.Size = this.lblQuestionNo.Size;
+                    label1.BorderStyle = this.lblQuestionNo.BorderStyle;
                     label1.Name = StringTable.CachedText481() + (index + 1).ToString();
                     label1.Text = ar_interview[StringTable.CachedText40()].ToString() + StringTable.CachedText24() + ar_interview[StringTable.CachedText41()].ToString();
-                    label1.Font = this.lblStudentName.Font;
-                    label1.TextAlign = this.lblStudentName.TextAlign;
+                    label1.Font = this.lblQuestionNo.Font;
+                    label1.TextAlign = this.lblQuestionNo.TextAlign;
                     Label label2 = new Label();
                     label2.Anchor = this.lblEquipName.Anchor;
                     label2.Location = this.lblEquipName.Location;
@@ -461,7 +461,7 @@ namespace eAuditor
                 return;
             Button button = (Button)sender;
             // The label is found by swapping the button's name prefix for the label's prefix
-            // inside the same row panel. The prefixes set in PopulateStudents must stay consistent
+            // inside the same row panel. The prefixes set in PopulateRows must stay consistent
             // with this. int.Parse throws if the label text is not an integer.
             Label label = (Label)((Panel)button.Parent).Controls[button.Name.Replace(StringTable.CachedText552(), StringTable.CachedText551())];
             int result = int.Parse(label.Text);
@@ -753,7 +753,7 @@ namespace eAuditor
             this.lblEquipHeader2 = new Label();
             this.pnlGrid = new Panel();
             this.pnlLabel = new Panel();
-            this.pnlStudent = new Panel();
+            this.pnlRow = new Panel();
             this.pnlFound = new Panel();
             this.btnMinus2 = new Button();
             this.btnPlus2 = new Button();
@@ -763,7 +763,7 @@ namespace eAuditor
             this.btnPlus1 = new Button();
             this.lblRebar5 = new Label();
             this.lblEquipName = new Label();
-            this.lblStudentName = new Label();
+            this.lblQuestionNo = new Label();
             this.pctStateConfirm = new PictureBox();
             this.pctLogo = new Label();
             this.pnlButtons.SuspendLayout();
@@ -771,7 +771,7 @@ namespace eAuditor
             this.pnlHeader.SuspendLayout();
             this.pnlHeader2.SuspendLayout();
             this.pnlGrid.SuspendLayout();
-            this.pnlStudent.SuspendLayout();
+            this.pnlRow.SuspendLayout();
             this.pnlFound.SuspendLayout();
             this.pnlQty.SuspendLayout();
             ((ISupportInitialize)this.pctStateConfirm).BeginInit();
@@ -1026,7 +1026,7 @@ namespace eAuditor
             this.pnlGrid.BackColor = Color.FromArgb(250, 250, 250);
             this.pnlGrid.BorderStyle = BorderStyle.FixedSingle;
             this.pnlGrid.Controls.Add((Control)this.pnlLabel);
-            this.pnlGrid.Controls.Add((Control)this.pnlStudent);
+            this.pnlGrid.Controls.Add((Control)this.pnlRow);
             this.pnlGrid.Location = new Point(0, 121);
             this.pnlGrid.Margin = new Padding(0);
             this.pnlGrid.Name = StringTable.CachedText592();
@@ -1041,20 +1041,20 @@ namespace eAuditor
             this.pnlLabel.Size = new Size(983, 5);
             this.pnlLabel.TabIndex = 169;
             this.pnlLabel.Visible = false;
-            this.pnlStudent.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.pnlStudent.BackColor = Color.FromArgb(250, 250, 250);
-            this.pnlStudent.BorderStyle = BorderStyle.FixedSingle;
-            this.pnlStudent.Controls.Add((Control)this.pnlFound);
-            this.pnlStudent.Controls.Add((Control)this.pnlQty);
-            this.pnlStudent.Controls.Add((Control)this.lblEquipName);
-            this.pnlStudent.Controls.Add((Control)this.lblStudentName);
-            this.pnlStudent.Controls.Add((Control)this.pctStateConfirm);
-            this.pnlStudent.ForeColor = Color.FromArgb(77, 77, 79);
-            this.pnlStudent.Location = new Point(-1, -1);
-            this.pnlStudent.Margin = new Padding(0);
-            this.pnlStudent.Name = StringTable.CachedText517();
-            this.pnlStudent.Size = new Size(984, 75);
-            this.pnlStudent.TabIndex = 168;
+            this.pnlRow.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            this.pnlRow.BackColor = Color.FromArgb(250, 250, 250);
+            this.pnlRow.BorderStyle = BorderStyle.FixedSingle;
+            this.pnlRow.Controls.Add((Control)this.pnlFound);
+            this.pnlRow.Controls.Add((Control)this.pnlQty);
+            this.pnlRow.Controls.Add((Control)this.lblEquipName);
+            this.pnlRow.Controls.Add((Control)this.lblQuestionNo);
+            this.pnlRow.Controls.Add((Control)this.pctStateConfirm);
+            this.pnlRow.ForeColor = Color.FromArgb(77, 77, 79);
+            this.pnlRow.Location = new Point(-1, -1);
+            this.pnlRow.Margin = new Padding(0);
+            this.pnlRow.Name = StringTable.CachedText517();
+            this.pnlRow.Size = new Size(984, 75);
+            this.pnlRow.TabIndex = 168;
             this.pnlFound.Anchor = AnchorStyles.Right;
             this.pnlFound.BorderStyle = BorderStyle.FixedSingle;
             this.pnlFound.Controls.Add((Control)this.btnMinus2);
@@ -1137,15 +1137,15 @@ namespace eAuditor
             this.lblEquipName.Size = new Size(642, 75);
             this.lblEquipName.TabIndex = 159;
             this.lblEquipName.TextAlign = ContentAlignment.MiddleLeft;
-            this.lblStudentName.Anchor = AnchorStyles.Left;
-            this.lblStudentName.BorderStyle = BorderStyle.FixedSingle;
-            this.lblStudentName.Font = new Font(StringTable.CachedText306(), 16f, FontStyle.Bold, GraphicsUnit.Pixel);
-            this.lblStudentName.Location = new Point(-1, -1);
-            this.lblStudentName.Margin = new Padding(0);
-            this.lblStudentName.Name = StringTable.CachedText533();
-            this.lblStudentName.Size = new Size(75, 75);
-            this.lblStudentName.TabIndex = 158;
-            this.lblStudentName.TextAlign = ContentAlignment.MiddleCenter;
+            this.lblQuestionNo.Anchor = AnchorStyles.Left;
+            this.lblQuestionNo.BorderStyle = BorderStyle.FixedSingle;
+            this.lblQuestionNo.Font = new Font(StringTable.CachedText306(), 16f, FontStyle.Bold, GraphicsUnit.Pixel);
+            this.lblQuestionNo.Location = new Point(-1, -1);
+            this.lblQuestionNo.Margin = new Padding(0);
+            this.lblQuestionNo.Name = StringTable.CachedText533();
+            this.lblQuestionNo.Size = new Size(75, 75);
+            this.lblQuestionNo.TabIndex = 158;
+            this.lblQuestionNo.TextAlign = ContentAlignment.MiddleCenter;
             this.pctStateConfirm.Anchor = AnchorStyles.Right;
             this.pctStateConfirm.BackColor = Color.FromArgb(250, 250, 250);
             this.pctStateConfirm.Cursor = Cursors.No;
@@ -1199,7 +1199,7 @@ namespace eAuditor
             this.pnlHeader2.ResumeLayout(false);
             this.pnlHeader2.PerformLayout();
             this.pnlGrid.ResumeLayout(false);
-            this.pnlStudent.ResumeLayout(false);
+            this.pnlRow.ResumeLayout(false);
             this.pnlFound.ResumeLayout(false);
             this.pnlQty.ResumeLayout(false);
             ((ISupportInitialize)this.pctStateConfirm).EndInit();
