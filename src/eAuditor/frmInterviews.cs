@@ -90,7 +90,7 @@ namespace eAuditor
             this.Close();
         }
 
-        private void lblSortOrderType_click(string strChoice)
+        private void showSetTitle(string strChoice)
         {
             if (strChoice == StringTable.CachedText541())
                 this.lblsortorder.Text = StringTable.CachedText542();
@@ -134,14 +134,14 @@ namespace eAuditor
                 this.lblInterviewIDH.Visible = true;
             // The screen always opens on the first set.
             this.strSortOrder = StringTable.CachedText541();
-            this.lblSortOrderType_click(this.strSortOrder);
-            this.populateCurrentValuesList();
+            this.showSetTitle(this.strSortOrder);
+            this.loadInterviews();
             this.PopulateRows();
             this.updateTotals();
             this.pnlGrid.Focus();
         }
 
-        private void populateCurrentValuesList()
+        private void loadInterviews()
         {
             // Collects the rows of this audit whose keys hide them in the grid, built from the
             // same two columns as the row label. Hashtable.Add throws if the same key appears
@@ -389,7 +389,7 @@ namespace eAuditor
             this.Form_Resize((object)this, new EventArgs());
         }
 
-        private bool validateInterviews()
+        private bool keepsUnsavedChanges()
         {
             // Returns the opposite of the confirmation result, so true here means the user
             // declined.
@@ -402,7 +402,7 @@ namespace eAuditor
         {
             // Closing is cancelled only when there are unsaved changes (Save is enabled) and the
             // confirmation returns false.
-            if (!this.btnSave.Enabled || !this.validateInterviews())
+            if (!this.btnSave.Enabled || !this.keepsUnsavedChanges())
                 return;
             e.Cancel = true;
         }
@@ -447,7 +447,7 @@ namespace eAuditor
         /// <summary>
         /// Only marks the form as changed. The counts are written to the data in btnSave_Click.
         /// </summary>
-        private void writeInterviewCount()
+        private void markChanged()
         {
             global::App.Scoring.ControlHelper.EnableControl((Control)this.btnSave);
         }
@@ -470,7 +470,7 @@ namespace eAuditor
             // Stripping the prefix leaves the row suffix (index+1), which is the id updateTotals
             // expects.
             this.updateTotals(button.Name.Replace(StringTable.CachedText552(), StringTable.CachedText4()));
-            this.writeInterviewCount();
+            this.markChanged();
         }
 
         private void btnMinus1_MouseClick(
@@ -487,7 +487,7 @@ namespace eAuditor
                 result = 0;
             label.Text = result.ToString();
             this.updateTotals(button.Name.Replace(StringTable.CachedText553(), StringTable.CachedText4()));
-            this.writeInterviewCount();
+            this.markChanged();
         }
 
         private void btnPlus2_MouseClick(
@@ -502,7 +502,7 @@ namespace eAuditor
             int num = result + 1;
             label.Text = num.ToString();
             this.updateTotals(button.Name.Replace(StringTable.CachedText556(), StringTable.CachedText4()));
-            this.writeInterviewCount();
+            this.markChanged();
         }
 
         private void btnMinus2_MouseClick(
@@ -518,7 +518,7 @@ namespace eAuditor
                 result = 0;
             label.Text = result.ToString();
             this.updateTotals(button.Name.Replace(StringTable.CachedText557(), StringTable.CachedText4()));
-            this.writeInterviewCount();
+            this.markChanged();
         }
 
         private void updateTotals(string id)
@@ -572,7 +572,7 @@ namespace eAuditor
             if (this.strSortOrder == StringTable.CachedText541())
                 return;
             this.strSortOrder = StringTable.CachedText541();
-            this.updateSortOrder();
+            this.showCurrentSet();
         }
 
         private void lblsortorderdesc_Click(
@@ -582,10 +582,10 @@ namespace eAuditor
             if (this.strSortOrder == StringTable.CachedText562())
                 return;
             this.strSortOrder = StringTable.CachedText562();
-            this.updateSortOrder();
+            this.showCurrentSet();
         }
 
-        private void updateSortOrder()
+        private void showCurrentSet()
         {
             // Both buttons are disabled first, then the one that leads to the other set is
             // enabled, so only one switch is available at a time.
