@@ -54,7 +54,7 @@ namespace eAuditor
 
         private string strSortOrder = StringTable.CachedText4();
         private ArrayList ar_interviews = new ArrayList();
-        private Hashtable h_interviews = new Hashtable();
+        private Hashtable notApplicableQuestions = new Hashtable();
 
         public frmInterviews()
         {
@@ -147,7 +147,7 @@ namespace eAuditor
             // same two columns as the row label. Hashtable.Add throws if the same key appears
             // twice.
             foreach (DataRow row in global::App.Scoring.AuditData.Data.Tables[StringTable.CachedText20()].Select(StringTable.CachedText21() + global::App.Scoring.AuditData.AuditId + StringTable.CachedText22()))
-                this.h_interviews.Add((object)(row[StringTable.CachedText23()].ToString() + StringTable.CachedText24() + row[StringTable.CachedText25()].ToString()), (object)StringTable.CachedText26());
+                this.notApplicableQuestions.Add((object)(row[StringTable.CachedText23()].ToString() + StringTable.CachedText24() + row[StringTable.CachedText25()].ToString()), (object)StringTable.CachedText26());
             // The order of rows here fixes the index+1 suffix used in every control name later on,
             // so the list must not be reordered after the grid is built.
             foreach (DataRow dataRow in global::App.Scoring.AuditData.Data.Tables[StringTable.CachedText27()].Select())
@@ -174,14 +174,14 @@ namespace eAuditor
                 if (num3 != num2 && num2 != 1)
                     num4 = 1;
                 num3 = num2;
-                if (this.h_interviews.ContainsKey((object)(ar_interview[StringTable.CachedText40()].ToString() + StringTable.CachedText24() + ar_interview[StringTable.CachedText41()].ToString())))
+                if (this.notApplicableQuestions.ContainsKey((object)(ar_interview[StringTable.CachedText40()].ToString() + StringTable.CachedText24() + ar_interview[StringTable.CachedText41()].ToString())))
                     flag = true;
                 // The first row reuses the designer template controls instead of cloning them.
                 // Every later row copies its layout, font and style from that template.
                 if (index == 0)
                 {
                     // A row is hidden but keeps its slot when its flag column matches the shared
-                    // value or when it has an entry in h_interviews. This keeps the index-based
+                    // value or when it has an entry in notApplicableQuestions. This keeps the index-based
                     // names lined up with ar_interviews.
                     if (ar_interview[StringTable.CachedText38()].ToString() == StringTable.CachedText39() || flag)
                     {
@@ -605,14 +605,14 @@ namespace eAuditor
             {
                 DataRow ar_interview = (DataRow)this.ar_interviews[index];
                 bool flag = false;
-                if (this.h_interviews.ContainsKey((object)(ar_interview[StringTable.CachedText40()].ToString() + StringTable.CachedText24() + ar_interview[StringTable.CachedText41()].ToString())))
+                if (this.notApplicableQuestions.ContainsKey((object)(ar_interview[StringTable.CachedText40()].ToString() + StringTable.CachedText24() + ar_interview[StringTable.CachedText41()].ToString())))
                     flag = true;
                 Label labelName = (Label)this.pnlGrid.Controls[StringTable.CachedText480() + (index + 1).ToString()].Controls[StringTable.CachedText482() + (index + 1).ToString()];
                 Label label1 = (Label)this.pnlGrid.Controls[StringTable.CachedText480() + (index + 1).ToString()].Controls[StringTable.CachedText550() + (index + 1).ToString()].Controls[StringTable.CachedText551() + (index + 1).ToString()];
                 Label label2 = (Label)this.pnlGrid.Controls[StringTable.CachedText480() + (index + 1).ToString()].Controls[StringTable.CachedText554() + (index + 1).ToString()].Controls[StringTable.CachedText555() + (index + 1).ToString()];
                 PictureBox pictureBox = (PictureBox)this.pnlGrid.Controls[StringTable.CachedText480() + (index + 1).ToString()].Controls[StringTable.CachedText558() + (index + 1).ToString()];
                 // Which column hides a row depends on the set being shown: the first set uses one
-                // flag column and the second set uses another. Rows listed in h_interviews are
+                // flag column and the second set uses another. Rows listed in notApplicableQuestions are
                 // hidden in both sets.
                 if (this.strSortOrder == StringTable.CachedText541() && ar_interview[StringTable.CachedText38()].ToString() == StringTable.CachedText39() || this.strSortOrder == StringTable.CachedText562() && ar_interview[StringTable.CachedText47()].ToString() == StringTable.CachedText39() || flag)
                 {
