@@ -147,7 +147,7 @@ namespace eAuditor
             // same two columns as the row label. Hashtable.Add throws if the same key appears
             // twice.
             foreach (DataRow row in global::App.Scoring.AuditData.Data.Tables[StringTable.CachedText20()].Select(StringTable.CachedText21() + global::App.Scoring.AuditData.AuditId + StringTable.CachedText22()))
-                this.notApplicableQuestions.Add((object)(row[StringTable.CachedText23()].ToString() + StringTable.CachedText24() + row[StringTable.CachedText25()].ToString()), (object)StringTable.CachedText26());
+                this.notApplicableQuestions.Add(row[StringTable.CachedText23()].ToString() + StringTable.CachedText24() + row[StringTable.CachedText25()].ToString(), StringTable.CachedText26());
             // The order of rows here fixes the index+1 suffix used in every control name later on,
             // so the list must not be reordered after the grid is built.
             foreach (DataRow dataRow in global::App.Scoring.AuditData.Data.Tables[StringTable.CachedText27()].Select())
@@ -174,7 +174,7 @@ namespace eAuditor
                 if (num3 != num2 && num2 != 1)
                     num4 = 1;
                 num3 = num2;
-                if (this.notApplicableQuestions.ContainsKey((object)(ar_interview[StringTable.CachedText40()].ToString() + StringTable.CachedText24() + ar_interview[StringTable.CachedText41()].ToString())))
+                if (this.notApplicableQuestions.ContainsKey(ar_interview[StringTable.CachedText40()].ToString() + StringTable.CachedText24() + ar_interview[StringTable.CachedText41()].ToString()))
                     flag = true;
                 // The first row reuses the designer template controls instead of cloning them.
                 // Every later row copies its layout, font and style from that template.
@@ -605,7 +605,7 @@ namespace eAuditor
             {
                 DataRow ar_interview = (DataRow)this.ar_interviews[index];
                 bool flag = false;
-                if (this.notApplicableQuestions.ContainsKey((object)(ar_interview[StringTable.CachedText40()].ToString() + StringTable.CachedText24() + ar_interview[StringTable.CachedText41()].ToString())))
+                if (this.notApplicableQuestions.ContainsKey(ar_interview[StringTable.CachedText40()].ToString() + StringTable.CachedText24() + ar_interview[StringTable.CachedText41()].ToString()))
                     flag = true;
                 Label labelName = (Label)this.pnlGrid.Controls[StringTable.CachedText480() + (index + 1).ToString()].Controls[StringTable.CachedText482() + (index + 1).ToString()];
                 Label label1 = (Label)this.pnlGrid.Controls[StringTable.CachedText480() + (index + 1).ToString()].Controls[StringTable.CachedText550() + (index + 1).ToString()].Controls[StringTable.CachedText551() + (index + 1).ToString()];
@@ -1026,7 +1026,7 @@ namespace eAuditor
             this.pnlGrid.BackColor = Color.FromArgb(250, 250, 250);
             this.pnlGrid.BorderStyle = BorderStyle.FixedSingle;
             this.pnlGrid.Controls.Add((Control)this.pnlLabel);
-            this.pnlGrid.Controls.Add((Control)this.pnlRow);
+            this.pnlGrid.Controls.Add(this.pnlRow);
             this.pnlGrid.Location = new Point(0, 121);
             this.pnlGrid.Margin = new Padding(0);
             this.pnlGrid.Name = StringTable.CachedText592();
@@ -1044,11 +1044,11 @@ namespace eAuditor
             this.pnlRow.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.pnlRow.BackColor = Color.FromArgb(250, 250, 250);
             this.pnlRow.BorderStyle = BorderStyle.FixedSingle;
-            this.pnlRow.Controls.Add((Control)this.pnlFound);
-            this.pnlRow.Controls.Add((Control)this.pnlQty);
-            this.pnlRow.Controls.Add((Control)this.lblEquipName);
-            this.pnlRow.Controls.Add((Control)this.lblQuestionNo);
-            this.pnlRow.Controls.Add((Control)this.pctStateConfirm);
+            this.pnlRow.Controls.Add(this.pnlFound);
+            this.pnlRow.Controls.Add(this.pnlQty);
+            this.pnlRow.Controls.Add(this.lblEquipName);
+            this.pnlRow.Controls.Add(this.lblQuestionNo);
+            this.pnlRow.Controls.Add(this.pctStateConfirm);
             this.pnlRow.ForeColor = Color.FromArgb(77, 77, 79);
             this.pnlRow.Location = new Point(-1, -1);
             this.pnlRow.Margin = new Padding(0);
