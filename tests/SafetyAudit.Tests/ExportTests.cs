@@ -28,7 +28,7 @@ namespace SafetyAudit.Tests
             Environment.SetEnvironmentVariable("PATH", folder + ":" + searchPath);
             try { export(path); }
             finally { Environment.SetEnvironmentVariable("PATH", searchPath); }
-            for (int i = 0; i < 50 && !File.Exists(opened); i++)
+            for (int i = 0; i < 100 && (!File.Exists(opened) || new FileInfo(opened).Length == 0); i++)
                 System.Threading.Thread.Sleep(100);
             Assert.Equal(path, File.ReadAllText(opened).Trim());
             ProcessStartInfo info = new ProcessStartInfo("pdftotext", "\"" + path + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
