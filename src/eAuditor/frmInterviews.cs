@@ -127,8 +127,8 @@ namespace eAuditor
             if (int.TryParse(global::App.Scoring.AuditData.Data.Tables[StringTable.CachedText14()].Select()[0][StringTable.CachedText15()].ToString(), out result) && result >= 0)
             {
                 this.lblInterviewIDH.Visible = false;
-                this.lblInterviewCode.Text = global::App.Scoring.AuditData.FormatCode(result, false);
-                this.lblEquipHeader.Text = global::App.Scoring.AuditData.FormatCode(result, true);
+                this.lblInterviewCode.Text = global::App.Scoring.AuditData.RequiredInterviews(result, false);
+                this.lblEquipHeader.Text = global::App.Scoring.AuditData.RequiredInterviews(result, true);
             }
             else
                 this.lblInterviewIDH.Visible = true;

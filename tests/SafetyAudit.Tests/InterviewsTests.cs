@@ -48,8 +48,8 @@ namespace SafetyAudit.Tests
             string[] workers = { "0", "0", "1", "5", "5", "5", "8", "8", "12", "12", "15" };
             for (int i = 0; i < employees.Length; i++)
             {
-                Assert.Equal(management[i], AuditData.FormatCode(employees[i], false));
-                Assert.Equal(workers[i], AuditData.FormatCode(employees[i], true));
+                Assert.Equal(management[i], AuditData.RequiredInterviews(employees[i], false));
+                Assert.Equal(workers[i], AuditData.RequiredInterviews(employees[i], true));
             }
         }
     }

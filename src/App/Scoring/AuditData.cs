@@ -142,7 +142,7 @@ namespace App.Scoring
 		/// The number of interviews required for a company of the given size: the first set for
 		/// management and supervisors, the second for workers.
 		/// </summary>
-		public static string FormatCode(int employees, bool secondSet)
+		public static string RequiredInterviews(int employees, bool secondSet)
 		{
 			if (employees <= 0)
 			{

@@ -42,12 +42,12 @@ namespace App.Scoring
             string management_interviews_note = StringTable.CachedText4();
             string worker_interviews_note = StringTable.CachedText4();
 
-            // A user id that does not parse, or is negative, leaves both header texts empty and
-            // reports the problem through AccessChecker. The report is still produced.
+            // An employee count that does not parse, or is negative, leaves both header texts
+            // empty and reports the problem through AccessChecker. The report is still produced.
             if (int.TryParse(employees_text, out employee_count) && employee_count >= 0)
             {
-                management_interviews_note = AuditData.FormatCode(employee_count, false) + StringTable.CachedText16() + employees_text + StringTable.CachedText17();
-                worker_interviews_note = AuditData.FormatCode(employee_count, true) + StringTable.CachedText18() + employees_text + StringTable.CachedText17();
+                management_interviews_note = AuditData.RequiredInterviews(employee_count, false) + StringTable.CachedText16() + employees_text + StringTable.CachedText17();
+                worker_interviews_note = AuditData.RequiredInterviews(employee_count, true) + StringTable.CachedText18() + employees_text + StringTable.CachedText17();
             }
             else
             {
