@@ -335,52 +335,52 @@ namespace eAuditor
 
 		private void displayScoring()
 		{
-			// num is the earned points and num2 the possible points over applicable questions
-			// only; num3 counts points for every question.
-			int num = 0;
-			int num2 = 0;
-			bool flag = false;
-			bool flag2 = false;
-			int num3 = 0;
+			// The earned and possible points count applicable questions only; allPoints counts
+			// points for every question.
+			int earnedPoints = 0;
+			int applicablePoints = 0;
+			bool passed = false;
+			bool mandatoryMissed = false;
+			int allPoints = 0;
 			foreach (DataRow allQuestionRow in allQuestionRows)
 			{
 				if (allQuestionRow[StringTable.CachedText95()].ToString() == StringTable.CachedText39())
 				{
-					num += tryParseToInt(allQuestionRow[StringTable.CachedText103()].ToString());
-					num2 += tryParseToInt(allQuestionRow[StringTable.CachedText112()].ToString());
+					earnedPoints += tryParseToInt(allQuestionRow[StringTable.CachedText103()].ToString());
+					applicablePoints += tryParseToInt(allQuestionRow[StringTable.CachedText112()].ToString());
 					// A question marked with this flag that does not earn its full points fails
 					// the group outright, whatever the total.
 					if (allQuestionRow[StringTable.CachedText102()].ToString() == StringTable.CachedText26() && tryParseToInt(allQuestionRow[StringTable.CachedText103()].ToString()) < tryParseToInt(allQuestionRow[StringTable.CachedText112()].ToString()))
 					{
-						flag2 = true;
+						mandatoryMissed = true;
 					}
 				}
-				num3 += tryParseToInt(allQuestionRow[StringTable.CachedText112()].ToString());
+				allPoints += tryParseToInt(allQuestionRow[StringTable.CachedText112()].ToString());
 			}
 			// The scaled pass mark is passMark times the share of points that apply: applicable
 			// points divided by all points, rounded up. For example, 40 of 50 points applicable
-			// with an allowable score of 35 gives ceil(0.8 * 35) = 28. When every question is
-			// inapplicable num3 is 0 and this division does not throw in floating point; num2 is
-			// then 0 and the result is not used. Multiplying before dividing keeps an exact pass
-			// mark exact.
-			string text = ((int)Math.Ceiling((double)num2 * tryParseToFloat(passMark) / num3)).ToString();
+			// with a pass mark of 35 gives ceil(0.8 * 35) = 28. When every question is
+			// inapplicable allPoints is 0 and this division does not throw in floating point;
+			// applicablePoints is then 0 and the result is not used. Multiplying before dividing
+			// keeps an exact pass mark exact.
+			string scaledPassMark = ((int)Math.Ceiling((double)applicablePoints * tryParseToFloat(passMark) / allPoints)).ToString();
 			// A group with no applicable points always passes.
-			if (num2 > 0)
+			if (applicablePoints > 0)
 			{
-				if (!flag2 && num >= tryParseToInt(text))
+				if (!mandatoryMissed && earnedPoints >= tryParseToInt(scaledPassMark))
 				{
-					flag = true;
+					passed = true;
 				}
 			}
 			else
 			{
-				flag = true;
+				passed = true;
 			}
-			currentPoints = num.ToString();
-			totalPoints = num2.ToString();
+			currentPoints = earnedPoints.ToString();
+			totalPoints = applicablePoints.ToString();
 			lblTotalScore.Text = totalPoints;
 			lblCurrentScore.Text = currentPoints;
-			displayPassed(flag);
+			displayPassed(passed);
 		}
 
 		private void displayPassed(bool passed)
